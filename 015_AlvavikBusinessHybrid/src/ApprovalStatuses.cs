@@ -1,0 +1,10 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum ApprovalStatuses
+    {
+        Undefined,
+        Pending,
+        Approved,
+        Disapproved,
+    }
+}

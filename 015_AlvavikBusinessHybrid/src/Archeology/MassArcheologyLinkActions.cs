@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid.Archeology
+{
+    public enum MassArcheologyLinkActions
+    {
+        Undefined,
+        AddOnly,
+        UpdateOnly,
+        UpdateOrAdd,
+        Delete,
+    }
+}

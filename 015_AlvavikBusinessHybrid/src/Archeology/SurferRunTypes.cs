@@ -1,0 +1,9 @@
+namespace Alvavik.BusinessHybrid.Archeology
+{
+    public enum SurferRunTypes
+    {
+        ByGisLoc,
+        ByGrid,
+        ByWeight
+    }
+}

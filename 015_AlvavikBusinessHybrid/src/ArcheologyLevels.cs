@@ -1,0 +1,14 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum ArcheologyLevels
+    {
+        Site,
+        SubSite,
+        MasterContext,
+        SubMasterContext,
+        Context,
+        Artifact,
+        Objects,
+        Undefined,
+    }
+}

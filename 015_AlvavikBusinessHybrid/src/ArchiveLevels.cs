@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum ArchiveLevels
+    {
+        Group,
+        Series,
+        FileUnit,
+        Biblio,
+        Root,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Alvavik.BusinessHybrid.Archives
+{
+    public enum ArchiveTreeLevel
+    {
+        Undefined,
+        LevelOne,
+        LevelTwo,
+        LevelThree,
+        LevelFour,
+        LevelFive
+    }
+}

@@ -1,0 +1,9 @@
+namespace Alvavik.BusinessHybrid.Archives
+{
+    public enum ArchivesChildrenToGet
+    {
+        AllChildren,
+        ImmidiateChildrenOnly,
+        AllChildrenExceptSubRecordDescendents
+    }
+}

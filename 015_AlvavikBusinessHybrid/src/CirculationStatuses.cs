@@ -1,0 +1,13 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum CirculationStatuses
+    {
+        Undefined,
+        Circulating,
+        Closed,
+        ReadingRoomOnly, 
+        NonCirculating,
+        Pending,
+        SeeHoldings
+    }
+}

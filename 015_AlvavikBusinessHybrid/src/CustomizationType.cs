@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum CustomizationType
+    {
+        Undefined,
+        NonCustom,
+        QUABEVIK,
+        TelmeNo,
+        QUAVIREN
+    }
+}

@@ -1,0 +1,12 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum DataManagementActions
+    {
+        Sent,
+        Received,
+        Deleted,
+        Added,
+        Installed,
+        Activated,
+    }
+}

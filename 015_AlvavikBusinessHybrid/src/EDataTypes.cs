@@ -1,0 +1,11 @@
+using System;
+
+namespace Alvavik.BusinessHybrid
+{
+    public enum EDataTypes
+    {
+        String,
+        Int,
+        Bool,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Alvavik.BusinessHybrid
+{
+    /// <summary>
+    /// Values are fixed explicitly; keep them stable if they are stored or compared as integers.
+    /// </summary>
+    public enum EEditOptions
+    {
+        Modify = 0,
+        Delete = 1,
+        Insert = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Alvavik.BusinessHybrid.Entities
+{
+    public interface IAssociationSupportedEntity
+    {
+        void AssociateWith(int associationId);
+        string Associations { get; }
+        void RemoveAssociation(int associationId);
+    }
+}

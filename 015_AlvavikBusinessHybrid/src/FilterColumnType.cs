@@ -1,0 +1,8 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum FilterColumnType
+    {
+        OrderBy,
+        ResultColumn,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Alvavik.BusinessHybrid
+{
+    /// <summary>
+    /// Explicit values keep the mode numbers stable when members are reordered.
+    /// </summary>
+    public enum FilterDataViewMode
+    {
+        UserDefaultView = 0,
+        DoNotChangeView = 1,
+        CdxPresetView = 2,
+        FiltersView = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum GeneralRightsGroups
+    {
+        SystemDesigner,
+        Special,
+        DataEntry,
+        Research,
+        Custom,
+    }
+}

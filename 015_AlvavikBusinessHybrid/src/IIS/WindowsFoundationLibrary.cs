@@ -1,0 +1,10 @@
+namespace Alvavik.BusinessHybrid.IIS
+{
+    public enum WindowsFoundationLibrary
+    {
+        WCF,
+        WPF,
+        WF,
+        CardSpace,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid.Imaging
+{
+    /// <summary>
+    /// Internal is 0, so a default value means the thumbnail is stored internally.
+    /// </summary>
+    public enum ThumbnailStorageType
+    {
+        Internal = 0,
+        External = 1,
+    }
+}

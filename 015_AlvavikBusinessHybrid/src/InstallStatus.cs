@@ -1,0 +1,8 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum InstallStatus
+    {
+        Installed,
+        NotInstalled
+    }
+}

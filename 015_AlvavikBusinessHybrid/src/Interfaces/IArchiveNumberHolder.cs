@@ -1,0 +1,9 @@
+using Alvavik.BusinessHybrid.Archives;
+
+namespace Alvavik.BusinessHybrid.Interfaces
+{
+    public interface IArchiveNumberHolder 
+    {
+        ArchiveNumbers GetArchiveNumber();
+    }
+}

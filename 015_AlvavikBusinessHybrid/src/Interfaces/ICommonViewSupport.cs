@@ -1,0 +1,7 @@
+namespace Alvavik.BusinessHybrid.Interfaces
+{
+    public interface ICommonViewSupport
+    {
+        void AddStandardResultColumns();
+    }
+}

@@ -1,0 +1,9 @@
+using MyGeneration.dOOdads;
+
+namespace Alvavik.BusinessHybrid.Interfaces
+{
+    public interface ICopyable
+    {
+        bool CopyRecord(BusinessEntity entityToCopy);
+    }
+}

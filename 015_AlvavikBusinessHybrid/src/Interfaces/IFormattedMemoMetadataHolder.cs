@@ -1,0 +1,8 @@
+namespace Alvavik.BusinessHybrid.Interfaces
+{
+    public interface IFormattedMemoMetadataHolder: IPseudoFieldMetadata
+    {
+        string FormattedMemo { get; set; }
+        FormattedMemoMetadata FormattedMemoMetadata { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Alvavik.BusinessHybrid.Interfaces
+{
+	public interface ISubmodule
+	{
+		bool CanUseDirectoryNames { get; }
+		string[] GetDirectoryNames(DataDirectoryInfo submoduleDirectoryInfo);
+	}
+}

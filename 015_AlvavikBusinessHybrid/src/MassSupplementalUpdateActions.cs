@@ -1,0 +1,11 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum MassSupplementalUpdateActions
+    {
+        Undefined,
+        AddOnly,
+        UpdateOnly,
+        UpdateOrAdd,
+        Delete,
+    }
+}

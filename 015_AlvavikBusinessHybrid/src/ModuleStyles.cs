@@ -1,0 +1,12 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum ModuleStyles
+    {
+        Undefined,
+        Collections,
+        Management,
+        Names,
+        Custom,
+        Utilities,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum RecordSetViewScope
+    {
+        All,
+        UserOnly,
+        SharedOnly,
+        WordSearch,
+        BuiltIn,
+        Undefined
+    }
+}

@@ -1,0 +1,9 @@
+namespace Alvavik.BusinessHybrid
+{
+    public enum SupplementalEditsAllowed
+    {
+        Undefined,
+        NoEditsAllowed,
+        EditsAllowed
+    }
+}

@@ -1,0 +1,23 @@
+using Alvavik.SqlServerBusinessGenerated;
+using Et = Alvavik.SqlServerBusinessGenerated.BusinessEntityTableNames;
+using Sd = Alvavik.SqlServerBusinessGenerated.SystemDatabaseTableNames;
+using Bt = Alvavik.BusinessHybrid.BusinessEntityTableNames;
+
+using Alvavik.BusinessHybrid;
+
+
+namespace Alvavik.BusinessHybrid.Supplementals
+{
+	public class SupplementalDataMasterContext : SupplementalDataBase
+	{
+
+		public SupplementalDataMasterContext(EntityTableNames tableName)
+			:base(tableName)
+		{
+			// Queries for this context read from the MultrelMasterContext source rather than the
+			// table passed in, which only goes to the base.
+			QuerySource = "MultrelMasterContext";
+		}
+
+	}
+}

@@ -1,0 +1,9 @@
+namespace Alvavik.CommonHybrid
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Alvavik.WinUIHybrid.Controls
+{
+    /// <summary>
+    /// Whether the popup closes once final values are set.
+    /// </summary>
+    public enum EFinalValueSetBehaviors
+    {
+        /// <summary>
+        /// Indicates the popup should close after the final values are set
+        /// </summary>
+        CloseWindow,
+        /// <summary>
+        /// Indicates the popup should be left open after final values are set.
+        /// </summary>
+        LeaveWindowOpen
+    }
+}

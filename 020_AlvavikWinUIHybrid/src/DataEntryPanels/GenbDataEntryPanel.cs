@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+using System.ComponentModel;
+using Alvavik.WinUIHybrid.Framework;
+using DevExpress.XtraEditors.Repository;
+using Alvavik.WinUIHybrid.Components;
+using Alvavik.WinUIHybrid.ApplicationFramework;
+using DevExpress.XtraEditors;
+using Alvavik.WinUIHybrid.Properties;
+using Alvavik.Business.Entities;
+using Alvavik.WinUIHybrid.SummaryViewUserControls;
+using Alvavik.WinUIHybrid.QueryModel;
+using DevExpress.XtraEditors.Controls;
+using Alvavik.WinUIHybrid.UI;
+using Alvavik.SystemFramework;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.RedSystemObjects;
+
+namespace Alvavik.WinUIHybrid.DataEntryPanels
+{
+	public partial class GenbDataEntryPanel : BaseTableDataEntryPanel
+	{
+		/// <summary>
+		/// Data entry panel for Genb table records; it adds nothing to the base table panel, so
+		/// GenbModule names it as the default panel type and the base supplies all editing
+		/// behaviour.
+		/// </summary>
+		public GenbDataEntryPanel()
+		{
+			// This call is required by the Windows Form Designer.
+			InitializeComponent();
+		}
+	}
+}

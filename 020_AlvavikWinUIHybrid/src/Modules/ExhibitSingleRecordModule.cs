@@ -1,0 +1,100 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.Entities;
+using Alvavik.WinUIHybrid;
+using Alvavik.WinUIHybrid.DataEntryPanels;
+using Alvavik.WinUIHybrid.Forms;
+using Alvavik.WinUIHybrid.SummaryViewUserControls;
+
+
+namespace Alvavik.WinUIHybrid.Modules
+{
+	/// <summary>
+	/// Summary description for ExhibitSingleRecordModule.
+	/// </summary>
+	public class ExhibitSingleRecordModule : SingleRecordModule, IShowableTableModule
+    {
+        /// <summary>
+        /// Designer container; nothing is added to it.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Static defaults naming the exhibit panel and summary view.
+        /// </summary>
+        public static System.Type DefaultDataEntryPanelType
+        {
+            get { return typeof(ExhibitDataEntryPanel); }
+        }
+
+        public static System.Type DefaultSummaryViewType
+        {
+            get { return typeof(SummaryViewExhibit); }
+        }
+
+        /// <summary>
+        /// Cast relies on CreateEntities returning ExhibitEntities.
+        /// </summary>
+        protected ExhibitEntities exhibitEntity
+        {
+            get { return (ExhibitEntities)this.MainRedView.Entities; }
+        }
+
+		public ExhibitSingleRecordModule()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+        protected override EntitiesInfo CreateEntities()
+        {
+            return new ExhibitEntities();
+        }
+
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.SuspendLayout();
+            // 
+            // moduleMessageDisplayer
+            // 
+            this.moduleMessageDisplayer.Name = "moduleMessageDisplayer";
+            this.moduleMessageDisplayer.Size = new System.Drawing.Size(795, 18);
+            // 
+            // ExhibitSingleRecordModule
+            // 
+            this.LastAccessed = new System.DateTime(2005, 3, 15, 10, 3, 23, 656);
+            this.Name = "ExhibitSingleRecordModule";
+            this.Size = new System.Drawing.Size(795, 490);
+            this.Controls.SetChildIndex(this.moduleMessageDisplayer, 0);
+            this.Size = new System.Drawing.Size(843, 490);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds no state, and its constructor does nothing.
+/// </summary>
+class ResFinder {
+	public ResFinder() {
+	}
+}

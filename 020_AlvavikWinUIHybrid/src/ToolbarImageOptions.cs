@@ -1,0 +1,12 @@
+namespace Alvavik.WinUIHybrid
+{
+	/// <summary>
+	/// Toolbar display choices; only the last one shows captions.
+	/// </summary>
+	public enum ToolbarImageOptions
+	{
+		SmallImages,
+		LargeImages,
+		LargeImagesWithCaptions
+	}
+}

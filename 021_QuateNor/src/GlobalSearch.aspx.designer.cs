@@ -1,0 +1,17 @@
+public partial class GlobalSearch
+{
+    protected global::System.Web.UI.WebControls.Label ParkName;
+    protected global::System.Web.UI.WebControls.Label ScreenSubHeading;
+    protected global::System.Web.UI.WebControls.TextBox RestartControl;
+    protected global::System.Web.UI.WebControls.Label WordPrompt;
+    protected global::System.Web.UI.WebControls.TextBox SearchWords;
+    protected global::System.Web.UI.WebControls.Label WordExample;
+    protected global::System.Web.UI.WebControls.Label PageSizePrompt;
+    protected global::System.Web.UI.WebControls.TextBox PageSizeSelection;
+    protected global::System.Web.UI.WebControls.DropDownList RecordOptions;
+    protected global::System.Web.UI.WebControls.DropDownList DropDownLexicon;
+    protected global::System.Web.UI.WebControls.Button SearchButton;
+    protected global::System.Web.UI.WebControls.Button ClearButton;
+    protected global::System.Web.UI.WebControls.Label SearchTips;
+    protected global::System.Web.UI.WebControls.Panel Panel1;
+}

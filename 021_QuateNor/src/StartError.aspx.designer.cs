@@ -1,0 +1,4 @@
+public partial class StartError
+{
+    protected global::System.Web.UI.WebControls.Label Label1;
+}
