@@ -11,7 +11,7 @@ namespace Alvavik.SystemFramework
     /// Each string is set using a key aware application settings in the application
     /// config file attached to whatever application is being run.
 	/// </summary>
-    public class ConnectionStringTools2
+    public class ConnectionStringTools
     {
 
 
@@ -106,6 +106,31 @@ namespace Alvavik.SystemFramework
 			}
 
 		}
+
+        public static string ImagingConnectionString
+        {
+            get
+            {
+                return ReplaceDataSource(ConfigurationSettings.AppSettings[DatabaseRootNameString] + "imaging");
+            }
+        }
+
+        /// <summary>
+        /// The connection string with its system database (the root name + "dbf") swapped for the root name + tableName.
+        /// </summary>
+        public static string ReplaceDBFTable(string connectionString, string tableName)
+        {
+            string rootName = ConfigurationSettings.AppSettings[DatabaseRootNameString];
+            return connectionString.Replace("\"" + rootName + "dbf\"", "\"" + rootName + tableName + "\"");
+        }
+
+        /// <summary>
+        /// Debug logging is on when the config has a Debug setting.
+        /// </summary>
+        public static bool DebugActive()
+        {
+            return ConfigurationSettings.AppSettings["Debug"] != null;
+        }
 
         public static string ReplaceDataSource(string newValue)
         {
