@@ -357,6 +357,8 @@ namespace ACPDFCREXTLib
     [System.Runtime.InteropServices.GuidAttribute("02CA005A-5208-4455-910A-8F916C878AEA")]
     public class acBookmarkCtrlClass : IacBookmarkCtrl, acBookmarkCtrl, _IacBookmarkCtrlEvents_Event
     {
+        public virtual extern event _IacBookmarkCtrlEvents_DoubleClickEventHandler DoubleClick;
+        public virtual extern event _IacBookmarkCtrlEvents_SizeToZeroEventHandler SizeToZero;
         
         /// <summary>
         /// DispIds and declaration order must match IacBookmarkCtrl. Each extern member here maps
@@ -496,6 +498,9 @@ namespace ACPDFCREXTLib
     [System.Runtime.InteropServices.GuidAttribute("03A08E51-58AD-4173-B3A5-3F6B795EC9B2")]
     public class acPropCtrlClass : IacPropCtrl, acPropCtrl, _IacPropCtrlEvents_Event
     {
+        public virtual extern event _IacPropCtrlEvents_OpeningChildDialogEventHandler OpeningChildDialog;
+        public virtual extern event _IacPropCtrlEvents_ClosingChildDialogEventHandler ClosingChildDialog;
+        public virtual extern event _IacPropCtrlEvents_SelectedObjectChangedEventHandler SelectedObjectChanged;
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -586,6 +591,10 @@ namespace ACPDFCREXTLib
     [System.Runtime.InteropServices.GuidAttribute("0E63BB9E-7A41-4441-99D0-23BAC684AD36")]
     public class acThumbnailCtrlClass : IacThumbnailCtrl, acThumbnailCtrl, _IacThumbnailCtrlEvents_Event
     {
+        public virtual extern event _IacThumbnailCtrlEvents_ThumbActivatedEventHandler ThumbActivated;
+        public virtual extern event _IacThumbnailCtrlEvents_DeleteSelectedPagesEventHandler DeleteSelectedPages;
+        public virtual extern event _IacThumbnailCtrlEvents_ThumbSelectedEventHandler ThumbSelected;
+        public virtual extern event _IacThumbnailCtrlEvents_ShowMessageEventHandler ShowMessage;
         
         /// <summary>
         /// DispIds match IacThumbnailCtrl, including the gap between 3 and 7.
