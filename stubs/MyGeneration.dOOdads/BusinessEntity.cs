@@ -21,7 +21,8 @@ namespace MyGeneration.dOOdads
 		private int _position;
 		private readonly List<DataRow> _rows = new List<DataRow>();
 		private DynamicQuery _query;
-		private string _connectionString;
+		// An entity not given a connection string uses the program config's dbConnection setting.
+		private string _connectionString = System.Configuration.ConfigurationManager.AppSettings["dbConnection"];
 		private string _querySource = "";
 		private string _mappingName = "";
 		private string _schemaStoredProcedure = "";
