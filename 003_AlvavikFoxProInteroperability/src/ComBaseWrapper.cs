@@ -40,7 +40,7 @@ namespace Alvavik.FoxProInteroperability
             GenerateFoxProCode(methodName, parameters);
             BeforeInvokeMember();
             object result = ComObjectType.InvokeMember(methodName,
-                BindingFlags.InvokeMethod | BindingFlags.IgnoreCase,
+                BindingFlags.InvokeMethod | BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public,
                 null, comObject, parameters);
             return result;
         }
@@ -54,7 +54,7 @@ namespace Alvavik.FoxProInteroperability
             try
             {
                 return ComObjectType.InvokeMember(propertyName,
-                                    BindingFlags.GetProperty | BindingFlags.IgnoreCase,
+                                    BindingFlags.GetProperty | BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public,
                                     null, 
                                     comObject, 
                                     null);
@@ -70,7 +70,7 @@ namespace Alvavik.FoxProInteroperability
             try
             {
                 ComObjectType.InvokeMember(propertyName,
-                    BindingFlags.SetProperty | BindingFlags.IgnoreCase,
+                    BindingFlags.SetProperty | BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public,
                     null,
                     comObject,
                     new object[] { value });

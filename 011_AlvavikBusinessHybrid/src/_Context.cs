@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using MyGeneration.dOOdads;
 
-namespace Alvavik.BusinessHybrid
+namespace Alvavik.BusinessHybrid.Archeology
 {
 	/// <summary>
 	/// Abstract base entity for the "Context" table. Every typed property, text property, filter

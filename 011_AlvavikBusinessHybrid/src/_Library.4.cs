@@ -16,7 +16,7 @@ namespace Alvavik.BusinessHybrid
 		/// SqlParameterCollection at a time, so a fresh object is needed for each command that uses
 		/// it.
 		/// </summary>
-		public class Parameters 
+		public partial class Parameters 
 		{
 			public static SqlParameter User_1
 			{
@@ -599,7 +599,7 @@ namespace Alvavik.BusinessHybrid
 		/// ToPropertyName returns for the matching column. These agree with ColumnNames in every
 		/// case except Upd_by and Upd_dte, where only the leading letter's case differs.
 		/// </summary>
-		public class PropertyNames
+		public partial class PropertyNames
 		{
 			public const string Abstract = "Abstract";
 			public const string Access_nbr = "Access_nbr";

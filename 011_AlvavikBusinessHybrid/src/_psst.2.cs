@@ -1339,20 +1339,20 @@ namespace Alvavik.BusinessHybrid {
         /// </summary>
         public virtual string s_Id {
             get {
-                return ((this.IsColumnNull(ColumnNames.id) == true) 
+                return ((this.IsColumnNull(ColumnNames.Id) == true) 
                             ? string.Empty
-                            : base.GetintAsString(ColumnNames.id));
+                            : base.GetintAsString(ColumnNames.Id));
             }
             set {
                 // Setting an empty string nulls the key. On insert, the value is replaced anyway
                 // by the procedure's output parameter.
                 if ((string.Empty == value)) {
-                    this.SetColumnNull(ColumnNames.id);
+                    this.SetColumnNull(ColumnNames.Id);
                 }
                 else {
                     // The column constant is lower-case id while the property is Id. Both names
                     // must match the ColumnNames and property definitions for lookups to resolve.
-                    this.Id = base.SetintAsString(ColumnNames.id, value);
+                    this.Id = base.SetintAsString(ColumnNames.Id, value);
                 }
             }
         }        
@@ -1448,7 +1448,7 @@ namespace Alvavik.BusinessHybrid {
             p = cmd.Parameters.Add(Parameters.Id);
             // Binding to the id column lets the adapter fill the value from each row it deletes,
             // rather than from a single fixed value.
-            p.SourceColumn = ColumnNames.id;
+            p.SourceColumn = ColumnNames.Id;
             // The Current version of the row is read for the key. A row whose Id was changed in
             // memory before deletion is therefore matched by the changed value, not by the one
             // first loaded.

@@ -7,7 +7,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.DateTimeStrings;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.ACP;

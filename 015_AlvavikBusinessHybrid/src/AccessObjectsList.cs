@@ -230,16 +230,16 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddObjectsResultColumns(BusinessEntity objectsData)
 		{
-			objectsData.Query.AddResultColumn("'objects'", this.TableColumnName);
+			objectsData.Query.AddResultColumn("'objects'", TableColumnName);
 			objectsData.Query.AddResultColumn("record_id");
-			objectsData.Query.AddResultColumn("cat_nbr", this.ReadableKeySummaryColumn);
+			objectsData.Query.AddResultColumn("cat_nbr", ReadableKeySummaryColumn);
 			objectsData.Query.AddResultColumn("cat_nam");
 			objectsData.Query.AddResultColumn("categ_5");
 		}
 
 		protected virtual void AddSiteResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'site'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'site'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("site_id");
 			masterTableData.Query.AddResultColumn("sitename", "cat_nam");
@@ -248,7 +248,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddMstrcxtResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'mstrcxt'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'mstrcxt'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("site");
 			masterTableData.Query.AddResultColumn("master");
@@ -258,7 +258,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddContextResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'context'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'context'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("site");
 			masterTableData.Query.AddResultColumn("context");
@@ -268,7 +268,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddArtifactResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'artifact'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'artifact'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("site");
 			masterTableData.Query.AddResultColumn("context");
@@ -279,7 +279,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddArcobjectsResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'arcobjects'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'arcobjects'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("site");
 			masterTableData.Query.AddResultColumn("cat_nbr");
@@ -289,7 +289,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddLibraryResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'library'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'library'", TableColumnName);
 			masterTableData.Query.AddResultColumn("Record_id");
 			masterTableData.Query.AddResultColumn("Callnbr");
 			masterTableData.Query.AddResultColumn("Title", "cat_nam");
@@ -298,16 +298,16 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddGroupResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'group'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'group'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
-			masterTableData.Query.AddResultColumn("group_nbr", this.ReadableKeySummaryColumn);
+			masterTableData.Query.AddResultColumn("group_nbr", ReadableKeySummaryColumn);
 			masterTableData.Query.AddResultColumn("group_nam", "cat_nam");
 			masterTableData.Query.AddResultColumn("author", "categ_5");
 		}
 
 		protected virtual void AddSeriesResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'series'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'series'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("group_nbr");
 			masterTableData.Query.AddResultColumn("series_nbr");
@@ -317,7 +317,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddFileUnitResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'fileunit'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'fileunit'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("group_nbr");
 			masterTableData.Query.AddResultColumn("series_nbr");
@@ -328,7 +328,7 @@ namespace Alvavik.BusinessHybrid
 
 		protected virtual void AddBiblioResultColumns(BusinessEntity masterTableData)
 		{
-			masterTableData.Query.AddResultColumn("'biblio'", this.TableColumnName);
+			masterTableData.Query.AddResultColumn("'biblio'", TableColumnName);
 			masterTableData.Query.AddResultColumn("record_id");
 			masterTableData.Query.AddResultColumn("group_nbr");
 			masterTableData.Query.AddResultColumn("series_nbr");
@@ -372,7 +372,7 @@ namespace Alvavik.BusinessHybrid
 				this.DisplayColumns.Add(DirectoryColumnName);
 				this.DisplayColumns.Add(ModuleNameColumn);
 			}
-			this.DisplayColumns.Add(this.ReadableKeySummaryColumn);
+			this.DisplayColumns.Add(ReadableKeySummaryColumn);
 			this.DisplayColumns.Add("cat_nam");
 		}
 	}

@@ -1,4 +1,3 @@
-using Alvavik.BusinessGenerated;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.SystemFramework;
 

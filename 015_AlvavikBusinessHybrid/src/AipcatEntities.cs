@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data;
+using Alvavik.SystemFramework;
 
 
 namespace Alvavik.BusinessHybrid

@@ -3,7 +3,6 @@
 using System;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 
 #endregion
 

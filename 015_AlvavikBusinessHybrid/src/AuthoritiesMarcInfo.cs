@@ -3,7 +3,6 @@ namespace Alvavik.BusinessHybrid
 	using System;	
 	using System.Collections;
 	using Alvavik.SystemFramework;
-	using Alvavik.SqlServerBusinessGenerated;
 	
 	public class AuthoritiesMarcInfo
 	{

@@ -2,7 +2,6 @@ namespace Alvavik.BusinessHybrid
 {
 	using System;	
 	using System.Data.SqlClient;
-	using Alvavik.SqlServerBusinessGenerated;
 	using Alvavik.SystemFramework;
 	
 	

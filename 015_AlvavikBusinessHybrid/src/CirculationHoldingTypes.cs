@@ -9,6 +9,8 @@ namespace Alvavik.BusinessHybrid
         ItemWithNoHoldings,
         ItemWithMultipleHoldings,
         OnlyHolding,
-        OneOfMultipleHoldings
+        OneOfMultipleHoldings,
+        SingleHoldingInformation,
+        MultipleHoldingInformation
     }
 }

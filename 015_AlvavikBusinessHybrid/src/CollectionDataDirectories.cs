@@ -1,5 +1,4 @@
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessGenerated;
 
 namespace Alvavik.BusinessHybrid
 {

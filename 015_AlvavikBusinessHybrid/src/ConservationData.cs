@@ -5,7 +5,6 @@ namespace Alvavik.BusinessHybrid
 	using System.Collections.Specialized;
 
 	using MyGeneration.dOOdads;
-	using Alvavik.BusinessGenerated;
 	using Alvavik.BusinessHybrid.Interfaces;
 	using Alvavik.SystemFramework;
     using NetSpell.SpellChecker.Dictionary;

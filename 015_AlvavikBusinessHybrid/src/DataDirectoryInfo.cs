@@ -5,11 +5,6 @@ using System.Configuration;
 using System.IO;
 using Alvavik.BusinessHybrid.DataTools;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessGenerated.SqlServer;
-using Alvavik.HybridCommon.Cache;
-using Alvavik.HybridCommon.Moved;
-using Alvavik.HybridCommon.QUABEVIK;
-using Alvavik.HybridCommon.SystemManager;
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 

@@ -5,7 +5,6 @@ using System;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.BusinessHybrid.Workflow;
 
 #endregion
 

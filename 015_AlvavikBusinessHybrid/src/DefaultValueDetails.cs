@@ -55,7 +55,7 @@ namespace Alvavik.BusinessHybrid
 			{
 				// An entry with an empty value and neither carry-over flag would carry nothing, so
 				// it is dropped rather than stored.
-				if (!info.Value.Empty() || info.CarryOver || info.CarryOverFromParent)
+				if (!RedString.Empty(info.Value) || info.CarryOver || info.CarryOverFromParent)
 					this.AddNew(info, defaultValuesId);
 			}
 			this.Save();

@@ -3,10 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 
 using MyGeneration.dOOdads;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.SqlServerBusinessGenerated.EntityAware.Entities;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid

@@ -7,6 +7,10 @@ namespace Alvavik.BusinessHybrid
     {
         Modify = 0,
         Delete = 1,
-        Insert = 2
+        Insert = 2,
+        EditCurrent = 3,
+        OverWrite = 4,
+        Fill = 5,
+        Replace = 6
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.BusinessHybrid

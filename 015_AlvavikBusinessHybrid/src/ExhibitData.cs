@@ -7,8 +7,6 @@ using MyGeneration.dOOdads;
 using sys = Alvavik.SystemFramework;
 using db = MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Interfaces;
-using tbls = Alvavik.SqlServerBusinessGenerated;
-using tinfo = Alvavik.BusinessHybrid.Entities.EntityModuleTableInfo;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
@@ -16,7 +14,7 @@ using MyGeneration;
 
 namespace Alvavik.BusinessHybrid
 {
-    public class ExhibitData : tbls._exhibt, ITagKey, IFullTextSearchSupport,
+    public class ExhibitData : _exhibt, ITagKey, IFullTextSearchSupport,
   ICommonViewSupport, IQuickEntrySupport, ICalculatedFieldSupport
     {
         public DataDirectoryInfo dataDirectoryInfo;

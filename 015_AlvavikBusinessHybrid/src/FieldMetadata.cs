@@ -10,7 +10,6 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Enumerations;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
@@ -209,24 +208,24 @@ namespace Alvavik.BusinessHybrid
 			{
 				try
 					{
-						maskType = (Enumerations.RenlaTroExpressMaskTypes)Enum.Parse(typeof(Enumerations.RenlaTroExpressMaskTypes), data.s_DevExpressMaskType.Trim(), true);
+						maskType = (RenlaTroExpressMaskTypes)Enum.Parse(typeof(RenlaTroExpressMaskTypes), data.s_DevExpressMaskType.Trim(), true);
 					}
 					catch(Exception e)
 					{
 						ExceptionManager.Publish(e);
-						maskType = Enumerations.RenlaTroExpressMaskTypes.None;
+						maskType = RenlaTroExpressMaskTypes.None;
 					}
 				}
 			if(data.s_MaskVersion != string.Empty)
 			{
 				try
 				{
-					maskVersion = (Enumerations.MaskVersions)Enum.Parse(typeof(Enumerations.MaskVersions), data.s_MaskVersion.Trim(), true);
+					maskVersion = (MaskVersions)Enum.Parse(typeof(MaskVersions), data.s_MaskVersion.Trim(), true);
 				}
 				catch(Exception e)
 				{
 					ExceptionManager.Publish(e);
-					maskVersion = Enumerations.MaskVersions.None;
+					maskVersion = MaskVersions.None;
 				}
 			}
 			//----------------------------
@@ -432,22 +431,22 @@ namespace Alvavik.BusinessHybrid
 			{
 				try
 				{
-					maskType = (Enumerations.RenlaTroExpressMaskTypes)Enum.Parse(typeof(Enumerations.RenlaTroExpressMaskTypes), data.s_DevExpressMaskType.Trim(), true);
+					maskType = (RenlaTroExpressMaskTypes)Enum.Parse(typeof(RenlaTroExpressMaskTypes), data.s_DevExpressMaskType.Trim(), true);
 				}
 				catch
 				{
-					maskType = Enumerations.RenlaTroExpressMaskTypes.None;
+					maskType = RenlaTroExpressMaskTypes.None;
 				}
 			}
 			if(data.s_MaskVersion != string.Empty)
 			{
 				try
 				{
-					maskVersion = (Enumerations.MaskVersions)Enum.Parse(typeof(Enumerations.MaskVersions), data.s_MaskVersion.Trim(), true);
+					maskVersion = (MaskVersions)Enum.Parse(typeof(MaskVersions), data.s_MaskVersion.Trim(), true);
 				}
 				catch
 				{
-					maskVersion = Enumerations.MaskVersions.None;
+					maskVersion = MaskVersions.None;
 				}
 			}
 

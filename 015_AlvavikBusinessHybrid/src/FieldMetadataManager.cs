@@ -6,7 +6,6 @@ using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.IntegratedSearchHelpers;
 
 namespace Alvavik.BusinessHybrid
 {
@@ -470,7 +469,7 @@ namespace Alvavik.BusinessHybrid
 					this.DefaultFieldMetadata.TableName,
 					this.dataDirectoryInfo[DefaultFieldMetadata.TableName].FieldData.PrimaryKeyColumn,
 					this.DefaultFieldMetadata.FieldName,
-					this.GetFieldToBeRedirected(DefaultFieldMetadata.FieldLabel),
+					GetFieldToBeRedirected(DefaultFieldMetadata.FieldLabel),
 					this.DefaultFieldMetadata.FieldLength,
 					this.DefaultFieldMetadata.CalculatedField,
 					updateAllDataToReflectTrigger

@@ -10,5 +10,6 @@ namespace Alvavik.BusinessHybrid
     {
         None = 0,
         UseColumnsForOrderBy = 1,
+        UseResultColumnsToSortInstead = UseColumnsForOrderBy,
     }
 }

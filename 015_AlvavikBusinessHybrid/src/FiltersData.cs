@@ -1,4 +1,3 @@
-using Alvavik.BusinessGenerated;
 using System;
 using System.Data;
 using Alvavik.BusinessHybrid.Interfaces;

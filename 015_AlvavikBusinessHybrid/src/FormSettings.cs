@@ -1,10 +1,8 @@
 using System.Data.OleDb;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.XForms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.BusinessHybrid.Contributor;
 using Alvavik.SystemFramework;
 namespace Alvavik.BusinessHybrid
 {

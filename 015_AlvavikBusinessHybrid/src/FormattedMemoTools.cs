@@ -584,7 +584,7 @@ namespace Alvavik.BusinessHybrid
         /// <summary>
         /// Creates a new formatted memo value out of an array of subfield values.
         /// </summary>
-        public static string CreateFormattedMemoValue( string[] values )
+        public static string CreateFormattedMemoValue( params string[] values )
         {
             // An empty array yields "". A null element is appended as nothing and still keeps its
             // column position.

@@ -1,6 +1,5 @@
 using System;
 using MyGeneration.dOOdads;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.BusinessHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid
@@ -36,7 +35,7 @@ namespace Alvavik.BusinessHybrid
         {
             get
             {
-                return GenbData.ColumnNames.RecordId;
+                return GenbData.ColumnNames.Record_id;
             }
         }
 
@@ -65,7 +64,7 @@ namespace Alvavik.BusinessHybrid
             Where.Record_id.Value = Alvavik.SystemFramework.RedString.GetInClause(reckeys);
             Where.Record_id.Operator = WhereParameter.Operand.IN;
 
-            Query.AddOrderBy(GenbData.ColumnNames.RecordId, WhereParameter.Dir.ASC);
+            Query.AddOrderBy(GenbData.ColumnNames.Record_id, WhereParameter.Dir.ASC);
             return Query.Load();
         }
 
@@ -90,7 +89,7 @@ namespace Alvavik.BusinessHybrid
             }
             Where.Record_id.Value = pkInt;
             Where.Record_id.Operator = WhereParameter.Operand.GreaterThan;
-            Query.AddOrderBy(ColumnNames.RecordId, WhereParameter.Dir.ASC);
+            Query.AddOrderBy(ColumnNames.Record_id, WhereParameter.Dir.ASC);
             return Query.Load();
         }
 
@@ -98,16 +97,16 @@ namespace Alvavik.BusinessHybrid
         {
             // Produces a raw SQL fragment with the ORDER BY included, so callers must append it
             // last. With pk 500 this gives "[RecordId column] > 500 ORDER BY [...] ASC".
-            return string.Format("[{0}] > {1} ORDER BY [{0}] ASC", ColumnNames.RecordId, pk);
+            return string.Format("[{0}] > {1} ORDER BY [{0}] ASC", ColumnNames.Record_id, pk);
         }
 
         #endregion
 
         public void AddStandardResultColumns()
         {
-            Query.AddResultColumn(ColumnNames.RecordId);
-            Query.AddResultColumn(ColumnNames.GenId);
-            Query.AddResultColumn(ColumnNames.GenDesc);
+            Query.AddResultColumn(ColumnNames.Record_id);
+            Query.AddResultColumn(ColumnNames.Gen_id);
+            Query.AddResultColumn(ColumnNames.Gen_desc);
         }
 
         /// <summary>

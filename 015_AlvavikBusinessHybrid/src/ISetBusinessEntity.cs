@@ -4,7 +4,6 @@ using MyGeneration.dOOdads;
 using MyGeneration.dOOdads.Exports;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid
 {

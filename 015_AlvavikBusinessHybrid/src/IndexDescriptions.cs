@@ -1,4 +1,3 @@
-using Alvavik.BusinessGenerated;
 using System.IO;
 
 namespace Alvavik.BusinessHybrid

@@ -9,8 +9,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.LinkingServer;
-using Alvavik.CommonHybrid.UtilityClasses;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid

@@ -6,11 +6,9 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
-using Alvavik.BusinessHybrid.Scanning;
 using Alvavik.SystemFramework;
 
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.Imaging.MetaDataImaging;
 using System.Collections;
 
 #endregion

@@ -32,7 +32,7 @@ namespace Alvavik.BusinessHybrid
                             }
                             else
                             {
-                                Alvavik.CommonHybrid.IPseudoFieldMetadata subFieldMetadata = (Alvavik.CommonHybrid.IPseudoFieldMetadata)((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields[subfieldIndex];
+                                Alvavik.BusinessHybrid.IPseudoFieldMetadata subFieldMetadata = (Alvavik.BusinessHybrid.IPseudoFieldMetadata)((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields[subfieldIndex];
                                 // Self-documenting memos store the subfield label with the value,
                                 // so the label comes from the subfield metadata at the same index.
                                 pendingData = FormattedMemoTools.MakeSelfDocValue(subFieldMetadata.FieldLabel, pendingData);
@@ -489,7 +489,7 @@ namespace Alvavik.BusinessHybrid
             {
                 // a better way to determine this would be to check the repeat on stack option, but
                 // right now we need to handle any that could repeat on stack
-                Alvavik.CommonHybrid.IPseudoFieldMetadata fieldMetadata = GetFieldMetadata(tableName, recordType, subRedFields[0], fieldName, subfieldIndex);
+                Alvavik.BusinessHybrid.IPseudoFieldMetadata fieldMetadata = GetFieldMetadata(tableName, recordType, subRedFields[0], fieldName, subfieldIndex);
                 if (!RedString.Empty(redData) &&
                     !DuplicateData(info.Data, redData) &&
                     (fieldMetadata.FieldDataType == Alvavik.SystemFramework.EFieldType.Memo ||
@@ -615,7 +615,7 @@ namespace Alvavik.BusinessHybrid
 		}
 
 
-        private Alvavik.CommonHybrid.IPseudoFieldMetadata GetFieldMetadata()
+        private Alvavik.BusinessHybrid.IPseudoFieldMetadata GetFieldMetadata()
         {
             string tableName;
             string fieldName;
@@ -634,13 +634,13 @@ namespace Alvavik.BusinessHybrid
         /// supplementals; others by field then record type. A valid subfield index returns that
         /// subfield's metadata instead.
         /// </summary>
-        private Alvavik.CommonHybrid.IPseudoFieldMetadata GetFieldMetadata(string tableName, string supplementalType, string recordType, string fieldName, int subfieldIndex)
+        private Alvavik.BusinessHybrid.IPseudoFieldMetadata GetFieldMetadata(string tableName, string supplementalType, string recordType, string fieldName, int subfieldIndex)
         {
             if (Alvavik.SystemFramework.RedString.Empty(tableName) || Alvavik.SystemFramework.RedString.Empty(fieldName))
                 return null;
 
             // Hard Coded switch on file, not very OO
-            Alvavik.CommonHybrid.IPseudoFieldMetadata fieldMetadata;
+            Alvavik.BusinessHybrid.IPseudoFieldMetadata fieldMetadata;
             if (tableName.ToUpper() == "MULTREL")
 				fieldMetadata = this.directoryInfo.Supplementals[supplementalType][(string)fieldName.ToLower()];
             else
@@ -652,7 +652,7 @@ namespace Alvavik.BusinessHybrid
                 ((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields != null &&
                 ((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields.Count > subfieldIndex)
             {
-                fieldMetadata = (Alvavik.CommonHybrid.IPseudoFieldMetadata)((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields[subfieldIndex];
+                fieldMetadata = (Alvavik.BusinessHybrid.IPseudoFieldMetadata)((Alvavik.BusinessHybrid.Interfaces.IFormattedMemoMetadataHolder)fieldMetadata).FormattedMemoMetadata.Subfields[subfieldIndex];
             }
             return fieldMetadata;
         }
@@ -683,7 +683,7 @@ namespace Alvavik.BusinessHybrid
 					return marcData;
 
 				string result = "";
-				string[] subTagData = this.GetSubtagData(subTag[0], marcData);
+				string[] subTagData = GetSubtagData(subTag[0], marcData);
 				for (int i=0; i < subTagData.Length; i++)
 				{
 					if (this.marcxrefData.RepeatStackScenario == RepeatStackScenarios.RedToStackedMarc)
@@ -748,16 +748,16 @@ namespace Alvavik.BusinessHybrid
 
 				char subT = subtag.Length > 0 ? subtag[0] : ' ';
 
-				string[] subTagData = this.GetSubtagData(subT, marcData);
+				string[] subTagData = GetSubtagData(subT, marcData);
                 if (includeStackedItems)
                 {
 				    for (int j=0; j < subTagData.Length; j++)
-				        this.AppendToCombinedString(sb, thisSeparator, ignoreSeparatorWhenBlank, subTagData, j);
+				        AppendToCombinedString(sb, thisSeparator, ignoreSeparatorWhenBlank, subTagData, j);
 			    }
 			    else
 			    {
 				    // don't include stacked subtag elements
-				    this.AppendToCombinedString(sb, thisSeparator, ignoreSeparatorWhenBlank, subTagData, 0);
+				    AppendToCombinedString(sb, thisSeparator, ignoreSeparatorWhenBlank, subTagData, 0);
 			    }
             }
 

@@ -4,14 +4,11 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using MyGeneration.dOOdads;
-using Misc;
 using XCrypt;
 using Alvavik.BusinessHybrid;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Marc;
-using Alvavik.BusinessHybrid.Exceptions;
 #endregion
 
 namespace Alvavik.BusinessHybrid

@@ -824,7 +824,7 @@ namespace Alvavik.BusinessHybrid
 							// For a memo supplemental field, the first formatted-memo subfield
 							// supplies the authority table.
 							if(fieldMetadata is MemoSupplementalField)
-								fieldMetadata = ((MemoSupplementalField)fieldMetadata).FormattedMemoMetadata.Subfields[0];
+								fieldMetadata = (IPseudoFieldMetadata)((MemoSupplementalField)fieldMetadata).FormattedMemoMetadata.Subfields[0];
 							
 							string termTableName = fieldMetadata.AuthorityTableKeyToUse;
 							if(lookupData.LoadByLookupKeyValue(termTableName, subTag))
@@ -848,7 +848,7 @@ namespace Alvavik.BusinessHybrid
 			{
 				IPseudoFieldMetadata fieldMetadata  = this.GetFieldMetadata();
 				if(fieldMetadata is MemoSupplementalField)
-					fieldMetadata = ((MemoSupplementalField)fieldMetadata).FormattedMemoMetadata.Subfields[0];
+					fieldMetadata = (IPseudoFieldMetadata)((MemoSupplementalField)fieldMetadata).FormattedMemoMetadata.Subfields[0];
 			
 				string marcFld = row["marc_fld"] is string ? row["marc_fld"].ToString() : null;
 				// Each "$"-separated piece becomes a row of "code __data", with rows joined by "

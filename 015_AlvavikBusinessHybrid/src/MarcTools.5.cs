@@ -10,17 +10,9 @@ using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Entities.Features;
-using Alvavik.BusinessGenerated;
-using Alvavik.BusinessGenerated.Helpers;
-using Alvavik.BusinessGenerated.Archives;
-using Alvavik.BusinessGenerated.Accessions;
-using Alvavik.BusinessGenerated.Deaccessions;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Filters;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.Users;
 #endregion
 
 

@@ -474,7 +474,7 @@ namespace Alvavik.BusinessHybrid
 					DataRowView[] foundRows = marcFmtData.DefaultView.FindRows("005");
 					if (foundRows != null && foundRows.Length > 0)
 					{
-						object newdtobj = this.GetTransactionDate(foundRows[0].Row);
+						object newdtobj = GetTransactionDate(foundRows[0].Row);
 						try
 						{
 							// An unparsable date leaves newdt at MinValue, so the comparison below

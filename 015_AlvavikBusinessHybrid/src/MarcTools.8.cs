@@ -6,8 +6,6 @@ namespace Alvavik.BusinessHybrid {
 	using System.Windows.Forms;
 	using System.Security.Principal;
 	using Alvavik.SystemFramework;
-	using ExceptionManagement;
-	using Alvavik.Common;
 	using Alvavik.BusinessHybrid.Security;
 	using System.Data.SqlClient;
 	using Excel = Microsoft.Office.Interop.Excel;

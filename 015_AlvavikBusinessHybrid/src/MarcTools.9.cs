@@ -106,7 +106,8 @@ namespace Alvavik.BusinessHybrid
         {
             FromRedData,
             FromMarcData,
-            FromMostAppropriate
+            FromMostAppropriate,
+            InferFromAuthoritiesTermType
         }
 
         public enum RepeatStackScenarios
@@ -133,7 +134,8 @@ namespace Alvavik.BusinessHybrid
             IsEmpty,
             IsNotEmpty,
             Equals,
-            DoesNotEqual
+            DoesNotEqual,
+            Exists
         }
 
         public enum UpdateActions
@@ -163,7 +165,8 @@ namespace Alvavik.BusinessHybrid
         public enum ImportUpdateOptions
         {
             UpdateMARCDataOnly,
-            UpdateMARCAndRedData
+            UpdateMARCAndRedData,
+            NewRecordsOnly
         }
     }
 }

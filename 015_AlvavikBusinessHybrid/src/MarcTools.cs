@@ -6,7 +6,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.DataTools;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid
@@ -669,7 +668,7 @@ namespace Alvavik.BusinessHybrid
 
                 if (tableName.ToUpper() == redEntitiesInfo.MasterEntityTableName.ToUpper()) {
                     // retrieve the old value from RedData
-                    string columnName = redEntitiesInfo.MasterEntity.PropertyNameToColumnName(fieldName);
+                    string columnName = ((IBusinessEntityMappingLookups)redEntitiesInfo.MasterEntity).PropertyNameToColumnName(fieldName);
                     // Fields that do not map to a master column are skipped silently.
                     if (RedString.Empty(columnName))
                         continue;										// If the property name does not exist, skip this entry

@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 using MyGeneration.dOOdads;
-using MarcTools;
 using Alvavik.SystemFramework;
+using static Alvavik.BusinessHybrid.MarcTools;
 
 namespace Alvavik.BusinessHybrid
 {

@@ -8,15 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 
-using Alvavik.Common;
-using Alvavik.Common.Settings;
 using Alvavik.SystemFramework;
-using Alvavik.Common.Data;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Sql;
-using Alvavik.CommonHybrid.Forms;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid
 {

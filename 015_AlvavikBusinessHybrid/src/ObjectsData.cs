@@ -8,12 +8,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.Common;
-using Alvavik.CommonAreas.DataAccess;
-using Alvavik.CommonAreas.DataAccess.Status;
-using Alvavik.CommonAreas.DataAccess.Supplemental;
-using Alvavik.CommonAreas.Metadata.Objects;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 namespace Alvavik.BusinessHybrid
 {

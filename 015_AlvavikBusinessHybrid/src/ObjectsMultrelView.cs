@@ -124,7 +124,7 @@ namespace Alvavik.BusinessHybrid
 				this.Rewind();
 				do
 				{
-					this.SetColumn(ValueColumnName, DataAccess.SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Objects));
+					this.SetColumn(ValueColumnName, SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Objects));
 				} while (this.MoveNext());
 			}
 

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
-using RediGen.SchemaMetadata;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 

@@ -3,7 +3,6 @@ using System.Data;
 
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid;
 

@@ -4,8 +4,6 @@ using System.Collections;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 using Alvavik.CommonHybrid;
-using Alvavik.BusinessHybrid.MultrdbInfo;
-using Alvavik.BusinessHybrid.ConfigData;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid

@@ -8,20 +8,12 @@ using MyGeneration.dOOdads;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using Alvavik.Business;
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.Authority;
-using Alvavik.BusinessHybrid.Common;
-using Alvavik.BusinessHybrid.Enumerations;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Lexicon;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated.Data;
-using Alvavik.SqlServerBusinessGenerated.EntityHelpers;
-using Alvavik.SqlServerBusinessGenerated.Interfaces;
 using Alvavik.SystemFramework;
-using Alvavik.CommonHybrid.Listeners;
 
 namespace Alvavik.BusinessHybrid
 {

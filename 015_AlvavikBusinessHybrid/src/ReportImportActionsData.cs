@@ -72,7 +72,7 @@ namespace Alvavik.BusinessHybrid
 		{
 			string reportActionsFile = System.IO.Path.Combine(System.IO.Path.Combine(SystemOptions.Instance.ServerRootPath, "Upgrade"), ReportImportActionsXmlFileName);
 			string xml = FileIO.FromFile(reportActionsFile);
-			if( xml.Empty() == false )
+			if( RedString.Empty(xml) == false )
 			{
 				FromXml(xml);
 				EntityTools.IgnoreRecordsThatDontBelong(this, directoryInfo, new string[]{"VisualDirectory", "TableName", "ReportBaseName"}, "Record_id");

@@ -1,12 +1,10 @@
 using System;
 using system = System;
 using win = System.Windows.Forms;
-using Alvavik.SqlServerBusinessGenerated;
 using TM = Alvavik.BusinessHybrid;
 using sys = Alvavik.SystemFramework;
 using cols = Alvavik.CommonHybrid;
 using db = MyGeneration.dOOdads;
-using tinfo = Alvavik.BusinessHybrid.Entities.EntityModuleTableInfo;
 
 namespace Alvavik.BusinessHybrid
 {

@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using Alvavik.BusinessHybrid.ConfigData;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid.Archives;
@@ -122,7 +121,7 @@ namespace Alvavik.BusinessHybrid
 				this.Rewind();
 				do
 				{
-					this.SetColumn(ValueColumnName, Supplementals.SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Series));  
+					this.SetColumn(ValueColumnName, SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Series));  
 				}
 				
 				while (this.MoveNext());

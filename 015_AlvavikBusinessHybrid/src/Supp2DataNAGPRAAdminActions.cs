@@ -1,7 +1,6 @@
 using System.Data;
 
 using Alvavik.SystemFramework;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.BusinessHybrid.Interfaces;
 
 using MyGeneration.dOOdads;

@@ -1,4 +1,3 @@
-using Alvavik.BusinessHybrid.Expressions;
 using Alvavik.SystemFramework;
 
 

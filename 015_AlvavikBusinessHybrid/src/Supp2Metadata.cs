@@ -1,14 +1,10 @@
 using System;
-using Alvavik.SqlServerBusinessGenerated;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using NetSpell.SpellChecker;
 
 using Alvavik.CommonHybrid;
 
-using Gen = Alvavik.SqlServerBusinessGenerated.BusinessEntityTableNames;
-using Sd = Alvavik.SqlServerBusinessGenerated.SystemDatabaseTableNames;
-using Et = Alvavik.BusinessHybrid.BusinessEntityTableNames;
 
 namespace Alvavik.BusinessHybrid
 {

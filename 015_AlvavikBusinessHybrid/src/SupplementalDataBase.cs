@@ -11,9 +11,7 @@ using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Smokes;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.TextSweepSpace;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.AuditTrail;
@@ -144,7 +142,7 @@ namespace Alvavik.BusinessHybrid
 		{
 			ArrayList errorList = new ArrayList();
 			ArrayList returnList = new ArrayList();
-			SupplementalData supp = dataDirectoryInfo.Supplementals[(int)this.Type_nbr];
+			SupplementalType supp = dataDirectoryInfo.Supplementals[(int)this.Type_nbr];
 	
 			if(supp == null)
 			{
@@ -238,7 +236,7 @@ namespace Alvavik.BusinessHybrid
 			this.deaccessionApproved = deaccessionApproved;
 			ArrayList errorList = new ArrayList();
 			ArrayList returnList = new ArrayList();
-			SupplementalData supp = dataDirectoryInfo.Supplementals[(int)this.Type_nbr];
+			SupplementalType supp = dataDirectoryInfo.Supplementals[(int)this.Type_nbr];
 	
 			if(supp == null)
 			{
@@ -1373,7 +1371,7 @@ namespace Alvavik.BusinessHybrid
 						supplementalMostRecent = true;
 					}
 
-					if(!Filter.JustIncludeLookupRecords(clause))
+					if(!Alvavik.BusinessHybrid.Filter.JustIncludeLookupRecords(clause))
 					{
 						if(this.Query.WhereParameterCount > 0)
 						{
@@ -1387,7 +1385,7 @@ namespace Alvavik.BusinessHybrid
 					WhereParameter whereParameter = EntityTools.GetEntityWhereParameter(this, propertyName);
 					clause.SetWhereParameterValues(dataDirectoryInfo, whereParameter);
 
-					if(!Filter.JustIncludeLookupRecords(clause))
+					if(!Alvavik.BusinessHybrid.Filter.JustIncludeLookupRecords(clause))
 					{
 						// We use the TearOffParameter of the same name to check null
 						WhereClauseInfo newInfo = 

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.MasterQuery;
 
 #endregion
 

@@ -11,7 +11,7 @@ namespace Alvavik.BusinessHybrid
 	/// Adds tag-set queries, a count, a direct delete and row-error tolerance on top of the
 	/// generated _TagSetRecords data access.
 	/// </summary>
-	public class TagSetRecords : Alvavik.SqlServerBusinessGenerated._TagSetRecords 
+	public class TagSetRecords : _TagSetRecords 
 	{
 		private const string DefaultTableName = "TagSetRecords";
 		public TagSetRecords()

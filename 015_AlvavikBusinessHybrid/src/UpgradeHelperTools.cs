@@ -3,7 +3,6 @@ using System.IO;
 using System.Configuration;
 
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 using Alvavik.BusinessHybrid.DataTools;
 
 namespace Alvavik.BusinessHybrid

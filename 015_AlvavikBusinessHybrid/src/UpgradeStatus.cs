@@ -10,7 +10,7 @@ namespace Alvavik.BusinessHybrid
 		{
 			get
 			{
-				if( upgradeConnectionString.Empty() )
+				if( RedString.Empty(upgradeConnectionString) )
 					upgradeConnectionString = ConnectionStringTools.GetUpgradeDatabaseConnection();
 				return upgradeConnectionString;
 			}

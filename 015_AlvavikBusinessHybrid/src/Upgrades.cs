@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Alvavik.Business;
 
 namespace Alvavik.BusinessHybrid
 {

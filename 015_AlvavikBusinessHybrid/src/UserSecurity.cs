@@ -16,9 +16,6 @@ using MyGeneration.dOOdads;
 using DevExp = DevExpress.XtraEditors;
 
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessGenerated;
-using Alvavik.BusinessHybrid.Utilities;
-using Alvavik.BusinessHybrid.ModuleForm;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.SystemFramework;
 

@@ -93,7 +93,7 @@ namespace Alvavik.BusinessHybrid
 				if ( ! RedString.Empty(fieldMetadata.AuthorityTableKeyToUse))
 				{
 					string authoritykey;
-					LookupData.GetAuthorityTableDatabaseAndKey(fieldMetadata, "", ref dataDirectoryInfo, out authoritykey);
+					LookupData.GetAuthorityTableDatabaseAndKey(fieldMetadata.DefaultFieldMetadata, "", ref dataDirectoryInfo, out authoritykey);
 					searchExpression.Append(" AND [tblfile].[tbl_key] = '" + authoritykey + "'");
 				}
 			}
@@ -230,7 +230,7 @@ namespace Alvavik.BusinessHybrid
 			if (fieldMetadata[0].LinkEntityTable == EntityTableNames.Tblfile && ! RedString.Empty(fieldMetadata[0].AuthorityTableKeyToUse) )
 			{
 				string authoritykey;
-				LookupData.GetAuthorityTableDatabaseAndKey(fieldMetadata[0], "", ref dataDirectoryInfo, out authoritykey);
+				LookupData.GetAuthorityTableDatabaseAndKey(fieldMetadata[0].DefaultFieldMetadata, "", ref dataDirectoryInfo, out authoritykey);
 				linkedTempSelectString += string.Format(" AND [tbl_key] like '{0}'", authoritykey);
 			}
 

@@ -7,7 +7,6 @@ using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.SecurityService;
 using System.IO;
 
 
@@ -40,7 +39,7 @@ namespace Alvavik.BusinessHybrid
             // setup fastzip to save empty directories and report back processing.
             FastZipEvents tZipEvents = null;
             tZipEvents = new FastZipEvents();
-            tZipEvents.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory);
+            tZipEvents.ProcessDirectory += ProcessDirectory;
             tZipEvents.ProcessFile = new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile);
 
             FastZip fastZip = new FastZip(tZipEvents);

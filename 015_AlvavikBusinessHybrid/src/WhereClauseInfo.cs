@@ -331,6 +331,13 @@ namespace Alvavik.BusinessHybrid
         /// <param name="operand"></param>
         /// <param name="conjunction"></param>
         /// <param name="valueEntry"></param>
+        /// <summary>
+        /// A clause on a plain field (no pseudo field).
+        /// </summary>
+        public WhereClauseInfo(string fieldName, string tableName, WhereParameter.Operand operand, WhereParameter.Conj conjunction, string valueEntry)
+            : this(fieldName, tableName, operand, conjunction, valueEntry, string.Empty) {
+        }
+
         public WhereClauseInfo(string fieldName, string tableName, WhereParameter.Operand operand, WhereParameter.Conj conjunction, string valueEntry, string pseudoFieldKey) {
             this.ClauseType              = WhereClauseType.Clause;
             this.ClauseId                = 0;

@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid
 {

@@ -1,9 +1,6 @@
 #region Using Directives
 
 
-using Alvavik.BusinessHybrid.Utilities;
-using Alvavik.BusinessHybrid.Utilities.WordManipulations;
-using Alvavik.BusinessGenerated;
 
 #endregion
 

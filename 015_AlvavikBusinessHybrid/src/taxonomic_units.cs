@@ -4,7 +4,6 @@ using MyGeneration.dOOdads;
 using System.Data.SqlClient;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.BusinessHybrid.Locations;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.IO;
@@ -294,6 +295,11 @@ namespace MyGeneration.dOOdads
 		}
 
 		/// <summary>Makes the given row of the table current.</summary>
+		public void MoveToDataRow(DataRowView row)
+		{
+			MoveToDataRow(row.Row);
+		}
+
 		public void MoveToDataRow(DataRow row)
 		{
 			_dataRow = row;
@@ -601,6 +607,8 @@ namespace MyGeneration.dOOdads
 			if (_dataTable == null) return;
 			DataTable changes = _dataTable.GetChanges();
 			if (changes == null) return;
+			SqlDataAdapter adapter = new SqlDataAdapter();
+			HookupRowUpdateEvents(adapter);
 			TransactionMgr tx = TransactionMgr.ThreadTransactionMgr();
 			try
 			{
@@ -619,6 +627,13 @@ namespace MyGeneration.dOOdads
 					Bind(entityCommand, row);
 					SqliteCommand command = tx.CreateCommand(ConnectionString);
 					try { SqliteDatabase.RunSaveCommand(command, entityCommand); }
+					catch (SqliteException e)
+					{
+						// as a data adapter does: with ContinueUpdateOnError the failing row keeps its error and is skipped
+						if (!adapter.ContinueUpdateOnError) throw;
+						row.RowError = e.Message;
+						continue;
+					}
 					finally { tx.Release(command); }
 					if (row.RowState != DataRowState.Deleted)
 						foreach (IDataParameter p in entityCommand.Parameters)
@@ -634,6 +649,17 @@ namespace MyGeneration.dOOdads
 				throw;
 			}
 			_dataTable.AcceptChanges();
+		}
+
+		/// <summary>The adapter settings of a save; an entity may change them before the rows are written.</summary>
+		protected virtual void HookupRowUpdateEvents(DbDataAdapter adapter)
+		{
+		}
+
+		/// <summary>Undoes the changes made since the rows were loaded or saved.</summary>
+		public virtual void RejectChanges()
+		{
+			if (_dataTable != null) _dataTable.RejectChanges();
 		}
 
 		/// <summary>

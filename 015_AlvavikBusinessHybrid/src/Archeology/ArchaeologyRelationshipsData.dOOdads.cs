@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using MyGeneration.dOOdads;
-using DBEntities;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Security;

@@ -3,7 +3,6 @@ using System;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.Archeology
 {
@@ -121,7 +120,7 @@ namespace Alvavik.BusinessHybrid.Archeology
 				this.Rewind();
 				do
 				{
-					this.SetColumn(ValueColumnName, BusinessHybrid.Supplementals.SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Arcobjects));  
+					this.SetColumn(ValueColumnName, SupplementalDataBase.GetLatestSupplementalValue(typeNbr, this.Record_id, this.ConnectionString, EntityTableNames.Arcobjects));  
 				}
 				
 				while (this.MoveNext());

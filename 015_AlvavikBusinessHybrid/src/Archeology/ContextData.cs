@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using MyGeneration.dOOdads;
-using SqlClientInterface;
 using System.Collections;
 using System.Collections.Specialized;
 using Alvavik.SystemFramework;
@@ -9,7 +8,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.Controls;
 using Alvavik.BusinessHybrid.Archives;
 
 namespace Alvavik.BusinessHybrid.Archeology

@@ -1,10 +1,6 @@
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Collections;
-using Alvavik.BusinessHybrid.Files;
-using Alvavik.BusinessHybrid.DataSet;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.Services;
 using Alvavik.BusinessHybrid.Archeology;
 
 namespace Alvavik.BusinessHybrid.Archeology

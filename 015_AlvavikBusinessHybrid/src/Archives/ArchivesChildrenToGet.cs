@@ -4,6 +4,8 @@ namespace Alvavik.BusinessHybrid.Archives
     {
         AllChildren,
         ImmidiateChildrenOnly,
-        AllChildrenExceptSubRecordDescendents
+        AllChildrenExceptSubRecordDescendents,
+        AllInHierarchy,
+        AllViaLikeExtendedToDecendants
     }
 }

@@ -8,8 +8,6 @@ using Alvavik.BusinessHybrid.Imaging;
 using NetSpell.SpellChecker;
 using Alvavik.SystemFramework;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.BusinessHybrid.Tagging;
-using Alvavik.BusinessHybrid.Stipulations;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Entities;
 

@@ -1,7 +1,6 @@
 namespace Alvavik.BusinessHybrid.Archives
 {
 	using System;	
-	using Alvavik.SqlServerBusinessGenerated;
 	
 	/// <summary>
 	/// Represents a collection of <see cref="LibraryMultrelView" /> objects.

@@ -5,20 +5,12 @@ using System.Collections.Specialized;
 
 using NetSpell.SpellChecker;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using XmlSoftware.Library;
 
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Auditing;
-using Alvavik.BusinessHybrid.Auditing.Entities;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Exceptions;
-using Alvavik.BusinessHybrid.Queueing;
-using Alvavik.BusinessHybrid.FullTextSearch;
-using Alvavik.BusinessHybrid.MyReferences;
-using Alvavik.BusinessHybrid.USMARC;
+using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.SerialConsoles;
 using XCrypt;
 
 namespace Alvavik.BusinessHybrid.Archives

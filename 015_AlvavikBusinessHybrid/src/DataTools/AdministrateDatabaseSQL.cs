@@ -6,8 +6,6 @@ using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using System.Data;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.DataTools.DatabaseTransfer;
-using Alvavik.DataTools.DatabaseMetadataModel;
 
 namespace Alvavik.BusinessHybrid.DataTools
 {

@@ -275,16 +275,16 @@ namespace Alvavik.BusinessHybrid.DataTools
                 // taken from every row, and the non-empty results are joined with " --".
                 if (entireField.IndexOf(" ||") == -1)
                 {
-                    columnValue = Alvavik.BusinessHybrid.DataTools.FormattedMemoTools.GetSubFieldValue(entireField, subField);
+                    columnValue = FormattedMemoTools.GetSubFieldValue(entireField, subField);
                 }
                 else
                 {
                     columnValue = string.Empty;
                     for (int i = 0; i < FormattedMemoTools.GetNumRows(entireField); i++)
                     {
-                        string oneEntireRow = Alvavik.BusinessHybrid.DataTools.FormattedMemoTools.GetEntireRow(entireField, i);
+                        string oneEntireRow = FormattedMemoTools.GetEntireRow(entireField, i);
 
-                        string oneValue = Alvavik.BusinessHybrid.DataTools.FormattedMemoTools.GetSubFieldValue(oneEntireRow, subField);
+                        string oneValue = FormattedMemoTools.GetSubFieldValue(oneEntireRow, subField);
                         if (oneValue != string.Empty)
                         {
                             columnValue = columnValue + oneValue + " --";

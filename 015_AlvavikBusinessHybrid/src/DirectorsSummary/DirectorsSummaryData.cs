@@ -2,7 +2,6 @@ namespace Alvavik.BusinessHybrid.DirectorsSummary
 {
 	using System;
 	using MyGeneration.dOOdads;
-	using Alvavik.BusinessGenerated.DirectorsSummary;
 	/// <summary>
 	/// Represents the dirsum table for a given directory.
 	/// </summary>

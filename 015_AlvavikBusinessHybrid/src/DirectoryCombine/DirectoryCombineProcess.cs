@@ -2,16 +2,11 @@ using System;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.DirectoryCombine;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.RediDataBind;
 using Alvavik.BusinessHybrid.Entities;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using Alvavik.BusinessHybrid.DiskTransfer;
-using Alvavik.BusinessHybrid.ImageControl;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.LocationSelector;
-using Alvavik.BusinessHybrid.MARC;
 using Alvavik.BusinessHybrid.Sweep;
 
 namespace Alvavik.BusinessHybrid.DirectoryCombine {

@@ -10,9 +10,6 @@ using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
 
-using Alvavik.BusinessHybrid.Shared;
-using Alvavik.BusinessHybrid.LabelPrinting;
-using Alvavik.BusinessHybrid.Tasks;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

@@ -6,8 +6,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.CloneUtility;
-using Alvavik.BusinessHybrid.Utilities;
 
 #endregion
 

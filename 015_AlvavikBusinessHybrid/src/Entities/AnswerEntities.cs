@@ -7,7 +7,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.ACP;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid.Entities

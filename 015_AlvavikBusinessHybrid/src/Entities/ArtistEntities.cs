@@ -1,11 +1,9 @@
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.BusinessHybrid.Entities;
 using System.Windows.Forms;
 using Alvavik.SystemFramework;
 using MyGeneration.dOOdads;
 using System.Data;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.BusinessHybrid.ExportFile;
 using Alvavik.BusinessHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid.Entities

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using Alvavik.BusinessHybrid.Associations;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.AssociatedRecords;

@@ -5,11 +5,8 @@ using System.Collections;
 using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Location;
-using Alvavik.BusinessHybrid.Directory;
 using Alvavik.BusinessHybrid.WordSearch;
 using Alvavik.BusinessHybrid.Lexicon;
-using Alvavik.BusinessHybrid.Authorities;
 using Alvavik.BusinessHybrid.Interfaces;
 using System.Collections.Specialized;
 

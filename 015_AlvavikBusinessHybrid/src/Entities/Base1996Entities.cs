@@ -1,6 +1,5 @@
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.ACP;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using Alvavik.BusinessGenerated;
 using Alvavik.BusinessHybrid.BELTALOR;
 using Alvavik.BusinessHybrid;
 using MyGeneration.dOOdads;
@@ -19,7 +18,7 @@ namespace Alvavik.BusinessHybrid.Entities
         #endregion BELTALOR default data only
 
 
-        public override BusinessHybrid.Entities.EntityTableNames EntityTableName { get { return BusinessHybrid.Entities.EntityTableNames.BELTALORYear; } }
+        public override BusinessHybrid.EntityTableNames EntityTableName { get { return BusinessHybrid.EntityTableNames.BELTALORYear; } }
 
         public override ModuleNames ModuleName { get { return ModuleNames.BELTALOR; } }
 

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Specialized;
 using MyGeneration.dOOdads;
 using System.Data;
-using Alvavik.BusinessGenerated;
-using Alvavik.BusinessHybrid.Catalog;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Sweep;
@@ -13,7 +11,6 @@ using Alvavik.BusinessHybrid.AssociatedRecords;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid.AuditTrail;
-using Alvavik.Service;
 
 
 namespace Alvavik.BusinessHybrid.Entities
@@ -307,7 +304,7 @@ namespace Alvavik.BusinessHybrid.Entities
             base.CustomModifyValuesBeforeSave(dataDirectoryInfo);
 
             // The QUABEVIK customization keeps Sortable2 and Sortable3 as entered.
-            if (Customization.Instance.CustomizationType != Data.CustomizationType.QUABEVIK)
+            if (Customization.Instance.CustomizationType != CustomizationType.QUABEVIK)
             {
                 this.BiblioEntity.Sortable3 = LibraryData.FormatAuthor(this.BiblioEntity.s_Author);
                 this.BiblioEntity.Sortable2 = LibraryData.FormatTitle(this.BiblioEntity.s_Title);
@@ -663,7 +660,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             get
             {
-                if (Customization.Instance.CustomizationType != Data.CustomizationType.QUABEVIK)
+                if (Customization.Instance.CustomizationType != CustomizationType.QUABEVIK)
                 {
                     return "RecStatus";
                 }

@@ -2,7 +2,6 @@ using System.Data;
 using Alvavik.SystemFramework;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using System.Windows.Forms;
-using Alvavik.SqlServerBusinessGenerated;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.BusinessHybrid.Entities

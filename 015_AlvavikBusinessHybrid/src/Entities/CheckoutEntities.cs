@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.ODBC;
-using Alvavik.BusinessHybrid.ImageControl;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Security;
 using MyGeneration.dOOdads;
@@ -38,13 +36,13 @@ namespace Alvavik.BusinessHybrid.Entities {
 
 		public override string PrimaryKeyColumn {
 			get {
-				return CheckoutData.ColumnNames.RecordId;
+				return CheckoutData.ColumnNames.Record_id;
 			}
 		}
 
 		public override string ReadablePrimaryKeyColumn {
 			get {
-				return CheckoutData.ColumnNames.RecordId;
+				return CheckoutData.ColumnNames.Record_id;
 			}
 		}
 
@@ -64,7 +62,7 @@ namespace Alvavik.BusinessHybrid.Entities {
 		}
 
 		public CheckoutEntities() {
-			TagKeyField = CheckoutData.ColumnNames.RecordId;
+			TagKeyField = CheckoutData.ColumnNames.Record_id;
 
 			ReclassifyOnSave = false;
 		}

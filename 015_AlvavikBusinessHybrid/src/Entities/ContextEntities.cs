@@ -4,7 +4,6 @@ using System.Data;
 using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.Directory;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid.Entities

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.DAL;
-using Alvavik.CommonHybrid.Entities;
 using Alvavik.BusinessHybrid.ACP;
 
 namespace Alvavik.BusinessHybrid.Entities

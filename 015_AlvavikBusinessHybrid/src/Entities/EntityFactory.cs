@@ -7,10 +7,8 @@ using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Lexicon;
 using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.BusinessHybrid.WordSearch;
-using Alvavik.BusinessHybrid.Directory;
 using Alvavik.BusinessHybrid.ACP;
 using Alvavik.BusinessHybrid.BELTALOR;
-using Alvavik.BusinessHybrid.ACBSPIPPC;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.SqlServerBusinessGenerated;
 using MyGeneration.dOOdads;
 using System.Data;
 using Alvavik.SystemFramework;
@@ -76,7 +75,7 @@ namespace Alvavik.BusinessHybrid.Entities
                         // The cache key here comes from the stored lookup value, not from the
                         // incoming category. If the two differ after trimming and lowercasing, the
                         // entry lands under a different key and the next call queries again.
-                        return RecordTypeLookup[dal.Tbl_value.Trim().ToLower()] = dal.GetArchivesTypeValue();
+                        return (string)(RecordTypeLookup[dal.Tbl_value.Trim().ToLower()] = dal.GetArchivesTypeValue());
 
                     }
                 }
@@ -236,7 +235,7 @@ namespace Alvavik.BusinessHybrid.Entities
             base.CustomModifyValuesBeforeSave(dataDirectoryInfo);
             // For the QUABEVIK customization the sort fields are left as they are. Otherwise Sortable3
             // and Sortable2 are rebuilt from author and title on each save.
-            if (Customization.Instance.CustomizationType != Alvavik.SystemFramework.CustomizationType.QUABEVIK)
+            if (Customization.Instance.CustomizationType != CustomizationType.QUABEVIK)
             {
                 FileUnitEntity.Sortable3 = LibraryData.FormatAuthor(FileUnitEntity.s_Author);
                 FileUnitEntity.Sortable2 = LibraryData.FormatTitle(FileUnitEntity.s_Title);
@@ -323,7 +322,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             get
             {
-                if (Customization.Instance.CustomizationType != Alvavik.SystemFramework.CustomizationType.QUABEVIK)
+                if (Customization.Instance.CustomizationType != CustomizationType.QUABEVIK)
                 {
                     return "RecStatus";
                 }

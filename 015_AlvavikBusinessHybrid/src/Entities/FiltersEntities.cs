@@ -3,7 +3,6 @@ using System.Data;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.BusinessFunctions;
 using Alvavik.BusinessHybrid.Imaging;
 using System.Drawing.Imaging;
 using System.Windows.Forms;

@@ -2,9 +2,6 @@ using System.Data;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.DatabaseData.DemandAuto.GenaData;
-using Alvavik.SqlServerBusinessGenerated.Data.SqlClient.Connection;
-using Alvavik.BusinessHybrid.DatabaseData;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

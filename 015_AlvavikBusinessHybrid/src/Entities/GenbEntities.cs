@@ -1,6 +1,5 @@
 using System.Data;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.Entities
 {
@@ -32,14 +31,14 @@ namespace Alvavik.BusinessHybrid.Entities
         }
 
         public override ModuleNames ModuleName { get { return ModuleNames.Genb; } }
-        public override string PrimaryKeyColumn { get { return _Genb.ColumnNames.RecordId; } }
-        public override BusinessHybrid.Entities.EntityTableNames EntityTableName { get { return BusinessHybrid.Entities.EntityTableNames.Genb; } }
-        public override string[] ReadablePrimaryKeyColumnArray { get { return new string[] { _Genb.ColumnNames.GenId }; } }
-        public override string ReadablePrimaryKeyColumn { get { return _Genb.ColumnNames.GenId; } }
+        public override string PrimaryKeyColumn { get { return _genb.ColumnNames.Record_id; } }
+        public override BusinessHybrid.EntityTableNames EntityTableName { get { return BusinessHybrid.EntityTableNames.Genb; } }
+        public override string[] ReadablePrimaryKeyColumnArray { get { return new string[] { _genb.ColumnNames.Gen_id }; } }
+        public override string ReadablePrimaryKeyColumn { get { return _genb.ColumnNames.Gen_id; } }
 
-        public override string CommonViewNameColumn { get { return _Genb.ColumnNames.GenId; } }
-        public override string CommonViewDescriptionColumn { get { return _Genb.ColumnNames.GenDesc; } }
-        public override string CommonViewDetailsColumn { get { return _Genb.ColumnNames.GenFld1; } }
+        public override string CommonViewNameColumn { get { return _genb.ColumnNames.Gen_id; } }
+        public override string CommonViewDescriptionColumn { get { return _genb.ColumnNames.Gen_desc; } }
+        public override string CommonViewDetailsColumn { get { return _genb.ColumnNames.Gen_fld1; } }
 
         public GenbData GenbEntity
         {
@@ -71,7 +70,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             try
             {
-                return (string)row[Genb.ColumnNames.GenId];
+                return (string)row[_genb.ColumnNames.Gen_id];
             }
             catch
             {

@@ -1,7 +1,5 @@
 using System.Data;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.BusinessHybrid.MasterCatalog;
-using Alvavik.BusinessHybrid.MasterGrouping;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.AssociatedRecords;
 using Alvavik.BusinessHybrid.Supplementals;
@@ -28,7 +26,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             get
             {
-                return ColumnNames.ImageKey;
+                return GroupData.ColumnNames.ImageKey;
             }
         }
 
@@ -169,7 +167,7 @@ namespace Alvavik.BusinessHybrid.Entities
             try
             {
                 // A null or non-string group number gives an empty caption instead of throwing.
-                return ((string) row[GroupData.ColumnNames.GroupNbr]).Trim();
+                return ((string) row[GroupData.ColumnNames.Group_nbr]).Trim();
             }
             catch 
             {
@@ -182,7 +180,7 @@ namespace Alvavik.BusinessHybrid.Entities
             string title = string.Empty;
             try
             {
-                title = ((string) row[GroupData.ColumnNames.GroupNam]).Trim();
+                title = ((string) row[GroupData.ColumnNames.Group_nam]).Trim();
             }
             catch 
             {}
@@ -223,7 +221,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             get
             {
-                return GroupData.ColumnNames.GroupNam;
+                return GroupData.ColumnNames.Group_nam;
             }
         }
 
@@ -320,7 +318,7 @@ namespace Alvavik.BusinessHybrid.Entities
             GroupEntity.Referenced = special.Spec_2;
             GroupEntity.Inc_dte = FormattedMemoTools.StripSelfDocumenting(FormattedMemoTools.GetSubFieldValue(special.Spec_1, 0));
             GroupEntity.Bulk_dte = FormattedMemoTools.StripSelfDocumenting(FormattedMemoTools.GetSubFieldValue(special.Spec_1, 1));
-            if (!objectsData.IsColumnNull(ObjectsData.ColumnNames.ObjCnt) && objectsData.Obj_cnt > 0)
+            if (!objectsData.IsColumnNull(ObjectsData.ColumnNames.Obj_cnt) && objectsData.Obj_cnt > 0)
                 GroupEntity.Volume = FormattedMemoTools.SetSubFieldValue(GroupEntity.Volume, "[Count]" + objectsData.s_Obj_cnt, 0);
             if (!objectsData.IsColumnNull(ObjectsData.ColumnNames.Count) && objectsData.Count > 0)
                 GroupEntity.Volume = FormattedMemoTools.SetSubFieldValue(GroupEntity.Volume, "[Extent]" + objectsData.s_Count, 1);
@@ -361,7 +359,7 @@ namespace Alvavik.BusinessHybrid.Entities
                     // Quotes are doubled so that the value works inside the RowFilter literal.
                     // Only restrictions missing from the group are added, which avoids duplicates
                     // on repeated runs.
-                    masterContext.DefaultView.RowFilter = ColumnNames.Cat_fld1 + " = '" +
+                    masterContext.DefaultView.RowFilter = _multrel.ColumnNames.Cat_fld1 + " = '" +
                                                           objectsRestrict.s_Cat_fld1.Replace("'", "''") + "'";
                     if (masterContext.RowCount == 0)
                     {

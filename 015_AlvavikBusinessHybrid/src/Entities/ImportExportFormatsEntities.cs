@@ -117,7 +117,7 @@ namespace Alvavik.BusinessHybrid.Entities
 			ImportExportColumnsData destinationColumnsData= new ImportExportColumnsData();
 			destinationColumnsData.ConnectionString = destinationDirectory.ConnectionStrings[destinationColumnsData.MappingName];
 
-			if (editOption == EEditOptions.Overwrite)
+			if (editOption == EEditOptions.OverWrite)
 			{
 				destinationColumnsData.GetFormatImportExportColumnsOnly(destinationPrimaryKeyValue);
 				// ColumnId becomes the table key so DeleteAll and later loads can match rows.

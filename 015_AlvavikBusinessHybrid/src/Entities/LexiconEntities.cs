@@ -1,7 +1,6 @@
 using System.Data;
 
 using MyGeneration.dOOdads;
-using Alvavik.BusinessHybrid.Directory;
 using Alvavik.BusinessHybrid.Lexicon;
 
 namespace Alvavik.BusinessHybrid.Entities

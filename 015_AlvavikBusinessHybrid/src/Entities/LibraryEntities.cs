@@ -5,11 +5,8 @@ using System.Collections.Specialized;
 
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Library;
-using Alvavik.BusinessHybrid.Directory;
 using Alvavik.BusinessHybrid.AssociatedRecords;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.ViewersAndEditors.DescriptionField;
 using Alvavik.BusinessHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid.Entities

@@ -3,11 +3,7 @@ using System.Data;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.DatabaseData.xUploadData.xLogData;
-using Alvavik.BusinessHybrid.Reports;
-using Alvavik.BusinessHybrid.DatabaseData.Connection;
 using System.Data.OleDb;
-using Alvavik.SqlServerBusinessGenerated.Data.SqlClient.Connection;
 using System.Data.SqlClient;
 using Alvavik.BusinessHybrid.Imaging;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Alvavik.SystemFramework;
+using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Lexicon;
 
 namespace Alvavik.BusinessHybrid.Entities {

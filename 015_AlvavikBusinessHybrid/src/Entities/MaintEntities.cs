@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.Entities
 {
@@ -37,7 +36,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             get
             {
-                return Maint.ColumnNames.FileName;
+                return MaintData.ColumnNames.File_name;
             }
         }
 
@@ -64,8 +63,8 @@ namespace Alvavik.BusinessHybrid.Entities
 
 
         public override ModuleNames ModuleName { get { return ModuleNames.Maintenance; } }
-        public override string PrimaryKeyColumn { get { return Maint.ColumnNames.RecordId; } }
-        public override BusinessHybrid.Entities.EntityTableNames EntityTableName { get { return EntityTableNames.Maint; } }
+        public override string PrimaryKeyColumn { get { return MaintData.ColumnNames.Record_id; } }
+        public override BusinessHybrid.EntityTableNames EntityTableName { get { return EntityTableNames.Maint; } }
 
         public override bool LoadByReadableKeyArray(object[] keys)  { return MaintEntity.LoadByReadableKeyArray(keys); }
 
@@ -73,19 +72,19 @@ namespace Alvavik.BusinessHybrid.Entities
         {  
             get 
             {
-                if(MaintEntity.IsColumnNull(Maint.ColumnNames.DueDte))
+                if(MaintEntity.IsColumnNull(MaintData.ColumnNames.Due_dte))
                     return new object[] { MaintEntity.Cat_nbr, null };
                 else 
                     return new object[] { MaintEntity.Cat_nbr, MaintEntity.Due_dte };
             } 
         }
 
-        public override string[] ReadablePrimaryKeyColumnArray { get { return new string[] { Maint.ColumnNames.CatNbr, Maint.ColumnNames.DueDte }; } }
-        public override string ReadablePrimaryKeyColumn { get { return Maint.ColumnNames.CatNbr; } }
+        public override string[] ReadablePrimaryKeyColumnArray { get { return new string[] { MaintData.ColumnNames.Cat_nbr, MaintData.ColumnNames.Due_dte }; } }
+        public override string ReadablePrimaryKeyColumn { get { return MaintData.ColumnNames.Cat_nbr; } }
 
-        public override string CommonViewNameColumn { get { return Maint.ColumnNames.Purpose; } }
-        public override string CommonViewDescriptionColumn { get { return Maint.ColumnNames.Type; } }
-        public override string CommonViewDetailsColumn { get { return Maint.ColumnNames.DueDte; } }
+        public override string CommonViewNameColumn { get { return MaintData.ColumnNames.Purpose; } }
+        public override string CommonViewDescriptionColumn { get { return MaintData.ColumnNames.Type; } }
+        public override string CommonViewDetailsColumn { get { return MaintData.ColumnNames.Due_dte; } }
         
         public MaintData MaintEntity
         {
@@ -117,7 +116,7 @@ namespace Alvavik.BusinessHybrid.Entities
         {
             try
             {
-                return (string)row[Maint.ColumnNames.CatNbr];
+                return (string)row[MaintData.ColumnNames.Cat_nbr];
             }
             catch
             {

@@ -3,11 +3,7 @@ using System.Data;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.DatabaseData.Connection;
-using Alvavik.BusinessHybrid.DatabaseData.csXmlUploadData.csMarcxrefData;
-using Alvavik.SqlServerBusinessGenerated.Data.SqlClient.Connection;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.DatabaseData;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

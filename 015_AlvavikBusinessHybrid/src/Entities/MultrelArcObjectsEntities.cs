@@ -5,7 +5,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.CloneUtility;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

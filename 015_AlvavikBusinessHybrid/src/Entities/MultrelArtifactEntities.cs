@@ -3,7 +3,6 @@ using System.Data;
 using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.Shared;
 
 
 namespace Alvavik.BusinessHybrid.Entities

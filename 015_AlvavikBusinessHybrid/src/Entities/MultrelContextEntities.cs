@@ -6,19 +6,12 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.ArcheologyReports;
 using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Reports;
-using Alvavik.CommonHybrid.XtraEditors;
-using Alvavik.CommonHybrid.Supplementals;
-using Alvavik.CommonHybrid.Forms;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using System.Windows.Forms;
-using Alvavik.CommonHybrid.Business_Supplementals;
 
 #endregion
 

@@ -1,8 +1,5 @@
 using System.Data;
-using Alvavik.BusinessHybrid.MasterGrouping;
-using Alvavik.BusinessHybrid.Multrel;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.Alternate;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.BusinessHybrid.Entities

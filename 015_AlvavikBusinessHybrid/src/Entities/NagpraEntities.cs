@@ -1,8 +1,6 @@
-using Alvavik.BusinessHybrid.Utilities;
 using MyGeneration.dOOdads;
 using System.Data;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.Search;
 using Alvavik.BusinessHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid.Entities

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Lexicon;
-using Alvavik.BusinessHybrid.ImageControl;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Sweep;
@@ -34,7 +33,7 @@ namespace Alvavik.BusinessHybrid.Entities {
 
 		public override string ReadablePrimaryKeyColumn {
 			get {
-				return NetClass.ColumnNames.ClassId;
+				return NetClass.ColumnNames.Class_id;
 			}
 		}
 
@@ -69,7 +68,7 @@ namespace Alvavik.BusinessHybrid.Entities {
 		/// </summary>
 		public override string GetCaptionSummary(DataRow row) {
 			try {
-				return ( string )row[NetClass.ColumnNames.Term];
+				return ( string )row[NetClass.ColumnNames.Class_name];
 			}catch {
 				return "";
 			}

@@ -4,7 +4,6 @@ using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Lexicon;
-using Alvavik.BusinessHybrid.Shared;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.BusinessHybrid.Entities

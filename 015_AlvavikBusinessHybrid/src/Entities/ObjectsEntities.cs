@@ -13,24 +13,15 @@ using DevExpress.XtraBars;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
-using Alvavik.SqlServerBusinessGenerated;
-using Alvavik.BusinessHybrid.BusinessLogic;
 using Alvavik.BusinessHybrid.Sweep;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Data;
-using Alvavik.BusinessHybrid.ImageMetaData;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.BusinessHybrid.AuditTrail;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.CombinedView;
-using Alvavik.BusinessHybrid.DataCleanup;
 using Alvavik.BusinessHybrid.AssociatedRecords;
-using Alvavik.BusinessHybrid.FTP;
-using Alvavik.BusinessHybrid.OrphanedData;
-using Alvavik.BusinessHybrid.Attachments;
 #endregion
 
 namespace Alvavik.BusinessHybrid.Entities
@@ -1079,7 +1070,7 @@ namespace Alvavik.BusinessHybrid.Entities
                     // destination record.
                     DataRow dr = destinationOArtist.DefaultView.Table.LoadDataRow(sourceOArtist.CreateDataLoadObject(
                         destinationOArtist.DefaultView.Table, OArtist.ColumnNames.Id, -1, ref i), false);
-                    dr[OArtist.ColumnNames.Record_Id] = destinationPrimaryKeyValue;
+                    dr[OArtist.ColumnNames.Record_id] = destinationPrimaryKeyValue;
                 }
                 while (sourceOArtist.MoveNext());
                 destinationOArtist.DefaultView.Table.EndLoadData();

@@ -1,7 +1,6 @@
 using System.Data;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
-using RediGen.SchemaMetadata;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.SystemFramework;
 

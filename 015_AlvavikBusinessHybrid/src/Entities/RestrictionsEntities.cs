@@ -5,8 +5,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.Authority;
-using Alvavik.BusinessHybrid.BImport;
 
 using Alvavik.SystemFramework;
 

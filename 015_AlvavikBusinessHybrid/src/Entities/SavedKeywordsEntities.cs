@@ -366,7 +366,7 @@ namespace Alvavik.BusinessHybrid.Entities
                     // conditions.
                     wp = GetUsableWhereParameter(entity, "CollectionStyles");
                     wp.Operator = WhereParameter.Operand.Like;
-                    wp.Value = "%" + Alvavik.SystemFramework.CollectionStyleItem.GetTwoLetterCode(directoryInfo.CollectionStyle) + "%";
+                    wp.Value = "%" + CollectionStyleItem.GetTwoLetterCode(directoryInfo.CollectionStyle) + "%";
                     // The OR set on the second parameter joins it to the first, inside the
                     // parentheses.
                     wp.Conjuction = WhereParameter.Conj.Or;

@@ -1,8 +1,6 @@
 using System.Data;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Entities;
-using Alvavik.BusinessHybrid.Special;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

@@ -2,9 +2,7 @@ using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Clustering;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.BusinessHybrid.Tasks;
 
 namespace Alvavik.BusinessHybrid.Entities
 {

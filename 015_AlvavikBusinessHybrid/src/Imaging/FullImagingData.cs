@@ -5,9 +5,7 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Shared;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.QueryInterface;
 using Alvavik.BusinessHybrid.Interfaces;
 
 #endregion

@@ -7,6 +7,7 @@ namespace Alvavik.BusinessHybrid.Imaging
     {
         CopyLocal = 0,
         Leave = 1,
-        Internal = 2
+        Internal = 2,
+        External = 3
     }
 }

@@ -16,10 +16,7 @@ using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.MetaData;
-using Alvavik.BusinessHybrid.Messages;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessGenerated;
 using Alvavik.Imaging;
 
 

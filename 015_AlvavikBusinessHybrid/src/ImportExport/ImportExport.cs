@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Alvavik.BusinessHybrid.Entities;
 using System.Collections;
-using Alvavik.BusinessHybrid.Audit;
 using System.Data;
 using System.IO;
 using System.Xml.XPath;

@@ -6,11 +6,9 @@ using System.IO;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid.Entities;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 using Microsoft.VisualBasic;
 using MyGeneration.dOOdads;
-using Alvavik.BusinessHybrid.Common;
 using Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.BusinessHybrid.ImportExport

@@ -1,6 +1,6 @@
 namespace Alvavik.BusinessHybrid.ImportExport
 {
-    public class UTF2MARCData : Alvavik.SqlServerBusinessGenerated._UTF2MARC
+    public class UTF2MARCData : _UTF2MARC
     {
         public UTF2MARCData() { }
         /// <summary>

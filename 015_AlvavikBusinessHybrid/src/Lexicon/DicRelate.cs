@@ -1,6 +1,5 @@
 using System;
 using MyGeneration.dOOdads;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.Lexicon
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.IO;
 using MyGeneration.dOOdads;
 using ICSharpCode.SharpZipLib.Zip;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 using System.Data;
 using System.Data.SqlClient;

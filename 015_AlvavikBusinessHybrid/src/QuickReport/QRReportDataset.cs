@@ -1539,7 +1539,7 @@ namespace Alvavik.BusinessHybrid.QuickReport
 			if (imagingData.RowCount > 0)
 			{
 				Alvavik.BusinessHybrid.Imaging.RedPhoto photo = new Alvavik.BusinessHybrid.Imaging.RedPhoto(imagingData);
-				if ((int)SystemOptions.Instance.ImageStorageType == (int)Alvavik.SystemFramework.Definitions.enum_ImageStorageType.Database) 
+				if ((int)SystemOptions.Instance.ImageStorageType == (int)Alvavik.BusinessHybrid.Imaging.ImageStorageType.Internal) 
 				{
 					return photo.ThumbnailPath;
 				}

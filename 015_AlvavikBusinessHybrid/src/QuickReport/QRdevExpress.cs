@@ -8,17 +8,13 @@ using System.Xml;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Extensions;
-using DevExpress.XtraReports.Configuration;
 
 using MyGeneration.dOOdads;
 
 // General Quick Reports 
 using Alvavik.SystemFramework;
-using Alvavik.Common;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.BusinessHybrid.QuickReport
 {

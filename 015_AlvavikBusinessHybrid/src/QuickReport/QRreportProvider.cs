@@ -1,5 +1,3 @@
-using Alvavik.Common;
-using Alvavik.Data;
 using Alvavik.BusinessHybrid;
 
 
@@ -15,10 +13,8 @@ using System.IO;
 
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Configuration;
 using DevExpress.Data;
 
-using DevExpress.XtraReports.Extensions;
 
 namespace Alvavik.BusinessHybrid.QuickReport
 {

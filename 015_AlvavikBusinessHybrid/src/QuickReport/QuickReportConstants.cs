@@ -61,11 +61,11 @@ namespace Alvavik.BusinessHybrid.QuickReport
 
         public struct ReportFunction
         {
-            public static string Total = "Total";
-            public static string Count = "Count";
-            public static string Avg = "Avg";
-            public static string Max = "Max";
-            public static string Min = "Min";
+            public const string Total = "Total";
+            public const string Count = "Count";
+            public const string Avg = "Avg";
+            public const string Max = "Max";
+            public const string Min = "Min";
         }		
 
         #endregion

@@ -4,7 +4,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.CommonHybrid.ExtendedData;
 
 namespace Alvavik.BusinessHybrid.SGML
 {

@@ -37,6 +37,8 @@ namespace Alvavik.BusinessHybrid.Security {
     Locked_Lexicon,
     Circulation,
     ImportExport,
-    MARCImport
+    MARCImport,
+    Export,
+    Append
   }
 }

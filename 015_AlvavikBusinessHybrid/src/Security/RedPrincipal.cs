@@ -140,6 +140,13 @@ namespace Alvavik.BusinessHybrid.Security {
 			return HasRights(scope,right,cAlias,false,null);
 		}
 		/// <summary>
+		/// A right that is not tied to one table.
+		/// </summary>
+		public bool HasRights(string scope, ESecurityRights right)
+		{
+			return HasRights(scope,right,null);
+		}
+		/// <summary>
 		/// Bofl is checked as Add. Modes not listed fall back to View.
 		/// </summary>
 		public bool HasRights(string scope, EDataAccessMode dataAccessMode, string cAlias)

@@ -4,7 +4,6 @@ using Microsoft.Office.Interop.Word;
 
 
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.Business;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.BusinessHybrid.Supplementals

@@ -2,8 +2,6 @@ using System;
 
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.MultrdbInfo;
-using Alvavik.BusinessHybrid.ConfigData;
 
 namespace Alvavik.BusinessHybrid.Supplementals
 {

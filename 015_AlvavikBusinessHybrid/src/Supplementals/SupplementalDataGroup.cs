@@ -4,7 +4,6 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.ConfigData;
 
 namespace Alvavik.BusinessHybrid.Supplementals
 {

@@ -1,7 +1,3 @@
-using Alvavik.SqlServerBusinessGenerated;
-using Et = Alvavik.SqlServerBusinessGenerated.BusinessEntityTableNames;
-using Sd = Alvavik.SqlServerBusinessGenerated.SystemDatabaseTableNames;
-using Bt = Alvavik.BusinessHybrid.BusinessEntityTableNames;
 
 using Alvavik.BusinessHybrid;
 

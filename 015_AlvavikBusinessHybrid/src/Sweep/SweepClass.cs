@@ -9,7 +9,6 @@ using System.Configuration;
 using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
-using Alvavik.BusinessGenerated;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Supplementals;
 
@@ -951,16 +950,16 @@ namespace Alvavik.BusinessHybrid.Sweep
         {
             string retString = "";
 
-            int numrows = Alvavik.BusinessHybrid.Tools.FormattedMemoTools.GetNumRows(fileName);
+            int numrows = FormattedMemoTools.GetNumRows(fileName);
 
             for(int i=0; i<numrows; i++)
             {
 
-                string entirerow = Alvavik.BusinessHybrid.Tools.FormattedMemoTools.GetEntireRow(fileName, i);
-                int numcolumns = Alvavik.BusinessHybrid.Tools.FormattedMemoTools.GetNumColumns(entirerow);
+                string entirerow = FormattedMemoTools.GetEntireRow(fileName, i);
+                int numcolumns = FormattedMemoTools.GetNumColumns(entirerow);
                 for(int j=0; j<numcolumns; j++)
                 {
-                    string value =Alvavik.BusinessHybrid.Tools.FormattedMemoTools.GetSubFieldValue(entirerow, j);
+                    string value =FormattedMemoTools.GetSubFieldValue(entirerow, j);
                     if (SweepClass.CanLaunchtoWindows(value))
                     {
                         retString = retString + GetAttachedText(value);

@@ -3,7 +3,6 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
 using MyGeneration.dOOdads;
-using RediGen.SchemaMetadata;
 
 namespace Alvavik.BusinessHybrid.Sweep
 {

@@ -8,7 +8,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.Sys;
 using Alvavik.BusinessHybrid.Interfaces;
 
 namespace Alvavik.BusinessHybrid.Sweep

@@ -1,4 +1,3 @@
-using Alvavik.BusinessGenerated;
 using MyGeneration;
 using Alvavik.BusinessHybrid;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using Alvavik.BusinessGenerated;
 using MyGeneration;
 
 namespace Alvavik.BusinessHybrid.WordSearch

@@ -6,7 +6,6 @@ namespace Alvavik.BusinessHybrid.WordSearch
 	using System.IO;
 	using MyGeneration.dOOdads;
 
-	using Alvavik.BusinessHybrid.Entities.WordSearch;
 	using Alvavik.BusinessHybrid;
 	using Alvavik.BusinessHybrid.Interfaces;
 

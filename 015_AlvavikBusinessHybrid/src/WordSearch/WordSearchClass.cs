@@ -11,11 +11,8 @@ using System.Windows.Forms ;
 using NetSpell.SpellChecker ;
 using NetSpell.SpellChecker.Dictionary ;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Meta;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Utility;
 using Alvavik.SystemFramework;
-using Alvavik.SqlServerBusinessGenerated;
 using System.Configuration;
 
 namespace Alvavik.BusinessHybrid.WordSearch
@@ -287,7 +284,7 @@ namespace Alvavik.BusinessHybrid.WordSearch
 			this.WSExcludeWords = ExcludeWords;
 			this.WSExcludeWords.Sort();
 			this.UserName = UserName;
-			Alvavik.BusinessHybrid.Meta.DataDirectoryConnection connection= this.dataDirectoryInfo.ConnectionStrings[tableName];
+			string connection= this.dataDirectoryInfo.ConnectionStrings[tableName];
 			LoadStopWords();
 			
 			// Public searches are limited to records flagged w=Y by AND-ing the user's query
@@ -3016,7 +3013,7 @@ namespace Alvavik.BusinessHybrid.WordSearch
 
 		private void LoadStopWords()
 		{
-			this.StopWords = Alvavik.BusinessHybrid.Meta.ExcludedWords.GetSortedArrayList(); ;
+			this.StopWords = ExcludedWords.GetSortedArrayList(); ;
 		}
 
 		/// <summary>

@@ -11,6 +11,7 @@ namespace Alvavik.CommonHybrid
     public enum ERedFieldType
     {        
         Undefined = 0,
+        None = Undefined, // the name the business layer gives an unset type
         StandardText,
         Memo,
         FormattedMemo,
@@ -80,7 +81,43 @@ namespace Alvavik.CommonHybrid
         NextNumberAutomator,
         AuthorityTableDisplayTblDescOnly,
         ObjectsLookup,
-        SubFieldDataDisplay
+        SubFieldDataDisplay,
+        // Names the business layer uses (015/016); appended so the values above keep their numbers.
+        ACCESSION, AccessLookster, AccessioningNbr, AccountingPeriod, ArtifactLookster, ArtifactNbr, ArtistHuman, ArtistLookster, Barcode, Bullet,
+        CHILD_OBJECTS, CONSERVATION, CROSSMEND, CatNbr, CheckBox, Checkbox, CheckboxField, CheckboxMulti, ComboBox, ComboBoxWithTextOcFormEntry,
+        ComboHierarchy, ComboHierarchyMulti, ComboSmart, CompleteRecord, ConsNbr, ConservLookster, ContactLookster, ContextName, DEACCESSION, DateTime,
+        DateTimeType, DateType, DeacLookster, DeacNbr, EXHIBITION, ExhibitID, ExhibitLookster, File, FlexDate, Formatted,
+        FormattedCode, GENERIC_A, GENERIC_B, Gen2Fld, GenA, GenB, GenFld, GenlALookster, GenlBLookster, IntField,
+        Keyword, LOAN_IN, LOAN_OUT, LexiconLookster, LinkField, Lnbr, LoanInNbr, LoanOutNbr, LoancombolinkClosedlookster, LoancombolinkOpenlookster,
+        LookUpListRedirect, LookupControl, LookupControlVersatile, MAINTENANCE, MaintNbr, MaintenanceLookster, MaskedTextEditArchaeological, MaskedTextEditWordNumberDate, MasterContextName, MemoRedirect,
+        MemoWithButtons, MstrCxtLookster, MultipleChoice, NetClass, NetClassLookster, NetTermABCombobox, NetTermABCombomulti, NetTermLookster, Ob,
+        Overflow, PatronLastNameLookster, PatronLookster, PayeeLastName, PayeeNbr, Pipe, PossiblyRepeatableFormatted, RESTRICTION, Radio, RadioButtonGroup,
+        ResNbr, RestrictLookster, Scientific, ScientificListComNam, ScientificListGeo, ScientificListSci, Site, SiteLookster, SiteName, SmallIntType,
+        Stacked, SubTable, Subfield, TableControl, Text, TextFormatted, TextMultipleLine, TextSingleLine, TypeField, VerbatimRedirect,
+        VersatileLookup, WordDecodingCode, redDate, redExhbtBtn, redNumeric, stEnum, stLookup,
+        // Names the user interface uses (020).
+        AccessionAreaXFiles, Alpha, AlphaNumeric, AlphaUpperCase, Alphanumeric, AnyText, ArcheologyRecordLookup, ArchivesRecordLookup, ArtifactArchaeologyInformation, Authority,
+        AuthorityMulti, AuthorityQuery, BLOB, BarCode, BinderValidListControl, BinderValidListField, Boolean, Bracket, Branch, Button,
+        ButtonData, C, CHAR, CalcNoLookup, CalcNumeric, CameraImageCollection, Carov, Casual, CategorizedControlBlock, ChainedJump,
+        Char, Charact, Character, Code, Color, ComboEntities, ComboSelectFieldType, ComboSelectMaskType, ComboStacked, Common,
+        ConstantValue, ContentsArea, ContentsAreaXFiles, ContentsTypeDescriptionArea, Core, Country, CustomField, D, DT, DataImageSelection,
+        Date, DatePicker, DateRangeSelection, Day, Deadln, Decimal, Decode, Default, Document, Dollar,
+        DynamicLookUpEdit, EditLookup, EditLookupMulti, EmailedPassword, EncryptedField, Field, FieldButtonData, FileLinkCollection, FlexDateField, ForeignKey,
+        FreeFormText, FreeText, Generic, HTML, HierarchicalArchaeology, I1, I2, I4, I5, I8,
+        INSTR, Image, ImageCollection, Integer, Invalid, InvalidRedField, Jurisdiction, JurisdictionCountry, JurisdictionFamilyLaw, KeyFieldArea,
+        KeyFieldAreaNoDashes, KeyFieldAreaNoLabel, KeyFieldAreaNoLabelNoDashes, KeyFieldAreaNoLabelReverseLookup, KeyFieldAreaReverseLookup, LandmarkCoordinatesSelection, LargeInteger, Lexigram, LexigramNoOrder, LexigramNoOrderHCO,
+        LinkEntityData, LinkEntityRelationship, ListBoxCombo, ListEntities, Location, LocationControlAreaWithColumnValidation, Logical, Lookup, LookupCombo, LookupMulti,
+        LookupMultiKeyValue, LookupMultiStacked, LookupNewPPLog, LookupNoPopup, LookupNoPopupDescriptionOnly, LookupTable, LowerPassword, M, Memo2, MemoFormatted,
+        MemoUpperCase, Month, Mult, MultiCascadeCheckbox, MultiLineText, MultiStatusImage, NA, NONE, NORMAL, Normal,
+        NotOverRide, NotSet, Nullable, Number, Numerator, ObjectCascadeCheckbox, ObjectSelection, Other, Password, PickListLookup,
+        PickListOptional, PickListStacked, PlaceDescriptionArea, PossibleYesNo, PossibleYesNoNA, PowerOfAttString, Priority, Q, RcFlag, Read,
+        Real, RealTerse, RecordDescriptionArea, RecordsDescriptionAreaNoLabel, RedField, RedMetadataReference, RedProgressiveFileLookup, RedText, Regular, Remote,
+        RemoteInProgressOnly, RepeatingFieldButtonData, RepeatingMemo, SA, Scalar, ScopeAndContentDescriptionArea, SecondsTime, SelectFileAlternateTable, SelectMultipleControlTypes, SetCascadeCheckbox,
+        ShortTableDescriptionArea, Signature, SimpleLookup, SingleLineText, Species, StackedLexigram, StackedLexigramNoOrder, StackedRedProgressiveFileLookup, StackedStatus, StackedTable,
+        Standard, StandardField, Status, String, Substatus, Subtable, T, TEXT, TableDescriptionArea, TableDescriptionAreaXFiles,
+        TeffFlag, TerminologySet, TimeDisk, TitleDescriptionArea, TrueFalse, UnSpecified, Unknown, Untabular, Unused, UpperAlphaUnderbarNumeric,
+        UseAuthorFileLookup, UseAuthorityBehaviorField, UserDefined, Year, YesNo, YesNoBlank, _Empty, _undefined, describedFieldType_Unspecified, distFIELDTYPE_SYSTEM,
+        eRedTEXT, ecd, ftAlphaNumeric, none, redInisibutePAC, user
     }
     /// <summary>
     /// Flags enum: values are single bits, so modes combine with bitwise OR, and Undefined (zero)
@@ -94,7 +131,24 @@ namespace Alvavik.CommonHybrid
     Manual				= 0x00000002,
     KeepOriginal		= 0x00000004,
     AllowCancel			= 0x00000008,
-    NoPrompt			= 0x00000010
+    NoPrompt			= 0x00000010,
+    UseIfRequested		= 0x00000020,
+    None = Undefined,
+    AllowIgnore = 0x00000040,
+    AskAnswerAutomatic = 0x00000080,
+    AskAnswerAutomaticOverridable = 0x00000100,
+    AskAnswerKeepOriginal = 0x00000200,
+    AskAnswerManual = 0x00000400,
+    CheckAllowCancel = 0x00000800,
+    ChooseAutomatic = 0x00001000,
+    ChooseKeepOriginal = 0x00002000,
+    ChooseManual = 0x00004000,
+    ConfirmIfNullOriginalValue = 0x00008000,
+    EditControl = 0x00010000,
+    EnteredValue = 0x00020000,
+    Hidden = 0x00040000,
+    Normal = 0x00080000,
+    SetIsEmpty = 0x00100000
   };
 
     /// <summary>
@@ -116,7 +170,30 @@ namespace Alvavik.CommonHybrid
         QuickEntry = 0x00000080,		// 1 << 7
         Copy = 0x00000100,				// 1 << 8
         // Note when adding a new mode, change "All" below to aggregate all the modes including the new one
-        All = 0x000001DF				// View|Add|Modify|Defaults|Delete|ModifyAll|QuickEntry|Copy
+        All = 0x000001DF,				// View|Add|Modify|Defaults|Delete|ModifyAll|QuickEntry|Copy
+        // Modes the business layer names (015/016), each on a bit of its own.
+        ANotaDataAccessMode = 0x00000020,
+        AuthorityBuild = 0x00000200,
+        Bofl = 0x00000400,
+        Browse = 0x00000800,
+        Cataloging = 0x00001000,
+        ClassicAdmin = 0x00002000,
+        ComplexQuery = 0x00004000,
+        Data_Entry = 0x00008000,
+        DirectLookup = 0x00010000,
+        Full = 0x00020000,
+        FullEdit = 0x00040000,
+        Lookup = 0x00080000,
+        ModifyData = 0x00100000,
+        Modify_All = 0x00200000,
+        MunchModify = 0x00400000,
+        Query = 0x00800000,
+        QuickFile = 0x01000000,
+        ReadOnly = 0x02000000,
+        RedReport = 0x04000000,
+        SuperEdit = 0x08000000,
+        Update = 0x10000000,
+        ViewForm = 0x20000000
     }
     /// <summary>
     /// Values are implicit and sequential, so append new conditions at the end to keep stored
@@ -140,6 +217,8 @@ namespace Alvavik.CommonHybrid
         ScientificName,
         // 3-16-2010 see documentation in CDataTransferSpecBase for details.
         AddOnly,
+        DeaccessionDate, QUABEVIKLoansOut, QUABEVIKLoansOutNotFutureNeed, QUABEVIKLoansOutNotFutureNeedAndNotUsable, QUABEVIKLoansOutNotUsable,
+        Insert, NotNull, Required,
     };
 
     /// <summary>
@@ -169,6 +248,7 @@ namespace Alvavik.CommonHybrid
 		// trigger is on one module, and transfers module data to module data
 		ModuleToModuleTransfer,
 		// trigger is on one module, and generates an event log entry event code for a module
-		EventLogEntry
+		EventLogEntry,
+		EventLog, Operator, Supplemental, SupplementalCatNotesStart, Value, HandledExternally, Push, Special, TableLinkOnly
   }
 }

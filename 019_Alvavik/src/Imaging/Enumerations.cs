@@ -7,7 +7,8 @@ namespace Alvavik.Imaging
     public enum ThumbnailOption
     {
         MaintainAspectRatio,
-        Stretch
+        Stretch,
+        KeepAspectRatio = MaintainAspectRatio, FitArea = MaintainAspectRatio, Normal = Stretch // names the callers use for the same options
     }
     #endregion
 }
@@ -138,7 +139,10 @@ namespace Alvavik.SystemFramework
         Image,
         Guid,
         ByteStream,
-        TimeStamp
+        TimeStamp,
+        Unicode,
+        Read_Only_Integer,
+        String = VarChar, Integer = Int, Memo = Text, MemoType = Text, MemoList = Text // names the callers use for the same types
     }
     #endregion
 
