@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.WinUIControls.Utils;
 using System.Drawing.Drawing2D;
 
 namespace Alvavik.WinUIControls

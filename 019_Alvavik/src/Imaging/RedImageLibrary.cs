@@ -154,6 +154,11 @@ namespace Alvavik.Imaging
 		} 
 
 
+		public static Image GetResizedImage(int thumbWidth, int thumbHeight, Image image)
+		{
+			return GetResizedImage(thumbWidth, thumbHeight, image, ThumbnailOption.MaintainAspectRatio);
+		}
+
 		public static Image GetResizedImage(int thumbWidth, int thumbHeight, Image image, ThumbnailOption thumbnailOption)
 		{
 			Size size = new Size(thumbWidth, thumbHeight);

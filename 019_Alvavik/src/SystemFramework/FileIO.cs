@@ -87,15 +87,26 @@ namespace Alvavik.SystemFramework
 			}
 		}
 
-		/// <summary>Deletes a folder with all it holds, read-only files too; a missing folder is no error.</summary>
-		public static void DeleteDirectory(string path)
+		/// <summary>Deletes a folder with all it holds, read-only files too; a missing folder is no error. False when it can't be deleted.</summary>
+		public static bool DeleteDirectory(string path)
 		{
-			if (!Directory.Exists(path))
+			try
 			{
-				return;
+				if (Directory.Exists(path))
+				{
+					SetAttributesForFiles(path, FileAttributes.Normal, true);
+					Directory.Delete(path, true);
+				}
+				return true;
 			}
-			SetAttributesForFiles(path, FileAttributes.Normal, true);
-			Directory.Delete(path, true);
+			catch (IOException)
+			{
+				return false;
+			}
+			catch (UnauthorizedAccessException)
+			{
+				return false;
+			}
 		}
 
 		public static DirectoryInfo[] GetSubdirectories(string path, string searchPattern)
@@ -139,13 +150,38 @@ namespace Alvavik.SystemFramework
 			File.Copy(source, destination, overwrite);
 		}
 
-		public static void CopyFolder(string source, string destination, bool overwrite)
+		public static bool CopyFolder(string source, string destination, bool overwrite)
 		{
-			CopyFolder(source, destination, overwrite, new string[0]);
+			return CopyFolder(source, destination, overwrite, null, true);
 		}
 
-		/// <summary>Copies a folder with its subfolders; files named in excludedFiles are left behind.</summary>
-		public static void CopyFolder(string source, string destination, bool overwrite, string[] excludedFiles)
+		public static bool CopyFolder(string source, string destination, bool overwrite, string[] excludedFiles)
+		{
+			return CopyFolder(source, destination, overwrite, excludedFiles, true);
+		}
+
+		/// <summary>
+		/// Copies a folder, with its subfolders when recursive; files named in excludedFiles are left behind.
+		/// False when the copy fails.
+		/// </summary>
+		public static bool CopyFolder(string source, string destination, bool overwrite, string[] excludedFiles, bool recursive)
+		{
+			try
+			{
+				CopyFolderContents(source, destination, overwrite, excludedFiles, recursive);
+				return true;
+			}
+			catch (IOException)
+			{
+				return false;
+			}
+			catch (UnauthorizedAccessException)
+			{
+				return false;
+			}
+		}
+
+		private static void CopyFolderContents(string source, string destination, bool overwrite, string[] excludedFiles, bool recursive)
 		{
 			CreateDirectory(destination);
 			foreach (string file in Directory.GetFiles(source))
@@ -161,9 +197,12 @@ namespace Alvavik.SystemFramework
 					CopyFile(file, target, overwrite);
 				}
 			}
-			foreach (string folder in Directory.GetDirectories(source))
+			if (recursive)
 			{
-				CopyFolder(folder, Path.Combine(destination, Path.GetFileName(folder)), overwrite, excludedFiles);
+				foreach (string folder in Directory.GetDirectories(source))
+				{
+					CopyFolderContents(folder, Path.Combine(destination, Path.GetFileName(folder)), overwrite, excludedFiles, recursive);
+				}
 			}
 		}
 
@@ -345,6 +384,10 @@ namespace Alvavik.SystemFramework
 
 		private static bool IsNamed(string name, string[] names)
 		{
+			if (names == null)
+			{
+				return false;
+			}
 			foreach (string candidate in names)
 			{
 				if (string.Compare(name, candidate, true) == 0)

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace Alvavik.WinUIHybrid.ApplicationFramework
+namespace Alvavik.WinUIControls
 {
   /// <summary>
   /// Forces a collection, then asks Windows to trim the working set.

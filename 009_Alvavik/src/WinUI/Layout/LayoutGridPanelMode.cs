@@ -10,6 +10,9 @@ namespace Alvavik.WinUI.Layout
         // This prevents the scrolling of the layout grid panel
         ResizePanelToFitControls,
         // Do not do anything to the panel (so it will likely scroll if its too large)
-        LeaveSizeAlone
+        LeaveSizeAlone,
+        // The names the edit panels use for the two modes above.
+        AutoSize = ResizePanelToFitControls,
+        FixedDesignCoordinates = LeaveSizeAlone
     }
 }
