@@ -141,7 +141,7 @@ namespace CustomActionPublicSearch
             {
                 ServerDirectory = this.NoFinalSlash(ServerDirectory);
                 string configFile = ServerDirectory + @"\bin\WinUIHybridExe.exe.config";
-                string targetConfigFile = TargetDir + @"\Web.config";
+                string targetConfigFile = TargetDir + @"\web.config";
 
                 // Without the desktop application's config there is nothing to build Web.config
                 // from, so installation is aborted.
@@ -690,7 +690,7 @@ namespace CustomActionPublicSearch
                 // The positional site element is mapped back to a Site by its name attribute.
                 Site defaultWebsite = mgr.Sites[webSite.Attributes["name"].Value.ToString()];
 
-                Application itraaApplication = defaultWebsite.Applications["/"+this.TargetVirtualDirectory];
+                Microsoft.Web.Administration.Application itraaApplication = defaultWebsite.Applications["/"+this.TargetVirtualDirectory];
                 defaultWebsite.Applications.Remove(itraaApplication);
 
                 ApplicationPool itraaAppPool = mgr.ApplicationPools["ProficioRFI"];
