@@ -49,7 +49,7 @@ namespace Alvavik.DeploymentInstallTools
 
 				FastZipEvents _events = null;
 				_events = new FastZipEvents();
-				_events.ProcessDirectory = (ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler)(new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory));
+				_events.ProcessDirectory += ProcessDirectory;
 				_events.ProcessFile = (ICSharpCode.SharpZipLib.Core.ProcessFileHandler)(new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile));
 				myZip = new FastZip(_events);
 				myZip.CreateEmptyDirectories = true;
@@ -245,7 +245,7 @@ namespace Alvavik.DeploymentInstallTools
 
 			FastZipEvents _events = null;
 			_events = new FastZipEvents();
-			_events.ProcessDirectory = (ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler)(new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory));
+			_events.ProcessDirectory += ProcessDirectory;
 			_events.ProcessFile = (ICSharpCode.SharpZipLib.Core.ProcessFileHandler)(new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile));
 			FastZip myZip = new FastZip(_events);
 			myZip.CreateEmptyDirectories = true;
@@ -346,7 +346,7 @@ namespace Alvavik.DeploymentInstallTools
 				FastZipEvents _events = null;
 
 				_events = new FastZipEvents();
-				_events.ProcessDirectory = (ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler)(new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory));
+				_events.ProcessDirectory += ProcessDirectory;
 				_events.ProcessFile = (ICSharpCode.SharpZipLib.Core.ProcessFileHandler)(new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile));
 				FastZip myZip = new FastZip(_events);
 				myZip.CreateEmptyDirectories = true;
@@ -377,7 +377,7 @@ namespace Alvavik.DeploymentInstallTools
 				FastZipEvents _events = null;
 
 				_events = new FastZipEvents();
-				_events.ProcessDirectory = (ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler)(new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory));
+				_events.ProcessDirectory += ProcessDirectory;
 				_events.ProcessFile = (ICSharpCode.SharpZipLib.Core.ProcessFileHandler)(new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile));
 				FastZip myZip = new FastZip(_events);
 				myZip.CreateEmptyDirectories = true;

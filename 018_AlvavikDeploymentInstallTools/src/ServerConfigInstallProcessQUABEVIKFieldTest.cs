@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Data.SqlClient;
-using Alvavik.SqlServerBusinessGenerated.dOOdads;
 
 namespace Alvavik.DeploymentInstallTools
 {

@@ -15,13 +15,10 @@ using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Adapters;
 using Alvavik.BusinessHybrid.DataTools;
-using Alvavik.BusinessHybrid.DynamicReporting;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Registry;
 
 namespace Alvavik.DeploymentInstallTools
 {
@@ -524,7 +521,7 @@ namespace Alvavik.DeploymentInstallTools
 			NewTask("Unzipping Data");
 			FastZipEvents events = null;
 			events = new FastZipEvents();
-			events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+			events.ProcessDirectory += ProcessDirectory;
 			events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 			FastZip fz = new FastZip(events);
@@ -538,7 +535,7 @@ namespace Alvavik.DeploymentInstallTools
 			NewTask("Unzipping Thumbnails");
 			FastZipEvents events = null;
 			events = new FastZipEvents();
-			events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+			events.ProcessDirectory += ProcessDirectory;
 			events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 			FastZip fz = new FastZip(events);
@@ -572,7 +569,7 @@ namespace Alvavik.DeploymentInstallTools
 			NewTask("Unzipping Full Images");
 			FastZipEvents events = null;
 			events = new FastZipEvents();
-			events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+			events.ProcessDirectory += ProcessDirectory;
 			events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 			FastZip fz = new FastZip(events);
@@ -587,7 +584,7 @@ namespace Alvavik.DeploymentInstallTools
 			{
 				FastZipEvents events = null;
 				events = new FastZipEvents();
-				events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+				events.ProcessDirectory += ProcessDirectory;
 				events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 				FastZip fz = new FastZip(events);
@@ -747,7 +744,7 @@ namespace Alvavik.DeploymentInstallTools
 			{
 				FastZipEvents events = null;
 				events = new FastZipEvents();
-				events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+				events.ProcessDirectory += ProcessDirectory;
 				events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 				FastZip fz = new FastZip(events);
@@ -781,7 +778,7 @@ namespace Alvavik.DeploymentInstallTools
 					NewTask("Unzipping Images");
 					FastZipEvents events = null;
 					events = new FastZipEvents();
-					events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+					events.ProcessDirectory += ProcessDirectory;
 					events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 					FastZip fz = new FastZip(events);
@@ -1082,7 +1079,7 @@ namespace Alvavik.DeploymentInstallTools
 			NewTask("Unzipping Example Images");
 			FastZipEvents events = null;
 			events = new FastZipEvents();
-			events.ProcessDirectory = new ProcessDirectoryHandler(ProcessDirectory);
+			events.ProcessDirectory += ProcessDirectory;
 			events.ProcessFile = new ProcessFileHandler(ProcessFile);
 			
 			FastZip fz = new FastZip(events);

@@ -3,9 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Data.SqlClient;
-using Alvavik.SqlServerBusinessGenerated.dOOdads;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Core;
 
 namespace Alvavik.DeploymentInstallTools
@@ -123,7 +121,7 @@ namespace Alvavik.DeploymentInstallTools
 				FastZipEvents events = null;
 
 				events = new FastZipEvents();
-				events.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(this.ProcessDirectory);
+				events.ProcessDirectory += this.ProcessDirectory;
 				events.ProcessFile = new ProcessFileHandler(ProcessFile);
 
 				FastZip fastZip = new FastZip(events);

@@ -43,7 +43,7 @@ namespace Alvavik.DeploymentInstallTools
             {
                 FastZipEvents events = null;
                 events = new FastZipEvents();
-                events.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler(ProcessDirectory);
+                events.ProcessDirectory += ProcessDirectory;
                 events.ProcessFile = new ICSharpCode.SharpZipLib.Core.ProcessFileHandler(ProcessFile);
                 FastZip zip = new FastZip(events);
                 zip.CreateEmptyDirectories = true;
@@ -262,7 +262,7 @@ namespace Alvavik.DeploymentInstallTools
 			// Get directory names
 			FastZipEvents events = null;
 			events = new FastZipEvents();
-			events.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler( ProcessDirectory );
+			events.ProcessDirectory += ProcessDirectory;
 			events.ProcessFile = new ICSharpCode.SharpZipLib.Core.ProcessFileHandler( ProcessFile );
 			FastZip zip = new FastZip( events );
 			zip.CreateEmptyDirectories = true;
@@ -310,7 +310,7 @@ namespace Alvavik.DeploymentInstallTools
 			{
 				FastZipEvents events = null;
 				events = new FastZipEvents();
-				events.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler( ProcessDirectory );
+				events.ProcessDirectory += ProcessDirectory;
 				events.ProcessFile = new ICSharpCode.SharpZipLib.Core.ProcessFileHandler( ProcessFile );
 				FastZip zip = new FastZip( events );
 				zip.CreateEmptyDirectories = true;

@@ -56,7 +56,7 @@ namespace Alvavik.DeploymentInstallTools
 			{
 				FastZipEvents events = null;
 				events = new FastZipEvents();
-				events.ProcessDirectory = new ICSharpCode.SharpZipLib.Core.ProcessDirectoryHandler( ProcessDirectory );
+				events.ProcessDirectory += ProcessDirectory;
 				events.ProcessFile = new ICSharpCode.SharpZipLib.Core.ProcessFileHandler( ProcessFile );
 				FastZip zip = new FastZip( events );
 				zip.CreateEmptyDirectories = true;

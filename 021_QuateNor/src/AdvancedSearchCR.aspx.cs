@@ -12,7 +12,6 @@ using System.Web.UI.WebControls.WebParts;
 
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.BusinessHybrid.RedInternet;
 using QuateNor;
 using System.Collections.Specialized;

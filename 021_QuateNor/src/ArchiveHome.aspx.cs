@@ -240,7 +240,7 @@ public class ArchiveHome : System.Web.UI.Page
         }
         try
         {
-            string fieldNames = dataDirectoryInfo[mainTable].IndexViewData[1].FieldNames;
+            var fieldNames = dataDirectoryInfo[mainTable].IndexViewData[1].FieldNames;
         }
         catch
         {

@@ -11,8 +11,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.BusinessHybrid.Biblio;
-using Alvavik.BusinessHybrid.MMarchives;
 using MyGeneration.dOOdads;
 using QuateNor;
 using DevExpress.Web.ASPxEditors;

@@ -198,7 +198,7 @@ public partial class ArchivesOneLevelResults : System.Web.UI.Page
                 records[j] = (int)RecordList[i];
             }
 
-            entityTable.MasterEntity.LoadByPrimaryKeysWithImages(records, ImageDataBaseName);
+            ((dynamic)entityTable.MasterEntity).LoadByPrimaryKeysWithImages(records, ImageDataBaseName);
             for (int j = 0; j < entityTable.MasterEntity.RowCount; j++)
             {
                 string index = entityTable.MasterEntity.DefaultView[j]["file_name"].ToString();

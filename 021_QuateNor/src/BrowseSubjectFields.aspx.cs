@@ -10,7 +10,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Imaging;
 using System.Drawing.Printing;
-using Alvavik.BusinessHybrid.Attachment;
 using Alvavik.BusinessHybrid.Security;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.RedInternet;

@@ -16,8 +16,6 @@ using System.Data;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
 using QuateNor;
-using Alvavik.BusinessHybrid.Entities.SQL;
-using Alvavik.BusinessHybrid.SQL;
 using Alvavik.SystemFramework;
 
 public partial class ShowArtist : System.Web.UI.Page

@@ -90,7 +90,7 @@ public class ShowFullImage : System.Web.UI.Page
         string FilePath;
         FilePath = System.Web.HttpContext.Current.Request.PhysicalApplicationPath.ToString();
 
-        System.Drawing.Bitmap fullImage = new System.Drawing.Bitmap(FilePath + "\\blank.jpg");
+        System.Drawing.Bitmap fullImage = new System.Drawing.Bitmap(FilePath + "blank.jpg");
         Response.ContentType = "image/jpeg";
         fullImage.Save(Response.OutputStream, System.Drawing.Imaging.ImageFormat.Jpeg);
     }

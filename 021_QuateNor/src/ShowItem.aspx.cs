@@ -10,11 +10,7 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
 using System.Data;
 using System.Collections.Specialized;
-using Alvavik.BusinessHybrid.Media;
 using Alvavik.BusinessHybrid.RedInternet;
-using Alvavik.SqlServerBusiness;
-using Alvavik.SqlServerBusiness.Media;
-using GlobalGeneratedInterop;
 
 using System.IO;
 using Alvavik.WinUIHybrid.Controllers;

@@ -12,7 +12,6 @@ using System.IO;
 using System.Collections.Specialized;
 
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Values;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.RedInternet;

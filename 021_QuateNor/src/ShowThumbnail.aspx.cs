@@ -94,7 +94,7 @@ public partial class ShowThumbnail : System.Web.UI.Page
     public void BlankImage()
     {
         string physicalFilePath = System.Web.HttpContext.Current.Request.PhysicalApplicationPath.ToString();
-        System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(physicalFilePath + @"\blank.jpg");
+        System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(physicalFilePath + "blank.jpg");
         Response.ContentType = "image/jpeg";
         bmp.Save(Response.OutputStream, System.Drawing.Imaging.ImageFormat.Jpeg);
     }

@@ -222,7 +222,7 @@ public partial class ArchivesWordSearch : System.Web.UI.Page
             Sorts = (List<string>)Session["Sorts"];
             OrderBy = (List<StringCollection>)Session["Orders"];
         }
-        QuateNor.SQLSession.SaveSession(SessionID,Session);
+        global::QuateNor.SQLSession.SaveSession(SessionID,Session);
     }
     protected void updateSessionFields()
     {
@@ -309,7 +309,7 @@ public partial class ArchivesWordSearch : System.Web.UI.Page
 
         Session["UseImageBrowse"] = CheckImageBrowse.Checked;
 
-        QuateNor.SQLSession.SaveSession(SessionID, Session);
+        global::QuateNor.SQLSession.SaveSession(SessionID, Session);
 
         Response.Redirect("ArchivesAllLevelsResults.aspx?" + SessionID);
     }

@@ -10,12 +10,7 @@ using System.Web.UI.HtmlControls;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.BusinessHybrid.Bibliographic;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.New;
-using Alvavik.BusinessHybrid.Subject;
-using Alvavik.SqlServerBusinessGenerated._AlvavikDatabase;
-using Alvavik.BusinessHybrid.Objects;
 using Alvavik.SystemFramework;
 using QuateNor;
 using Alvavik.BusinessHybrid.Entities;

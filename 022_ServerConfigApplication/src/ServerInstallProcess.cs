@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.DataTools;
-using Microsoft.ApplicationBlocks.ConfigurationManagement;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.DeploymentInstallTools;
 

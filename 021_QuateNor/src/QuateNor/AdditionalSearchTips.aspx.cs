@@ -7,15 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Net.Mail;
 using Alvavik.SystemFramework;
-using Alvavik.SqlServerBusiness.Domain;
-using Alvavik.SqlServerBusiness.Cms;
-using Alvavik.SqlServerBusiness.Common;
-using Alvavik.SqlServerBusiness.Alvavik;
-using Alvavik.SqlServerBusiness.Domain.CrossJoins;
-using Alvavik.SqlServerBusiness.Alvavik.CrossJoins;
-using Alvavik.SqlServerBusiness.QuickTools;
-using Alvavik.WinUIHybrid.Bases;
-using QuateNor.Controller;
 using System.Data.SqlClient;
 
 namespace QuateNor

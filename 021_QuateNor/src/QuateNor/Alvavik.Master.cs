@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Source;
 using Alvavik.BusinessHybrid.RedInternet;
 
 #endregion

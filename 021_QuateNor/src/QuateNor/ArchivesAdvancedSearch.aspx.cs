@@ -1,10 +1,9 @@
 namespace QuateNor
 {
     using MyGeneration.dOOdads;
-    using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.RedInternet;
-    using Alvavik.SqlServerBusinessGenerated;
-    using Alvavik.SystemFramework;
+    using global::Alvavik.BusinessHybrid;
+    using global::Alvavik.BusinessHybrid.RedInternet;
+    using global::Alvavik.SystemFramework;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -1358,7 +1357,7 @@ namespace QuateNor
             }
         }
 
-        public MasterPage Master =>
-            ((MasterPage) base.Master);
+        public global::MasterPage Master =>
+            ((global::MasterPage) base.Master);
     }
 }

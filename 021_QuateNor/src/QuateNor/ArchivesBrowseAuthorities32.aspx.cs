@@ -181,7 +181,7 @@ namespace QuateNor
 
             // Setup the image path data
             this.images = new ImagingData();
-            Alvavik.BusinessHybrid.SystemOptions.Initialize();
+            global::Alvavik.BusinessHybrid.SystemOptions.Initialize();
 
         }
 

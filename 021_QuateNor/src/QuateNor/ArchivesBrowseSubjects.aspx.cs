@@ -7,9 +7,9 @@ namespace QuateNor
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Windows.Forms;
-    using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.Imaging;
-    using Alvavik.BusinessHybrid.RedInternet;
+    using global::Alvavik.BusinessHybrid;
+    using global::Alvavik.BusinessHybrid.Imaging;
+    using global::Alvavik.BusinessHybrid.RedInternet;
 
     /// <summary>
     /// Display the Browse page
@@ -223,7 +223,7 @@ namespace QuateNor
 
             this.images = new ImagingData();
 
-            Alvavik.BusinessHybrid.SystemOptions.Initialize();
+            global::Alvavik.BusinessHybrid.SystemOptions.Initialize();
 
             subject = "";
             if (Session["Subject"] != null)
@@ -516,11 +516,11 @@ namespace QuateNor
         /// <summary>
         /// Get the master page for the Authorities Browse form
         /// </summary>
-        public MasterPage Master
+        public global::MasterPage Master
         {
             get
             {
-                return (MasterPage)base.Master;
+                return (global::MasterPage)base.Master;
             }
         }
         private void BuildFieldsTable()

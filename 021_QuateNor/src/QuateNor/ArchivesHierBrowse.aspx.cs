@@ -6,9 +6,9 @@ namespace QuateNor
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Windows.Forms;
-    using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.Imaging;
-    using Alvavik.BusinessHybrid.RedInternet;
+    using global::Alvavik.BusinessHybrid;
+    using global::Alvavik.BusinessHybrid.Imaging;
+    using global::Alvavik.BusinessHybrid.RedInternet;
 
     /// <summary>
     /// Display the Hierarchic Browse page

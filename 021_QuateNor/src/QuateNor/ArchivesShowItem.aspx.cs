@@ -338,10 +338,10 @@ namespace QuateNor
 			if (Session["ARParkName"] != null)
 			{
 				ParkName.Text = Session["ARParkName"].ToString();
-				dataDirectoryInfo = (Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
+				dataDirectoryInfo = (global::Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
 			}
 
-			redInternetFunctions = new Alvavik.BusinessHybrid.RedInternet.RedInternetFunctions(dataDirectoryInfo.Name, dataDirectoryInfo.Category);
+			redInternetFunctions = new global::Alvavik.BusinessHybrid.RedInternet.RedInternetFunctions(dataDirectoryInfo.Name, dataDirectoryInfo.Category);
 			hotSubjects = redInternetFunctions.GetTableSettingType("hotsubjects");
 
 			artistLink = redInternetFunctions.GetTableParameter("MainSettings", "Artistlink");
@@ -383,7 +383,7 @@ namespace QuateNor
 			if (!SystemOptions.Instance.CirculationEnabled)
 				return "";
 
-			Alvavik.BusinessHybrid.LibraryData libraryEntity = (Alvavik.BusinessHybrid.LibraryData)entitiesTable.MasterEntity;
+			global::Alvavik.BusinessHybrid.LibraryData libraryEntity = (global::Alvavik.BusinessHybrid.LibraryData)entitiesTable.MasterEntity;
 			if (libraryEntity.Circ_status.ToLower() != "circulating")
 				return "";
 
@@ -391,7 +391,7 @@ namespace QuateNor
 			CirculationLink.Visible = true;
 			LabelAvailability.Visible = true;
 			string statusText = "";
-			statusText = CirculationController.getAvailableCopies(dataDirectoryInfo, Alvavik.BusinessHybrid.EntityTableNames.Library, libraryEntity.Record_id);
+			statusText = CirculationController.getAvailableCopies(dataDirectoryInfo, global::Alvavik.BusinessHybrid.EntityTableNames.Library, libraryEntity.Record_id);
 			if (statusText.ToLower() == "none available")
 				CirculationLink.Enabled = false;
 			else
@@ -984,7 +984,7 @@ namespace QuateNor
 			Panel1.Visible = true;
 			CirculationLink.Visible = false;
 			LabelAvailability.Visible = false;
-			AvailableForCirculation.Text = CirculationController.getAvailableItems(dataDirectoryInfo, Alvavik.BusinessHybrid.EntityTableNames.Library, (int)Session["Record_ID"]);
+			AvailableForCirculation.Text = CirculationController.getAvailableItems(dataDirectoryInfo, global::Alvavik.BusinessHybrid.EntityTableNames.Library, (int)Session["Record_ID"]);
 			AvailableForCirculation.Text = "Available Copies<br/>" + AvailableForCirculation.Text.Replace(" ", "&nbsp;").Replace(System.Environment.NewLine, "<br />");
 		}
 
@@ -1004,7 +1004,7 @@ namespace QuateNor
 			SessionID = RestartControl.Text;
 			if (dataDirectoryInfo.CollectionStyle == ECollectionStyle.Library)
 			{
-				Alvavik.BusinessHybrid.MarcfmtData link = new Alvavik.BusinessHybrid.MarcfmtData();
+				global::Alvavik.BusinessHybrid.MarcfmtData link = new global::Alvavik.BusinessHybrid.MarcfmtData();
 				link.ConnectionString = dataDirectoryInfo.ConnectionStrings["marcfmt"];
 
 				link.Where.Record_id.Value = recordID;

@@ -1,10 +1,10 @@
 namespace QuateNor
 {
     using MyGeneration.dOOdads;
-    using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.Entities;
-    using Alvavik.BusinessHybrid.Imaging;
-    using Alvavik.BusinessHybrid.RedInternet;
+    using global::Alvavik.BusinessHybrid;
+    using global::Alvavik.BusinessHybrid.Entities;
+    using global::Alvavik.BusinessHybrid.Imaging;
+    using global::Alvavik.BusinessHybrid.RedInternet;
     using System;
     using System.Collections.Generic;
     using System.Collections.Specialized;
@@ -422,9 +422,9 @@ namespace QuateNor
             this.entitiesInfo = EntitiesInfoFactory.CreateEntitiesInfo(this.entityTable);
             this.entitiesInfo.ConnectionString = this.dataDirectoryInfo.ConnectionStrings[this.entityTable];
             this.entitiesInfo.MasterEntity.Query.Top = this.getPageSize();
-            if (this.entitiesInfo.MasterEntity is Alvavik.BusinessHybrid.Interfaces.ICalculatedFieldSupport)
+            if (this.entitiesInfo.MasterEntity is global::Alvavik.BusinessHybrid.Interfaces.ICalculatedFieldSupport)
             {
-                ((Alvavik.BusinessHybrid.Interfaces.ICalculatedFieldSupport)this.entitiesInfo.MasterEntity).ToCalculatedFieldName("RelatedArtistDates");
+                ((global::Alvavik.BusinessHybrid.Interfaces.ICalculatedFieldSupport)this.entitiesInfo.MasterEntity).ToCalculatedFieldName("RelatedArtistDates");
             }
             Filter filter = new Filter(this.mainTable, this.dataDirectoryInfo);
             if (object.Equals(Direction, "FORWARD"))
@@ -1083,9 +1083,9 @@ namespace QuateNor
         {
             this.DoBrowse(Convert.ToInt32(this.PageTopID.Text));
         }
-        public new QuateNor.MasterPage Master {
+        public new global::MasterPage Master {
             get {
-                return ((QuateNor.MasterPage)(base.Master)); }
+                return ((global::MasterPage)(base.Master)); }
          }
     }
 }

@@ -4,13 +4,9 @@ using System.Web.UI.WebControls;
 using System.Text;
 using System.IO;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Records;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.Buisness;
-using Alvavik.BusinessHybridGenerated;
 using System.Data;
-using Alvavik.SqlServerGenerated;
 
 namespace QuateNor
 {
@@ -477,19 +473,19 @@ namespace QuateNor
 
       if (mainTable == "GROUP")
       {
-        return Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), "", "", "");
+        return global::Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), "", "", "");
       }
       else if (mainTable == "SERIES")
       {
-        return Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(), "", "");
+        return global::Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(), "", "");
       }
       else if (mainTable == "FILEUNIT")
       {
-        return Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(), foundRow[0]["FILEUNIT_NBR"].ToString(), "");
+        return global::Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(), foundRow[0]["FILEUNIT_NBR"].ToString(), "");
       }
       else if (mainTable == "BIBLIO")
       {
-        return Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(),
+        return global::Alvavik.BusinessHybrid.Archives.ArchiveNumbers.GetFullNumber(foundRow[0]["GROUP_NBR"].ToString(), foundRow[0]["SERIES_NBR"].ToString(),
           foundRow[0]["FILEUNIT_NBR"].ToString(), foundRow[0]["BIBLIO_NBR"].ToString());
       }
       else if (mainTable == "LIBRARY")

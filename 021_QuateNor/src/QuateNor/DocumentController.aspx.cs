@@ -8,16 +8,13 @@ using System.Web.UI.HtmlControls;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Controls.AttachmentsTab;
 using DevExpress.Web;
 using ACPDFCREACTIVEX;
-using Alvavik.BusinessHybrid.LongTerm;
 using System.Security.Principal;
 using System.Runtime.ConstrainedExecution;
 using System.Security;
 using Microsoft.Win32;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.RichText;
 
 namespace QuateNor
 {

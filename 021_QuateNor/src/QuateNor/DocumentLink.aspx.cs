@@ -13,20 +13,17 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.RedInternet;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Controls.AttachmentsTab;
 using MyGeneration.dOOdads;
 using DevExpress.Web;
 using System.Collections.Specialized;
 using ACPDFCREACTIVEX;
 using System.IO;
-using Alvavik.BusinessHybrid.LongTerm;
 using System.Reflection;
 using System.Security.Principal;
 using System.Runtime.ConstrainedExecution;
 using System.Security;
 using Microsoft.Win32;
 using Alvavik.BusinessHybrid.Imaging;
-using Alvavik.BusinessHybrid.RichText;
 
 namespace QuateNor
 {
@@ -306,7 +303,7 @@ namespace QuateNor
                     oPdfCreactiveX.ExportToJPeg(jpgfileout, res, 9);
                     oPdfCreactiveX = null;
                     System.Drawing.Image img = System.Drawing.Image.FromFile(jpgfileout);
-                    byte[] Buffer = Alvavik.BusinessHybrid.Imaging.PDFFunctions.ConvertToPDF(img);
+                    byte[] Buffer = global::Alvavik.BusinessHybrid.Imaging.PDFFunctions.ConvertToPDF(img);
                     img.Dispose();
                     System.IO.File.Delete(jpgfileout);
                     if (pages > 1)
@@ -323,7 +320,7 @@ namespace QuateNor
                                 {
                                     try
                                     {
-                                        Buffer = Alvavik.BusinessHybrid.Imaging.PDFFunctions.AddToPDF(Buffer, img);
+                                        Buffer = global::Alvavik.BusinessHybrid.Imaging.PDFFunctions.AddToPDF(Buffer, img);
                                     }
                                     catch (Exception)
                                     {
@@ -403,14 +400,14 @@ namespace QuateNor
                 {
                     return BlankImage();
                 }
-                Alvavik.BusinessHybrid.Imaging.RedPhoto redPhoto = new Alvavik.BusinessHybrid.Imaging.RedPhoto(theImage);
+                global::Alvavik.BusinessHybrid.Imaging.RedPhoto redPhoto = new global::Alvavik.BusinessHybrid.Imaging.RedPhoto(theImage);
                 string imagePath = FormattedMemoTools.GetSubFieldValue(theImage.Image_desc, 0);
                 if (SystemOptions.Initialized == false)
                     SystemOptions.Initialize();
                 imagePath = imagePath.Replace("[InternalFullPath]", SystemOptions.Instance.FullImageInternalPath);
 
                 System.Drawing.Image image = new System.Drawing.Bitmap(imagePath);
-                image = Alvavik.BusinessHybrid.Imaging.RedPhoto.WebWatermark(image);
+                image = global::Alvavik.BusinessHybrid.Imaging.RedPhoto.WebWatermark(image);
 
                 decimal aspect = Convert.ToDecimal(image.Width) / Convert.ToDecimal(image.Height);
                 decimal x = 620 / aspect;
@@ -430,7 +427,7 @@ namespace QuateNor
         public byte[] BlankImage()
         {
             string AbsoluteWebPath = HttpContext.Current.Request.PhysicalApplicationPath.ToString();
-            System.Drawing.Bitmap tb = new System.Drawing.Bitmap(AbsoluteWebPath + "\\blank.jpg");
+            System.Drawing.Bitmap tb = new System.Drawing.Bitmap(AbsoluteWebPath + "blank.jpg");
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             tb.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
             byte[] ImageArray = ms.ToArray();
@@ -488,7 +485,7 @@ namespace QuateNor
                     string entry = redInternetFunctions.GetTableParameter("ZoomedImage", "Field" + i.ToString());
                     if (entry == string.Empty)
                         break;
-                    StringCollection entrySet = Alvavik.SystemFramework.RedString.SplitToCollection(entry, ":");
+                    StringCollection entrySet = global::Alvavik.SystemFramework.RedString.SplitToCollection(entry, ":");
                     if (entrySet.Count == 2)
                     {
                         AddItem(entrySet[0], entrySet[1], theDataRow, i);

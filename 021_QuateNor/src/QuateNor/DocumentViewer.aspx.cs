@@ -8,7 +8,6 @@ using Microsoft.VisualBasic;
 using Microsoft.Office;
 using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Word;
-using Alvavik.SqlServerBusinessGenerated;
 using System.Runtime.InteropServices;
 using Alvavik.SystemFramework;
 
@@ -78,7 +77,7 @@ namespace QuateNor
             }
             else
                 SessionID = RestartControl.Text;
-            tempdir = Path.Combine(Alvavik.BusinessHybrid.SystemOptions.Instance.ServerRootPath, "TempWorkDirectory");
+            tempdir = Path.Combine(global::Alvavik.BusinessHybrid.SystemOptions.Instance.ServerRootPath, "TempWorkDirectory");
             
             if (!IsPostBack)
             {
@@ -146,7 +145,7 @@ namespace QuateNor
             catch
             {
             }
-            Alvavik.BusinessHybrid.ImportExport.ImportText it = new Alvavik.BusinessHybrid.ImportExport.ImportText();
+            global::Alvavik.BusinessHybrid.ImportExport.ImportText it = new global::Alvavik.BusinessHybrid.ImportExport.ImportText();
             string contents = "";
             this.FullTextFileName.Text = tempdir + @"\tempdoc" + System.DateTime.Now.Year.ToString() + "" +
                 System.DateTime.Now.Month.ToString() + "" +
@@ -161,8 +160,8 @@ namespace QuateNor
             {
                 
                 
-                Alvavik.BusinessHybrid.MediaData dt = new Alvavik.BusinessHybrid.MediaData();
-                Alvavik.BusinessHybrid.DataDirectoryInfo dd = (Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
+                global::Alvavik.BusinessHybrid.MediaData dt = new global::Alvavik.BusinessHybrid.MediaData();
+                global::Alvavik.BusinessHybrid.DataDirectoryInfo dd = (global::Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
                 dt.ConnectionString = dd.ConnectionStrings[this.relatedTable];
                 dt.Where.Record_id.Value = this.recordID;
                 dt.Where.Record_id.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
@@ -197,7 +196,7 @@ namespace QuateNor
             if (contents.ToLower().IndexOf("<?xml ") > -1)
                 if ((Session["XMLType"] == null) || (Session["XMLType"].ToString().ToLower() == "mep"))
                 {
-                    Alvavik.BusinessHybrid.ImportExport.RenderMEP mep = new Alvavik.BusinessHybrid.ImportExport.RenderMEP();
+                    global::Alvavik.BusinessHybrid.ImportExport.RenderMEP mep = new global::Alvavik.BusinessHybrid.ImportExport.RenderMEP();
                     contents = mep.ConvertMEP2HTML(contents);
                 }
             if (contents == "Use Document Link")
@@ -250,8 +249,8 @@ namespace QuateNor
         private bool isDocFile()
         {
             
-            Alvavik.BusinessHybrid.MediaData dt = new Alvavik.BusinessHybrid.MediaData();
-            Alvavik.BusinessHybrid.DataDirectoryInfo dd = (Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
+            global::Alvavik.BusinessHybrid.MediaData dt = new global::Alvavik.BusinessHybrid.MediaData();
+            global::Alvavik.BusinessHybrid.DataDirectoryInfo dd = (global::Alvavik.BusinessHybrid.DataDirectoryInfo)Session["DataDirectoryInfo"];
             dt.ConnectionString = dd.ConnectionStrings[this.relatedTable];
             dt.Where.Record_id.Value = this.recordID;
             dt.Where.Record_id.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;

@@ -220,7 +220,7 @@ namespace QuateNor
             int lineCount = 0;
             // Starts the line count negative by the header's <br count plus two, so the first page
             // allows room for the header.
-            int oldCount = Alvavik.SystemFramework.RedString.GetOccurs(header, "<br");
+            int oldCount = global::Alvavik.SystemFramework.RedString.GetOccurs(header, "<br");
             lineCount = lineCount - oldCount;
             lineCount -= 2;
 

@@ -54,7 +54,7 @@ namespace QuateNor
             //   Redirect the visitor if the international collection was not properly selected
             //      by the redinternet/start.aspx URL (Added 8/19/2014)
             if (!SystemOptions.Initialized) { SystemOptions.Initialize(); }
-            if ((SystemOptions.Instance.InstalledItems & Alvavik.BusinessHybrid.EInstalledItems.AlvavikInternational) == 0)
+            if ((SystemOptions.Instance.InstalledItems & global::Alvavik.BusinessHybrid.EInstalledItems.AlvavikInternational) == 0)
             {
                 string bootConnectionString = ConnectionStringTools.DbfConnectionString;
                 RedInternetFunctions intFunc = new RedInternetFunctions("global", "global", bootConnectionString);

@@ -8,7 +8,7 @@ namespace QuateNor
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Configuration;
-    using Alvavik.SystemFramework;
+    using global::Alvavik.SystemFramework;
     using DevExpress.Data.Filtering;
 
     public class RENTEVANWelcome : System.Web.UI.Page

@@ -48,7 +48,7 @@ namespace QuateNor
 
             }
 
-            connection = Alvavik.SystemFramework.ConnectionStringTools.DbfConnectionString;
+            connection = global::Alvavik.SystemFramework.ConnectionStringTools.DbfConnectionString;
             string wordSearchString = Request.QueryString.ToString();
             string[] splitWordSearchString = wordSearchString.Split('+');
 
@@ -59,7 +59,7 @@ namespace QuateNor
 
             Session.Timeout = 6000;
 
-            dataDirectoryInfo = Alvavik.BusinessHybrid.SystemMetadata.Instance[directoryName];
+            dataDirectoryInfo = global::Alvavik.BusinessHybrid.SystemMetadata.Instance[directoryName];
             redInternetFunctions = new RedInternetFunctions(dataDirectoryInfo.Name, dataDirectoryInfo.Category);
 
             Session["DataDirectoryInfo"] = dataDirectoryInfo;
@@ -87,7 +87,7 @@ namespace QuateNor
             Session["SelectedType"] = "CR";
             string collectionStyle = "CULTURAL";
             Session["CollectionsStyle"] = collectionStyle;
-            if (dataDirectoryInfo.CollectionStyle == Alvavik.BusinessHybrid.ECollectionStyle.ARCHIVAL || dataDirectoryInfo.CollectionStyle == Alvavik.BusinessHybrid.ECollectionStyle.HYBRID || dataDirectoryInfo.CollectionStyle == Alvavik.BusinessHybrid.ECollectionStyle.CDSCULTURALLIBOTHER)
+            if (dataDirectoryInfo.CollectionStyle == global::Alvavik.BusinessHybrid.ECollectionStyle.ARCHIVAL || dataDirectoryInfo.CollectionStyle == global::Alvavik.BusinessHybrid.ECollectionStyle.HYBRID || dataDirectoryInfo.CollectionStyle == global::Alvavik.BusinessHybrid.ECollectionStyle.CDSCULTURALLIBOTHER)
             {
                 Session["DirectoryType"] = "archives";
                 NewSpecialInterestList();
@@ -95,7 +95,7 @@ namespace QuateNor
                 Session["ARParkName"] = dataDirectoryInfo.Caption;
                 Session["SpecialInterest"] = specialInterest;
                 collectionStyle = "ARCHIVES";
-                if (dataDirectoryInfo.CollectionStyle == Alvavik.BusinessHybrid.ECollectionStyle.HYBRID || dataDirectoryInfo.CollectionStyle == Alvavik.BusinessHybrid.ECollectionStyle.CDSCULTURALLIBOTHER)
+                if (dataDirectoryInfo.CollectionStyle == global::Alvavik.BusinessHybrid.ECollectionStyle.HYBRID || dataDirectoryInfo.CollectionStyle == global::Alvavik.BusinessHybrid.ECollectionStyle.CDSCULTURALLIBOTHER)
                     collectionStyle = "ITEM";
                 Session["CollectionsStyle"] = collectionStyle;
 
@@ -184,7 +184,7 @@ namespace QuateNor
                         }
                         else
                         {
-                            System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                            System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                             if (parts.Count == 2)
                             {
                                 SortUpdate2(parts[0], parts[1]);
@@ -216,7 +216,7 @@ namespace QuateNor
                         }
                         else
                         {
-                            System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                            System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                             if (parts.Count == 2)
                             {
                                 SortUpdate2(parts[0], parts[1]);
@@ -247,7 +247,7 @@ namespace QuateNor
                         }
                         else
                         {
-                            System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                            System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                             if (parts.Count == 2)
                             {
                                 SortUpdate2(parts[0], parts[1]);
@@ -278,7 +278,7 @@ namespace QuateNor
                         }
                         else
                         {
-                            System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                            System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                             if (parts.Count == 2)
                             {
                                 SortUpdate2(parts[0], parts[1]);
@@ -308,7 +308,7 @@ namespace QuateNor
                         }
                         else
                         {
-                            System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                            System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                             if (parts.Count == 2)
                             {
                                 SortUpdate2(parts[0], parts[1]);
@@ -331,7 +331,7 @@ namespace QuateNor
                     }
                     else
                     {
-                        System.Collections.Specialized.StringCollection parts = Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
+                        System.Collections.Specialized.StringCollection parts = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortNode, ":");
                         if (parts.Count == 2)
                         {
                             SortUpdate2(parts[0], parts[1]);
@@ -349,7 +349,7 @@ namespace QuateNor
         protected void SortUpdate(string sortKey, string caption)
         {
             System.Collections.Specialized.StringCollection tempStringCollection = new System.Collections.Specialized.StringCollection();
-            tempStringCollection = Alvavik.SystemFramework.RedString.SplitToCollection(sortKey, "+");
+            tempStringCollection = global::Alvavik.SystemFramework.RedString.SplitToCollection(sortKey, "+");
             Sorts.Add(caption);
             OrderBy.Add(tempStringCollection);
         }

@@ -16,8 +16,6 @@ using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.Popular;
-using Alvavik.BusinessHybrid.Library;
 
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid;  
@@ -297,8 +295,8 @@ namespace QuateNor
             if (!IsPostBack)
             {
 
-                Alvavik.BusinessHybrid.SystemOptions.Initialize();
-                Alvavik.BusinessHybrid.Customization.Initialize();
+                global::Alvavik.BusinessHybrid.SystemOptions.Initialize();
+                global::Alvavik.BusinessHybrid.Customization.Initialize();
 
                 // get identity for this process
                 ImpersonationClass impersonation = new ImpersonationClass();
@@ -365,8 +363,8 @@ namespace QuateNor
                     dataBases.DefaultView.Table.Rows.Add(s);
                 }
             }else {
-                Alvavik.BusinessHybrid.Entities.DatabaseMetadataEntities databases=new Alvavik.BusinessHybrid.Entities.DatabaseMetadataEntities();
-                databases.ConnectionString=Alvavik.SystemFramework.ConnectionStringTools.DbfConnectionString;
+                global::Alvavik.BusinessHybrid.Entities.DatabaseMetadataEntities databases=new global::Alvavik.BusinessHybrid.Entities.DatabaseMetadataEntities();
+                databases.ConnectionString=global::Alvavik.SystemFramework.ConnectionStringTools.DbfConnectionString;
                 databases.MasterEntity.LoadFromSql("execute sp_databases", null, CommandType.Text);
                 foreach(DataRow r in databases.MasterEntity.DefaultView.Table.Rows)
                 {

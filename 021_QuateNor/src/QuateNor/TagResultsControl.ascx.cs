@@ -1,9 +1,9 @@
 namespace QuateNor
 {
-    using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.Entities;
-    using Alvavik.BusinessHybrid.Interfaces;
-    using Alvavik.SystemFramework;
+    using global::Alvavik.BusinessHybrid;
+    using global::Alvavik.BusinessHybrid.Entities;
+    using global::Alvavik.BusinessHybrid.Interfaces;
+    using global::Alvavik.SystemFramework;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -13,8 +13,8 @@ namespace QuateNor
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using MyGeneration.dOOdads;
-    using Alvavik.BusinessHybrid.Imaging;
-    using Alvavik.BusinessHybrid.RedInternet;
+    using global::Alvavik.BusinessHybrid.Imaging;
+    using global::Alvavik.BusinessHybrid.RedInternet;
 
     public class TagResultsControl : System.Web.UI.UserControl
     {
@@ -904,8 +904,8 @@ namespace QuateNor
 
             this.entitiesInfo = EntitiesInfoFactory.CreateEntitiesInfo(this.mainTable);
             this.entitiesInfo.ConnectionString = this.dataDirectoryInfo.ConnectionStrings[this.mainTable];
-            Alvavik.BusinessHybrid.Filter filter;
-            filter = new Alvavik.BusinessHybrid.Filter(this.mainTable, this.dataDirectoryInfo);
+            global::Alvavik.BusinessHybrid.Filter filter;
+            filter = new global::Alvavik.BusinessHybrid.Filter(this.mainTable, this.dataDirectoryInfo);
             this.Sorts = (List<string>)Session["Sorts"];
             this.OrderBy = (List<StringCollection>)Session["Orders"];
 
@@ -1252,7 +1252,7 @@ namespace QuateNor
                             {
                                 return;
                             }
-                            StringCollection fieldLabelValue = Alvavik.SystemFramework.RedString.SplitToCollection(fieldLine, ":");
+                            StringCollection fieldLabelValue = global::Alvavik.SystemFramework.RedString.SplitToCollection(fieldLine, ":");
                             if (fieldLabelValue.Count > 1)
                             {
                                 this.AddFieldRow(fieldLabelValue[1], fieldLabelValue[0]);
@@ -1302,7 +1302,7 @@ namespace QuateNor
                                 {
                                     return;
                                 }
-                                StringCollection fieldLabelValue = Alvavik.SystemFramework.RedString.SplitToCollection(fieldLine, ":");
+                                StringCollection fieldLabelValue = global::Alvavik.SystemFramework.RedString.SplitToCollection(fieldLine, ":");
                                 if (fieldLabelValue.Count > 1)
                                 {
                                     this.AddFieldRow(fieldLabelValue[1], fieldLabelValue[0]);

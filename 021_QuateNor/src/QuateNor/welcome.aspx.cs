@@ -13,6 +13,7 @@ using System.Runtime.InteropServices;
 using Alvavik.SystemFramework;
 
 using Alvavik.BusinessHybrid;
+using RedInternet = Alvavik.BusinessHybrid.RedInternet;
 namespace QuateNor
 {
     public class twoStrings

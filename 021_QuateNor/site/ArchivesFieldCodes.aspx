@@ -1,0 +1,4 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="QuateNor.ArchivesFieldCodes" MasterPageFile="~/MasterPage.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="contentScreen" runat="server">
+<asp:HyperLink ID="HyperLink1" runat="server" Text="HyperLink1" />
+</asp:Content>

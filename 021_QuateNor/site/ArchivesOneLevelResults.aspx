@@ -1,0 +1,5 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ArchivesOneLevelResults" MasterPageFile="~/MasterPage.master" %>
+<%@ Register TagPrefix="uc" TagName="TagResultsControl" Src="~/TagResultsControl.ascx" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="contentScreen" runat="server">
+<uc:TagResultsControl ID="TagResultsControl1" runat="server" />
+</asp:Content>

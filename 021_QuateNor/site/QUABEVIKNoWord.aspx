@@ -1,0 +1,4 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="QUABEVIKNoWord" MasterPageFile="~/MasterPage.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="contentScreen" runat="server">
+
+</asp:Content>

@@ -1,0 +1,9 @@
+// The controls the page declares, as the designer file of a web application project would hold them (none came
+// with this code-behind).
+namespace QuateNor
+{
+    public partial class Alvavik
+    {
+        protected global::System.Web.UI.WebControls.Label PageTitle;
+    }
+}

@@ -1,0 +1,6 @@
+// The controls the page declares, as the designer file of a web application project would hold them (none came
+// with this code-behind).
+public partial class WebModule
+{
+    protected global::System.Web.UI.WebControls.Label i;
+}
