@@ -9,6 +9,7 @@
 //   LEN(x)                               -> length(x)
 //   @@IDENTITY / SCOPE_IDENTITY()        -> last_insert_rowid()
 //   N'text'                              -> 'text'
+//   SET IDENTITY_INSERT x ON|OFF         -> nothing (SQLite takes explicit keys as they are)
 //   [db]..table / db..table              -> [db].table, the file db.db beside the connection's
 //                                           database attached as db (outside transactions)
 // [bracketed] names and @parameters are understood by SQLite as they are.
@@ -28,6 +29,7 @@ namespace MyGeneration.dOOdads
 		private static readonly Regex Len = new Regex(@"\blen\s*\(", RegexOptions.IgnoreCase);
 		private static readonly Regex Identity = new Regex(@"@@identity\b|\bscope_identity\s*\(\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex OtherDatabase = new Regex(@"(?:\[([^\]]+)\]|\b([A-Za-z_]\w*))\s*\.\.\s*");
+		private static readonly Regex IdentityInsert = new Regex(@"\bset\s+identity_insert\s+\S+\s+(on|off)\b\s*;?", RegexOptions.IgnoreCase);
 		private static readonly Regex NPrefix = new Regex(@"(^|[^\w@#$])N$");
 
 		public static string Translate(string sql)
@@ -57,6 +59,7 @@ namespace MyGeneration.dOOdads
 				code = IsNull.Replace(code, "ifnull(");
 				code = Len.Replace(code, "length(");
 				code = Identity.Replace(code, "last_insert_rowid()");
+				code = IdentityInsert.Replace(code, "");
 				if (quote >= 0) code = NPrefix.Replace(code, "$1");
 				result.Append(code);
 				if (quote < 0) break;
