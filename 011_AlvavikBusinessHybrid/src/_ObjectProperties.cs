@@ -700,6 +700,7 @@ namespace Alvavik.BusinessHybrid
             public const string Change_by = "Change_by";
             public const string Change_dte = "Change_dte";
             public const string Artifact_fieldname = "artifact_fieldname";
+            public const string ARTIFACT_FIELDNAME = Artifact_fieldname;
             public const string Object_fieldname = "object_fieldname";
 
 			static public string ToPropertyName(string columnName)

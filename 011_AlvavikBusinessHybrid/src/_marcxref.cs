@@ -1598,6 +1598,11 @@ namespace Alvavik.BusinessHybrid
             public const string SortableSubfield = "SortableSubfield";
             public const string RepeatWithinTag = "RepeatWithinTag";
             public const string WhichStackedEntries = "WhichStackedEntries";
+            // The same names as the defaults screen (020) spells them.
+            public const string database = Database;
+            public const string file = File;
+            public const string field = Field;
+            public const string id = Id;
 
 			static public string ToPropertyName(string columnName)
 			{

@@ -1268,5 +1268,14 @@ namespace Alvavik.BusinessHybrid
 		
 		#endregion
 
+		/// <summary>
+		/// The record_id values of the loaded rows as an IN list ('1','2'), each once; "" when no
+		/// rows are loaded. The report writer filters the parent rows by it.
+		/// </summary>
+		public string GetInClause()
+		{
+			return Alvavik.BusinessHybrid.Entities.EntityTools.GetInClause(this, ColumnNames.Record_id);
+		}
+
 	}
 }

@@ -6,5 +6,7 @@ namespace Alvavik.BusinessHybrid
         Pending,
         Approved,
         Disapproved,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Completed
     }
 }

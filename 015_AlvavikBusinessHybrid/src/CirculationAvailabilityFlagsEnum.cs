@@ -13,6 +13,10 @@ namespace Alvavik.BusinessHybrid
         Reserved = 2,
         Overdue = 4,
         CheckedOutByPatron = 8,
-        ReservedByPatron = 16
+        ReservedByPatron = 16,
+        // Flags its callers (020, 021) name.
+        IsCheckedOutByMeAvail = 32,
+        PatronInReserveQueue = 64,
+        PatronNotEligibleToCheckout = 128
     }
 }

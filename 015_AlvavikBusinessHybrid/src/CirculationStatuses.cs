@@ -8,6 +8,13 @@ namespace Alvavik.BusinessHybrid
         ReadingRoomOnly, 
         NonCirculating,
         Pending,
-        SeeHoldings
+        SeeHoldings,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        AnyOfMultiple,
+        CheckedOut,
+        Overdue,
+        Reserved,
+        ReservedHoldingsOnly,
+        ReservedOpenRequest
     }
 }

@@ -4,6 +4,11 @@ namespace Alvavik.BusinessHybrid
     {
         Default,
         AlwaysEnable,
-        AlwaysReadOnly
+        AlwaysReadOnly,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        CurrentControlBlank,
+        In,
+        None,
+        ReadOnly
     }
 }

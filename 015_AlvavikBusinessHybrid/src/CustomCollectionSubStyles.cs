@@ -6,7 +6,12 @@ namespace Alvavik.BusinessHybrid
 	public class CustomCollectionSubStyles : _CustomCollectionSubStyles
     {
         
-        public enum CreationModes { Undefined, DefaultModel, CustomModel, SqlScripts, StoredProcedure}
+        public enum CreationModes { Undefined, DefaultModel, CustomModel, SqlScripts, StoredProcedure,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        CreatedFromBuilderUsingWitsModel,
+        NonProficio,
+        NotCreatedByUser,
+        UseModuleFile}
         public const string UndefinedText = "Undefined";
 
         public CreationModes CreationModeEnum
@@ -69,6 +74,14 @@ namespace Alvavik.BusinessHybrid
         public const string NARAText = "NARA";
         public const string MELNEDORText = "MELNEDOR";
         public const string POPLAR_FORESTText = "POPLAR_FOREST";
+        // The same sub-style names as the restore (020) compares and assigns them.
+        public const string Undefined = UndefinedText;
+        public const string QUABEVIK_ArCenterFRLA = QUABEVIK_ArCenterFRLAText;
+        public const string QUABEVIK_CrCenterPRIVALIO = QUABEVIK_CrCenterPRIVALIOText;
+        public const string QUABEVIK_CrCenterOBDERIO = QUABEVIK_CrCenterOBDERIOText;
+        public const string QUABEVIK_CrCenterGARNETIA = QUABEVIK_CrCenterGARNETIAText;
+        public const string QUABEVIK_CrCenterWELVIREX = QUABEVIK_CrCenterWELVIREXText;
+        public const string QUABEVIK_NhCenterWELVIREX = QUABEVIK_NhCenterWELVIREXText;
 
 	}
 }

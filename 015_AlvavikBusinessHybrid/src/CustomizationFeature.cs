@@ -9,6 +9,11 @@ namespace Alvavik.BusinessHybrid
         CoreofDiscovery,
         QUABEVIKFiscalYear,
         TwoScreenConservation,
-        MustBeSpecialToSeeCustomDirectory
+        MustBeSpecialToSeeCustomDirectory,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        HealthMonitoringFeature,
+        QUABEVIKSpecials,
+        ReUseDictionaryFeature,
+        ShowCustomDirectories
     }
 }

@@ -21,6 +21,18 @@ namespace Alvavik.BusinessHybrid
 			TblKeyVerify,
 			NoDuplicateTpqBase,
 			NoArtifactTpqBase,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			ArtifactTitleQualifierPhraseCheck,
+			ContainerRuleCheck,
+			CustomCheck,
+			DuplicateTitleQualifierPhraseCheck,
+			GreaterThanOrEqualToZero,
+			NewAccessionCheck,
+			No,
+			NormalRequired,
+			OneRequired,
+			ReviewQuery,
+			TblKeyAllocationCheck
 		}
 
 		public enum SeverityLevels

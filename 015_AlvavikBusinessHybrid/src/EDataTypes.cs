@@ -7,5 +7,12 @@ namespace Alvavik.BusinessHybrid
         String,
         Int,
         Bool,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Boolean,
+        BooleanType,
+        Logical,
+        Number,
+        StringType,
+        Text
     }
 }

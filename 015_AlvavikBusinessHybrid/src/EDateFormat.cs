@@ -4,6 +4,10 @@ namespace Alvavik.BusinessHybrid
     {
         mdy,
         dmy,
-        ymd
+        ymd,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Irish,
+        UK,
+        USA
     }
 }

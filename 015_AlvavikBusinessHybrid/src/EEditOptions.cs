@@ -11,6 +11,12 @@ namespace Alvavik.BusinessHybrid
         EditCurrent = 3,
         OverWrite = 4,
         Fill = 5,
-        Replace = 6
+        Replace = 6,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Create = 7,
+        Edit = 8,
+        New = 9,
+        Remove = 10,
+        Rename = 11
     }
 }

@@ -11,5 +11,6 @@ namespace Alvavik.BusinessHybrid
         None = 0,
         UseColumnsForOrderBy = 1,
         UseResultColumnsToSortInstead = UseColumnsForOrderBy,
+        OrderUseViewColumns = UseColumnsForOrderBy,
     }
 }

@@ -3,6 +3,15 @@ namespace Alvavik.BusinessHybrid
 {
 	public class ImportExportColumnsData : _ImportExportColumns
 	{
+		/// <summary>
+		/// The entity that holds the rows (what the upgrade saves and moves through): a data class
+		/// is its own master entity.
+		/// </summary>
+		public BusinessEntity MasterEntity
+		{
+			get { return this; }
+		}
+
 		public ImportExportColumnsData()
 			: base()
 		{

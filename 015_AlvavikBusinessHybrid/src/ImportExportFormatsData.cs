@@ -13,6 +13,15 @@ namespace Alvavik.BusinessHybrid
     /// </summary>
     public class ImportExportFormatsData : _ImportExportFormats, IPropertiesEntity
     {
+        /// <summary>
+        /// The entity that holds the rows (what the upgrade saves and moves through): a data class
+        /// is its own master entity.
+        /// </summary>
+        public MyGeneration.dOOdads.BusinessEntity MasterEntity
+        {
+            get { return this; }
+        }
+
 		#region Any additional methods go here
         #region IPropertiesEntity Members
 

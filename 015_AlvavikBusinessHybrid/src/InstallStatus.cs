@@ -3,6 +3,8 @@ namespace Alvavik.BusinessHybrid
     public enum InstallStatus
     {
         Installed,
-        NotInstalled
+        NotInstalled,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        DidNotInstall
     }
 }

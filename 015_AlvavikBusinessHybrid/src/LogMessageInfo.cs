@@ -3,23 +3,6 @@ using System;
 namespace Alvavik.SystemFramework
 {
 	/// <summary>
-	/// How serious a logged message is.
-	/// </summary>
-	public enum LogSeverity
-	{
-		None,
-		Info,
-		Information,
-		Informational,
-		Notification,
-		Normal,
-		Medium,
-		Warning,
-		Error,
-		Critical,
-	}
-
-	/// <summary>
 	/// One message of a process log (MARC import, upgrades, data imports) with its severity.
 	/// </summary>
 	[Serializable]

@@ -41,7 +41,10 @@ namespace Alvavik.BusinessHybrid
         {
             None,
             MainOrAddedEntry,
-            Subject
+            Subject,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            ValidTag100,
+            ValidTag111
         }
 
         /// <summary>
@@ -107,7 +110,10 @@ namespace Alvavik.BusinessHybrid
             FromRedData,
             FromMarcData,
             FromMostAppropriate,
-            InferFromAuthoritiesTermType
+            InferFromAuthoritiesTermType,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            GetFromPossibleIndicatorsParams,
+            NoOverride
         }
 
         public enum RepeatStackScenarios
@@ -135,7 +141,11 @@ namespace Alvavik.BusinessHybrid
             IsNotEmpty,
             Equals,
             DoesNotEqual,
-            Exists
+            Exists,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            Contains_False,
+            ContentsEquals,
+            ContentsEquals_False
         }
 
         public enum UpdateActions
@@ -153,20 +163,29 @@ namespace Alvavik.BusinessHybrid
             MergeIfNewer,
             ReplaceIfNewer,
             MergeAlways,
-            ReplaceAlways
+            ReplaceAlways,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            DeleteExistingRows,
+            KeepExistingRows
         }
 
         public enum CharacterEncodingOptions
         {
             NonUnicode,
-            Unicode
+            Unicode,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            UTF8,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            MARC_8
         }
 
         public enum ImportUpdateOptions
         {
             UpdateMARCDataOnly,
             UpdateMARCAndRedData,
-            NewRecordsOnly
+            NewRecordsOnly,
+            // Values its callers (020, 018, 021, 004 ...) name.
+            OverlayExistingFields
         }
     }
 }

@@ -4,6 +4,9 @@ namespace Alvavik.BusinessHybrid
     {
         DevExpress,
         VisualFoxPro,
-        None
+        None,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Traditional,
+        VFP
     }
 }

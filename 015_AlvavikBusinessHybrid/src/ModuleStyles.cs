@@ -8,5 +8,7 @@ namespace Alvavik.BusinessHybrid
         Names,
         Custom,
         Utilities,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        None
     }
 }

@@ -61,6 +61,31 @@ namespace Alvavik.BusinessHybrid
 			Is_Trial					= 512,
 			Lexicon_NM3					= 1024,
 			Is_Enterprise				= 2048,
+			// Modules the install processes (018) ask the key about.
+			Donors						= 4096,
+			Appraisal					= 8192,
+			Conservation				= 16384,
+			Cataloging					= 32768,
+			MABFields					= 65536,
+			Maintenance					= 131072,
+		}
+
+		/// <summary>
+		/// The install options under the names the install processes (018) test the key's
+		/// InstalledModules with; each is the InstallOptions flag of that module.
+		/// </summary>
+		public static class ModuleTypes
+		{
+			public const InstallOptions Collections = InstallOptions.Collections;
+			public const InstallOptions Archives = InstallOptions.Archives;
+			public const InstallOptions Donors = InstallOptions.Donors;
+			public const InstallOptions Appraisal = InstallOptions.Appraisal;
+			public const InstallOptions Conservation = InstallOptions.Conservation;
+			public const InstallOptions Cataloging = InstallOptions.Cataloging;
+			public const InstallOptions MABFields = InstallOptions.MABFields;
+			public const InstallOptions Maintenance = InstallOptions.Maintenance;
+			public const InstallOptions IsElements = InstallOptions.Is_Elements;
+			public const InstallOptions Demo = InstallOptions.Is_Trial;
 		}
 		public enum PurchaseFrequencies
 		{
@@ -85,6 +110,14 @@ namespace Alvavik.BusinessHybrid
 			ProductKeyPreElements			= 3,
 			ProductKeyAsOfVersion_8_12		= 4,
 			TrialExtension					= 5,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			ConservationOnly = 6,
+			CustomerServer = 7,
+			Enterprise = 8,
+			Maintenance = 9,
+			Standard = 10,
+			Trial = 11,
+			Umbrella = 12
 		}
 
 		#endregion

@@ -10,6 +10,15 @@ namespace Alvavik.BusinessHybrid
 	/// </summary>
 	public class QuickEntryFormats : _QuickEntryFormats, IPropertiesEntity
 	{
+		/// <summary>
+		/// The entity that holds the rows (what the upgrade saves and moves through): a data class
+		/// is its own master entity.
+		/// </summary>
+		public MyGeneration.dOOdads.BusinessEntity MasterEntity
+		{
+			get { return this; }
+		}
+
 		public QuickEntryColumns QuickEntryColumns;
 
 		#region IPropertiesEntity Members

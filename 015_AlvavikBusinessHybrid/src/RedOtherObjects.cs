@@ -475,7 +475,14 @@ namespace Alvavik.BusinessHybrid
 		public enum EKeys
 		{
 			Undefined = 0,
-			PrincipalFactory,							
+			PrincipalFactory,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			ArchivesSeriesDataEntryPanel,
+			GenaModule_SummaryViewListModuleUserControlKey,
+			MasterContextEntry,
+			MasterContextSummary,
+			SummaryViewArchivesSeriesQUABEVIK,
+			SummaryViewListModuleUserControl
 		}
 		#endregion
 	

@@ -182,6 +182,15 @@ namespace Alvavik.BusinessHybrid
 
 		#endregion Loading
 
+		/// <summary>
+		/// The user may pick the trigger's prompt mode: it is neither hidden nor set never to
+		/// prompt.
+		/// </summary>
+		public bool ShouldDisplayPromptModeComboBox
+		{
+			get { return (this.InitialPromptMode & (PromptMode.NoPrompt | PromptMode.Hidden)) == 0; }
+		}
+
 		#region Values
 
 		/// <summary>

@@ -19,7 +19,11 @@ namespace Alvavik.BusinessHybrid
 			Ignore = 0,
 			Delete,
 			Copy,
-			Replace
+			Replace,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			Append,
+			CopyForce,
+			PreviewAndCompare
 		}
 
 		static ReportImportActionsData instance;

@@ -22,7 +22,11 @@ namespace Alvavik.BusinessHybrid
 			/// <summary>
 			/// Expect two more values: (i)34|903532|9100191931|softback or (i)62|flat horizontal archival storage map case|
 			/// </summary>
-			UpdateCoordinatesIfBlankOrExpectedValues
+			UpdateCoordinatesIfBlankOrExpectedValues,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			AddToText,
+			ConditionallyReplaceByExpected,
+			ReplaceParts
 		}
 
 		#endregion

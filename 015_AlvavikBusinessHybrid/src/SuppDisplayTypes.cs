@@ -4,6 +4,9 @@ namespace Alvavik.BusinessHybrid
     {
         Default,
         QUABEVIKMaintenance,
-        QUABEVIKConservation
+        QUABEVIKConservation,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Conservation,
+        Maint
     }
 }

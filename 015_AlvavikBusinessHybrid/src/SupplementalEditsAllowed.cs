@@ -4,6 +4,9 @@ namespace Alvavik.BusinessHybrid
     {
         Undefined,
         NoEditsAllowed,
-        EditsAllowed
+        EditsAllowed,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        No,
+        ViewOnly
     }
 }

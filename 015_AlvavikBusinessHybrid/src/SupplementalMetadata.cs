@@ -33,6 +33,55 @@ namespace Alvavik.BusinessHybrid
 		}
 
 		/// <summary>
+		/// Gives the type rows of this customization that stand for a standard supplemental, and
+		/// have no SnStandard yet, the SN_ name their type name parses to. Rows whose name is no
+		/// standard supplemental are left alone.
+		/// </summary>
+		public void PopulateDefaultSnStandard()
+		{
+			EntityTools.UpdateWhereClauseForCustomization(this, null);
+			this.Query.Load();
+			if (this.RowCount == 0)
+				return;
+			this.Rewind();
+			do
+			{
+				object snStandard = this.GetColumn(ColumnNames.SnStandard);
+				if (snStandard == null || snStandard is DBNull || snStandard.ToString().Trim().Length == 0)
+				{
+					StandardSupps supp = ParseStandardSupp(Convert.ToString(this.GetColumn(ColumnNames.Type_name)));
+					if (supp != StandardSupps.Undefined)
+						this.SetColumn(ColumnNames.SnStandard, StandardSuppPrefix + supp.ToString());
+				}
+			} while (this.MoveNext());
+			this.Save();
+		}
+
+		/// <summary>
+		/// Offers a new directory the standard supplementals of its customization: each type row
+		/// with an SnStandard that neither applies to All styles nor lists the directory's
+		/// collection style gets that style's two-letter code added to its CollectionStyles.
+		/// </summary>
+		public void AddEntriesforNewDirectory(DataDirectoryInfo directoryInfo)
+		{
+			string code = CollectionStyleItem.GetTwoLetterCode(directoryInfo.CollectionStyle);
+			EntityTools.UpdateWhereClauseForCustomization(this, null);
+			this.Query.Load();
+			if (this.RowCount == 0)
+				return;
+			this.Rewind();
+			do
+			{
+				string snStandard = Convert.ToString(this.GetColumn(ColumnNames.SnStandard)).Trim();
+				string styles = Convert.ToString(this.GetColumn(ColumnNames.CollectionStyles)).Trim();
+				if (snStandard.Length > 0 && string.Compare(styles, "All", true) != 0
+					&& styles.ToUpper().IndexOf(code.ToUpper()) == -1)
+					this.SetColumn(ColumnNames.CollectionStyles, styles.Length == 0 ? code : styles + "," + code);
+			} while (this.MoveNext());
+			this.Save();
+		}
+
+		/// <summary>
 		/// The form standard supplemental names are compared in: without the SN_ prefix and
 		/// surrounding blanks, upper case. Null gives an empty key.
 		/// </summary>

@@ -19,6 +19,22 @@ namespace Alvavik.BusinessHybrid
 	/// </summary>
 	public class SystemOptions
 	{
+		/// <summary>
+		/// The installed items the web site's masters (021) test InstalledItems for.
+		/// </summary>
+		public static class Values
+		{
+			public const MasterInstallItems SimpleManagement = MasterInstallItems.SimpleManagement;
+		}
+
+		/// <summary>
+		/// The installed items the web site's masters (021) test InstalledItems for.
+		/// </summary>
+		public static class InstalledItemsType
+		{
+			public const MasterInstallItems WordUpdater = MasterInstallItems.WordUpdater;
+		}
+
 		public const string SystemCategory = "System";
 
 		/// <summary>
@@ -66,6 +82,15 @@ namespace Alvavik.BusinessHybrid
 		public static void Initialize()
 		{
 			Initialize(ConnectionStringTools.DbfConnectionString);
+		}
+
+		/// <summary>
+		/// Loads the options unless they are loaded already; reload loads them again regardless.
+		/// </summary>
+		public static void Initialize(string dbfConnectionString, bool reload)
+		{
+			if (reload || !Initialized)
+				Initialize(dbfConnectionString);
 		}
 
 		public static void Initialize(string dbfConnectionString)
@@ -567,6 +592,15 @@ namespace Alvavik.BusinessHybrid
 		/// The list columns chosen for a module table in a collection style (and custom sub
 		/// style), ";"-separated; empty when none are set.
 		/// </summary>
+		/// <summary>
+		/// The fields of one named list of a module (for instance "ConsvMaint"), kept apart from
+		/// the module's own list fields under "ListFields_table_list_style".
+		/// </summary>
+		public string GetListFieldsInfo(string masterTableName, string collectionStyleCode, string customCollectionSubStyle, string listName)
+		{
+			return GetListFieldsInfo(masterTableName + "_" + listName, collectionStyleCode, customCollectionSubStyle);
+		}
+
 		public string GetListFieldsInfo(string masterTableName, string collectionStyleCode, string customCollectionSubStyle)
 		{
 			string setting = "ListFields_" + masterTableName + "_" + collectionStyleCode;
@@ -644,8 +678,14 @@ namespace Alvavik.BusinessHybrid
 		/// </summary>
 		public MasterInstallItems InstalledItems
 		{
-			get { return (MasterInstallItems)GetInt("InstalledItems", (int)MasterInstallItems.None); }
-			set { SetInt("InstalledItems", (int)value); }
+			get
+			{
+				// Stored as a whole number; the items need a long.
+				long items;
+				return long.TryParse(GetString("InstalledItems", null), NumberStyles.Integer, CultureInfo.InvariantCulture, out items)
+					? (MasterInstallItems)items : MasterInstallItems.None;
+			}
+			set { SetValue("InstalledItems", ((long)value).ToString(CultureInfo.InvariantCulture), EDataTypes.Int); }
 		}
 
 		/// <summary>

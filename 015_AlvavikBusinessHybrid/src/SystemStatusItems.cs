@@ -12,5 +12,9 @@ namespace Alvavik.BusinessHybrid
         ClassUsePKColumnsFixed = 0x1,
         SharedDirectoryUpToDate = 0x2,
         SummaryNoteOnArchivalScreens = 0x4,
+        WorkstationUpdatedFromNetwork = 0x8,
+        // The same items under the names other callers use.
+        ClassUsePKColumnsProcessed = ClassUsePKColumnsFixed,
+        AddSummaryNoteToArchivalScreensAge = SummaryNoteOnArchivalScreens,
     }
 }

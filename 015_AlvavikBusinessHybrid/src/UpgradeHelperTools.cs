@@ -22,7 +22,20 @@ namespace Alvavik.BusinessHybrid
 			WaitingOnMainThreadAction = 4,
 			BroughtUpToSpeed = 5,
 			Finished = 6,
-			Failed = 7
+			Failed = 7,
+			// Values its callers (020, 018, 021, 004 ...) name.
+			Completed = 8,
+			FinishedSuccessfully = 9,
+			GettingUpaded = 10,
+			InProgress = 11,
+			JustProcessedInMainThread = 12,
+			NotStarted = 13,
+			Prepared = 14,
+			Running = 15,
+			StepsDetermined = 16,
+			Succeeded = 17,
+			Unknown = 18,
+			WaitingToStart = 19
 		}
 
 		public const string CurrentVersionText = "<CurrentVersion>";

@@ -4,6 +4,8 @@ namespace Alvavik.BusinessHybrid
     {
         StartParen,
         EndParen,
-        Clause
+        Clause,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        FilterItem
     }
 }

@@ -58,6 +58,21 @@ namespace Alvavik.Tests.Business
 		}
 
 		[Fact]
+		public void InstallStatusOfAnItemPastThirtyTwoBitsIsSavedAndReadBack()
+		{
+			SystemOptions.Initialize(db.ConnectionString);
+			SystemOptions.Instance.SetInstallStatus(MasterInstallItems.Collections, InstallStatus.Installed);
+			SystemOptions.Instance.SetInstallStatus(MasterInstallItems.Option_Maintenance, InstallStatus.Installed);
+			SystemOptions.Save();
+
+			SystemOptions.Reload();
+			Assert.Equal(MasterInstallItems.Collections | MasterInstallItems.Option_Maintenance, SystemOptions.Instance.InstalledItems);
+
+			SystemOptions.Instance.SetInstallStatus(MasterInstallItems.Option_Maintenance, InstallStatus.DidNotInstall);
+			Assert.Equal(MasterInstallItems.Collections, SystemOptions.Instance.InstalledItems);
+		}
+
+		[Fact]
 		public void WithoutAnAppliedProductKeyNothingIsLicensed()
 		{
 			SystemOptions.Initialize(db.ConnectionString);

@@ -7,5 +7,10 @@ namespace Alvavik.BusinessHybrid.Archeology
         UpdateOnly,
         UpdateOrAdd,
         Delete,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        AddLink,
+        AddReplaceLink,
+        DeleteLink,
+        ReplaceLink
     }
 }

@@ -4,6 +4,10 @@ namespace Alvavik.BusinessHybrid.Archeology
     {
         ByGisLoc,
         ByGrid,
-        ByWeight
+        ByWeight,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        byGisLoc = ByGisLoc,
+        byGrid = ByGrid,
+        byWeight = ByWeight
     }
 }

@@ -147,6 +147,14 @@ namespace Alvavik.BusinessHybrid.Archives
             }
         }
 
+        /// <summary>
+        /// The numbers of a series: its group and series number (as a row holds them).
+        /// </summary>
+        public ArchiveNumbers(object groupNbr, object seriesNbr)
+            : this(new object[] { groupNbr, seriesNbr })
+        {
+        }
+
         public ArchiveNumbers(string groupNbr, string seriesNbr, string fileUnitNbr, string biblioNbr)
         {
             this.GroupNbr = groupNbr;

@@ -6,6 +6,21 @@ namespace Alvavik.BusinessHybrid.Archives
         ImmidiateChildrenOnly,
         AllChildrenExceptSubRecordDescendents,
         AllInHierarchy,
-        AllViaLikeExtendedToDecendants
+        AllViaLikeExtendedToDecendants,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        All,
+        AllDirectChildren,
+        AllSeries,
+        Children,
+        Default,
+        ImmediateChildrenOnly,
+        InMemory,
+        MultiLevelHierarchy,
+        None,
+        OnlyParent,
+        Physical,
+        RecordsRelatedToMaster,
+        ReturnAllSubChildren,
+        ReturnImmediateChildren
     }
 }

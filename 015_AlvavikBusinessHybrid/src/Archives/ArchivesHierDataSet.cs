@@ -44,6 +44,7 @@ namespace Alvavik.BusinessHybrid.Archives
 				this.Columns.Add("Group_Nbr", typeof(string));
 				this.Columns.Add("Series_Nbr", typeof(string));
 				this.Columns.Add("FileUnit_Nbr", typeof(string));
+				this.Columns.Add("Biblio_Nbr", typeof(string));
 			}
 
 			public int Count
@@ -140,6 +141,18 @@ namespace Alvavik.BusinessHybrid.Archives
 			{
 				get { return GetText("FileUnit_Nbr"); }
 				set { this["FileUnit_Nbr"] = value; }
+			}
+
+			public string Biblio_Nbr
+			{
+				get { return GetText("Biblio_Nbr"); }
+				set { this["Biblio_Nbr"] = value; }
+			}
+
+			public string EntityTableName
+			{
+				get { return GetText("EntityTableName"); }
+				set { this["EntityTableName"] = value; }
 			}
 		}
 	}

@@ -21,5 +21,23 @@ namespace Alvavik.BusinessHybrid
 			Where.Deac_nbr.Operator = WhereParameter.Operand.Equal;
 			return Query.Load();
 		}
+
+		/// <summary>
+		/// The approval the deaccession's status (destatus) records; Undefined when the status
+		/// names none.
+		/// </summary>
+		public ApprovalStatuses ApprovalStatus
+		{
+			get
+			{
+				string status = this.s_Destatus.Trim();
+				foreach (ApprovalStatuses approval in Enum.GetValues(typeof(ApprovalStatuses)))
+				{
+					if (string.Compare(approval.ToString(), status, true) == 0)
+						return approval;
+				}
+				return ApprovalStatuses.Undefined;
+			}
+		}
 	}
 }

@@ -8,6 +8,15 @@ namespace Alvavik.BusinessHybrid.QuickReport
 	/// </summary>
 	public class QRreports : _QRreports
 	{
+		/// <summary>
+		/// The entity that holds the rows (what the upgrade saves and moves through): a data class
+		/// is its own master entity.
+		/// </summary>
+		public BusinessEntity MasterEntity
+		{
+			get { return this; }
+		}
+
 		public QRreports()
 		{
 		}

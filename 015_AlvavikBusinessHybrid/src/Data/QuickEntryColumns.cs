@@ -11,6 +11,15 @@ namespace Alvavik.BusinessHybrid
 	/// </summary>
 	public class QuickEntryColumns : _QuickEntryColumns
 	{
+		/// <summary>
+		/// The entity that holds the rows (what the upgrade saves and moves through): a data class
+		/// is its own master entity.
+		/// </summary>
+		public BusinessEntity MasterEntity
+		{
+			get { return this; }
+		}
+
 		public QuickEntryColumns()
 		{
 		}

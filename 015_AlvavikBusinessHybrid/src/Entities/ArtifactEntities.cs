@@ -39,6 +39,11 @@ namespace Alvavik.BusinessHybrid.Entities
             return new ArtifactData();
         }
 
+        public ArtifactData ArtifactEntity
+        {
+            get { return (ArtifactData)this.MasterEntity; }
+        }
+
         /// <summary>
         /// The record type of an archaeology artifact or object is its material; "Blank" when
         /// it has none. The class does not change the type.

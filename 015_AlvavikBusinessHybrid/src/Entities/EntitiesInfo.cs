@@ -430,7 +430,225 @@ namespace Alvavik.BusinessHybrid.Entities
 
 		#endregion Current record
 
+		#region Editing state
+
+		/// <summary>
+		/// The mode the module shows the record in.
+		/// </summary>
+		public EDataAccessMode currentDataAccessMode = EDataAccessMode.Undefined;
+
+		/// <summary>
+		/// The record was opened from the autosave viewer, to be restored from its autosaved copy.
+		/// </summary>
+		public bool IsAutosaveLaunch;
+
+		/// <summary>
+		/// The primary key of the live record an autosaved copy was taken from.
+		/// </summary>
+		public object AutosavePrimaryKeyValue;
+
+		/// <summary>
+		/// The autosaved supplemental rows (type_nbr and values) of the record being restored; null
+		/// when there are none.
+		/// </summary>
+		public DataTable AutosaveSupplementals;
+
+		/// <summary>
+		/// Records of this kind may be autosaved while being edited.
+		/// </summary>
+		public virtual bool CanAutosave
+		{
+			get { return true; }
+		}
+
+		/// <summary>
+		/// Saving is under way.
+		/// </summary>
+		public bool Saving
+		{
+			get { return this.saving; }
+		}
+		private bool saving;
+
+		/// <summary>
+		/// The change date the current record had when it was loaded, before any edit.
+		/// </summary>
+		public DateTime OriginalChangeDate
+		{
+			get
+			{
+				string column = StampColumn(this.MasterEntity, ChangeDateColumn, UpdateDateColumn);
+				DataRow row = this.MasterEntity.DataRow;
+				if (column == null || row == null)
+					return DateTime.MinValue;
+				object value = row.HasVersion(DataRowVersion.Original) ? row[column, DataRowVersion.Original] : row[column];
+				return value is DateTime ? (DateTime)value : DateTime.MinValue;
+			}
+		}
+
+		/// <summary>
+		/// The master record or a sister record has unsaved changes.
+		/// </summary>
+		public bool DataHasChanged()
+		{
+			if (this.MasterEntity.DataTable != null && this.MasterEntity.DataTable.GetChanges() != null)
+				return true;
+			foreach (BusinessEntity sisterEntity in this.SisterEntities.Values)
+			{
+				if (sisterEntity.DataTable != null && sisterEntity.DataTable.GetChanges() != null)
+					return true;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Drops the edit begun on the current record.
+		/// </summary>
+		public virtual void CancelEdit()
+		{
+			if (this.MasterEntity.DataRow != null)
+				this.MasterEntity.DataRow.CancelEdit();
+		}
+
+		/// <summary>
+		/// The readable key of the current record, as shown to the user.
+		/// </summary>
+		public string ReadablePrimaryKeyCaption
+		{
+			get { return Convert.ToString(this.ReadablePrimaryKeyValue); }
+		}
+
+		/// <summary>
+		/// Records of this kind carry media (images and other files).
+		/// </summary>
+		public virtual bool SupportsMultimedia
+		{
+			get { return this.SupportsImages; }
+		}
+
+		#endregion Editing state
+
+		#region Carry-over
+
+		/// <summary>
+		/// Gives the carry-over entries of the default values (CarryOver) the values the record
+		/// carryOverPrimaryKeyValue (the one the new record follows) has in those fields. Nothing
+		/// changes without such a record.
+		/// </summary>
+		public void ApplyCarryOverValues(Hashtable entityValueInfoHashtable, object carryOverPrimaryKeyValue)
+		{
+			if (carryOverPrimaryKeyValue == null || carryOverPrimaryKeyValue is DBNull)
+				return;
+			EntitiesInfo source = EntitiesInfoFactory.CreateEntitiesInfo(this.MasterEntityTableName);
+			if (source == null)
+				return;
+			source.ConnectionString = this.ConnectionString;
+			source.LoadByPrimaryKey(carryOverPrimaryKeyValue);
+			if (source.MasterEntity.RowCount == 0)
+				return;
+			foreach (object value in entityValueInfoHashtable.Values)
+			{
+				DefaultValueEntityValueInfo info = value as DefaultValueEntityValueInfo;
+				if (info != null && info.CarryOver)
+					CarryOverValue(info, source.GetEntity(info.TableName));
+			}
+		}
+
+		/// <summary>
+		/// Gives the entries to be carried over from the parent (CarryOverFromParent) the values
+		/// of the fields of the same name in the parent record carryOverKey of carryOverTable.
+		/// Overrideable entries take part only with includeOverrideableFields. The entries apply
+		/// to the record whatever its recordType.
+		/// </summary>
+		public void ApplyCarryOverFromParentValues(Hashtable entityValueInfoHashtable, string carryOverTable, int carryOverKey,
+			string recordType, bool includeOverrideableFields)
+		{
+			EntitiesInfo parent = EntitiesInfoFactory.CreateEntitiesInfo(carryOverTable);
+			if (parent == null)
+				return;
+			parent.ConnectionString = this.ConnectionString;
+			parent.LoadByPrimaryKey(carryOverKey);
+			if (parent.MasterEntity.RowCount == 0)
+				return;
+			foreach (object value in entityValueInfoHashtable.Values)
+			{
+				DefaultValueEntityValueInfo info = value as DefaultValueEntityValueInfo;
+				if (info == null || !info.CarryOverFromParent || (info.IsOverrideable && !includeOverrideableFields))
+					continue;
+				CarryOverValue(info, parent.MasterEntity);
+			}
+		}
+
+		private static void CarryOverValue(EntityValueInfo info, BusinessEntity source)
+		{
+			if (source == null || source.RowCount == 0 || !HasColumn(source, info.FieldName))
+				return;
+			object sourceValue = source.GetColumn(info.FieldName);
+			info.Value = sourceValue == null || sourceValue is DBNull ? string.Empty : Convert.ToString(sourceValue);
+		}
+
+		#endregion Carry-over
+
+		#region Refresh
+
+		/// <summary>
+		/// The loaded records carry a change date, so a refresh can load only the records changed
+		/// since the last one.
+		/// </summary>
+		public bool CanRefreshChanges
+		{
+			get { return StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn) != null; }
+		}
+
+		/// <summary>
+		/// The latest change date of the loaded records; DateTime.MinValue when none has one.
+		/// </summary>
+		public DateTime GetLastUpdateDate()
+		{
+			DateTime last = DateTime.MinValue;
+			string column = StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn);
+			if (column == null)
+				return last;
+			foreach (DataRow row in this.EntityForLoading.DataTable.Rows)
+			{
+				if (row.RowState != DataRowState.Deleted && row[column] is DateTime && (DateTime)row[column] > last)
+					last = (DateTime)row[column];
+			}
+			return last;
+		}
+
+		/// <summary>
+		/// Limits the next load to the records changed after lastUpdate.
+		/// </summary>
+		public void UpdateQueryForRefresh(DateTime lastUpdate)
+		{
+			string column = StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn);
+			WhereParameter wp = EntityTools.GetEntityWhereParameter(this.EntityForLoading, column == null ? ChangeDateColumn : column);
+			if (wp == null)
+				return;
+			wp.Operator = WhereParameter.Operand.GreaterThan;
+			wp.Value = lastUpdate;
+		}
+
+		#endregion Refresh
+
 		#region Captions
+
+		/// <summary>
+		/// The caption summary of one record of a table, by its primary key; "" when the table has
+		/// no entities or the record is not found.
+		/// </summary>
+		public static string GetCaptionSummary(DataDirectoryInfo dataDirectoryInfo, string tableName, int primaryKeyValue)
+		{
+			EntitiesInfo entitiesInfo = EntitiesInfoFactory.CreateEntitiesInfo(tableName);
+			if (entitiesInfo == null)
+				return string.Empty;
+			entitiesInfo.ConnectionString = dataDirectoryInfo.ConnectionStrings[entitiesInfo.MasterEntityTableName];
+			entitiesInfo.LoadByPrimaryKey(primaryKeyValue);
+			if (entitiesInfo.MasterEntity.RowCount == 0)
+				return string.Empty;
+			return entitiesInfo.GetCaptionSummary(entitiesInfo.MasterEntity.DataRow);
+		}
 
 		public virtual string GetCaptionSummary(DataRow row)
 		{
@@ -530,7 +748,7 @@ namespace Alvavik.BusinessHybrid.Entities
 			return this.LoadByReadableKeyArray(new object[] { readablePrimaryKey });
 		}
 
-		public virtual bool LoadByReadableKeyArray(object[] keys)
+		public virtual bool LoadByReadableKeyArray(params object[] keys)
 		{
 			string[] columns = this.ReadablePrimaryKeyColumnArray;
 			if (keys == null || keys.Length != columns.Length)
@@ -1044,6 +1262,29 @@ namespace Alvavik.BusinessHybrid.Entities
 		}
 
 		/// <summary>
+		/// The triggers on this table that log an event (EventLogEntry): the save prompts for
+		/// each before the record is saved.
+		/// </summary>
+		public ArrayList GetEventTriggerInfoList(DataDirectoryInfo dataDirectoryInfo)
+		{
+			RedTriggers triggers = new RedTriggers();
+			triggers.ConnectionString = dataDirectoryInfo.ConnectionString;
+			triggers.GetByTriggerTable(dataDirectoryInfo, this.MasterEntityTableName);
+			ArrayList list = new ArrayList();
+			if (triggers.RowCount > 0)
+			{
+				triggers.Rewind();
+				do
+				{
+					RedTriggerInfo triggerInfo = new RedTriggerInfo(triggers);
+					if (triggerInfo.TriggerType == TriggerType.EventLogEntry)
+						list.Add(triggerInfo);
+				} while (triggers.MoveNext());
+			}
+			return list;
+		}
+
+		/// <summary>
 		/// Works out the automatic value of each trigger for the current record: values that do
 		/// not depend on the record, else the value of the trigger's automatic-value column of
 		/// the record. The value to apply follows it unless the user kept the original.
@@ -1164,6 +1405,9 @@ namespace Alvavik.BusinessHybrid.Entities
 			if (this.MasterEntity == null || this.MasterEntity.RowCount == 0)
 				return;
 
+			this.saving = true;
+			try
+			{
 			this.EndEdit();
 			this.MasterEntity.Rewind();
 			do
@@ -1192,6 +1436,11 @@ namespace Alvavik.BusinessHybrid.Entities
 
 			if (this.ReclassifyOnSave)
 				this.Reclassify(dataDirectoryInfo, reclassifyInSeparateThread, this.ModifiedFieldList);
+			}
+			finally
+			{
+				this.saving = false;
+			}
 		}
 
 		/// <summary>

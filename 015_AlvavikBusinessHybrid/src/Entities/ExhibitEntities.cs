@@ -37,6 +37,11 @@ namespace Alvavik.BusinessHybrid.Entities
             return new ExhibitData();
         }
 
+        public ExhibitData ExhibitEntity
+        {
+            get { return (ExhibitData)this.MasterEntity; }
+        }
+
         public override string GetCaptionSummary(DataRow row)
         {
             return row["exhibt_id"].ToString().Trim();

@@ -206,6 +206,14 @@ namespace Alvavik.BusinessHybrid.Entities
 			}
 		}
 
+		/// <summary>
+		/// A right of the loaded user that is not tied to one table.
+		/// </summary>
+		public bool HasRights(string scope, ESecurityRights right)
+		{
+			return this.HasRights(scope, right, null);
+		}
+
 		public bool HasRights(string scope, ESecurityRights right, string alias)
 		{
 			// With no loaded user there is no principal, so every check returns false.

@@ -7,5 +7,11 @@ namespace Alvavik.BusinessHybrid.IIS
         IIS51,
         IIS6,
         IIS7,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        Any,
+        Version5_0,
+        Version5_1,
+        Version6_0,
+        Version7_0
     }
 }

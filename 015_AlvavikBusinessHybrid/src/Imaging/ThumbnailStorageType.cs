@@ -7,5 +7,8 @@ namespace Alvavik.BusinessHybrid.Imaging
     {
         Internal = 0,
         External = 1,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        DBF_TABLE = 2,
+        InternalFileSystem = 3
     }
 }

@@ -10,6 +10,20 @@ namespace Alvavik.BusinessHybrid.Interfaces
 		TagSet,
 		GlobalTagSet,
 		ViewFormat,
-        SavedKeywords
+        SavedKeywords,
+        // Values its callers (020, 018, 021, 004 ...) name.
+        AssignSecurity,
+        DatedEvent,
+        DefaultValues,
+        EntityListGroup,
+        FilterPropertyType,
+        Master,
+        NoPropertyType,
+        None,
+        NotAssigned,
+        RecordSet,
+        ReportLists,
+        Standard,
+        ViewFormatEntity
 	}
 }

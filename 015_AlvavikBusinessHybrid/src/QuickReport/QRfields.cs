@@ -4,6 +4,15 @@ namespace Alvavik.BusinessHybrid.QuickReport
 {
     public class QRfields : _QRfields
     {
+        /// <summary>
+        /// The entity that holds the rows (what the upgrade saves and moves through): a data class
+        /// is its own master entity.
+        /// </summary>
+        public MyGeneration.dOOdads.BusinessEntity MasterEntity
+        {
+            get { return this; }
+        }
+
         public QRfields()
         {
 

@@ -147,6 +147,17 @@ namespace Alvavik.BusinessHybrid.Security {
 			return HasRights(scope,right,null);
 		}
 		/// <summary>
+		/// A module's access right: the role of the same name in the scope. System_Designer and
+		/// Special grant it as they grant every right.
+		/// </summary>
+		public bool HasRights(string scope, SecurityAccessRights right)
+		{
+			if (IsInRole(scope, ESecurityRights.System_Designer.ToString())
+				|| IsInRole(scope, ESecurityRights.Special.ToString()))
+				return true;
+			return IsInRole(scope, right.ToString());
+		}
+		/// <summary>
 		/// Bofl is checked as Add. Modes not listed fall back to View.
 		/// </summary>
 		public bool HasRights(string scope, EDataAccessMode dataAccessMode, string cAlias)

@@ -199,7 +199,9 @@ namespace Alvavik.SystemFramework
         /// </summary>
         Info,
         Warning,
-        Error
+        Error,
+        None, Information, Informational, Notification, Normal, Medium, Critical, // names the callers use
+        Errors = Error
     }
     #endregion
 }
