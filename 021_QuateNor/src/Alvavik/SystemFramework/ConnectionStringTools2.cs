@@ -134,6 +134,21 @@ namespace Alvavik.SystemFramework
 
         public static string ReplaceDataSource(string newValue)
         {
+            string sqlServer;
+            string sqlLogin;
+            string sqlPassword;
+            bool sqlAuthentication;
+
+            GetConnectionInfo(out sqlServer, out sqlLogin, out sqlPassword, out sqlAuthentication);
+            return ReplaceDataSource(newValue, sqlServer, sqlLogin, sqlPassword, sqlAuthentication);
+        }
+
+        /// <summary>
+        /// The connection model with the given database and the connection values of another
+        /// connection.config (its password still encrypted).
+        /// </summary>
+        public static string ReplaceDataSource(string newValue, string sqlServer, string sqlLogin, string sqlPassword, bool sqlAuthentication)
+        {
             string TheConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;User ID=Admin;Data Source=DatabaseName;Persist Security Info=False";
             try
             {
@@ -142,12 +157,6 @@ namespace Alvavik.SystemFramework
             catch
             {
             }
-            string sqlServer;
-            string sqlLogin;
-            string sqlPassword;
-            bool sqlAuthentication;
-
-            GetConnectionInfo(out sqlServer, out sqlLogin, out sqlPassword, out sqlAuthentication);
             TheConnectionString = TheConnectionString.Replace(DataSourceHook, "\"" + newValue + "\"");
 
             TheConnectionString = TheConnectionString.Replace(SQLServerKey, sqlServer);
@@ -170,29 +179,7 @@ namespace Alvavik.SystemFramework
                     throw new RedConnectionConfigException("Alvavik is unable to find the SQL connection configuration file " + Path.Combine(serverRootPath, "connection.config"));
                 }
 
-                string[] lines = RedString.Split(connectionConfigFileContents, Environment.NewLine);
-                foreach (string line in lines)
-                {
-                    if (line.Length >= 2)
-                    {
-                        if (line.ToUpper().Substring(0, 2) == "S=")
-                        {
-                            sqlServer = line.Substring(2);
-                        }
-                        if (line.ToUpper().Substring(0, 2) == "L=")
-                        {
-                            sqlLogin = line.Substring(2);
-                        }
-                        if (line.ToUpper().Substring(0, 2) == "P=")
-                        {
-                            sqlPassword = line.Substring(2);
-                        }
-                        if (line.ToUpper().Substring(0, 2) == "T=")
-                        {
-                            sqlAuthentication = (line.Substring(2).ToUpper() == "TRUE");
-                        }
-                    }
-                }
+                GetConnectionInfo(connectionConfigFileContents, out sqlServer, out sqlLogin, out sqlPassword, out sqlAuthentication);
 
                 initialized = true;
             }
@@ -204,6 +191,41 @@ namespace Alvavik.SystemFramework
         }
 
 
+
+        /// <summary>
+        /// The server, login, encrypted password and authentication that the text of a
+        /// connection.config holds (lines S=, L=, P=, T=).
+        /// </summary>
+        public static void GetConnectionInfo(string connectionConfigFileContents, out string _sqlServer, out string _sqlLogin, out string _sqlPassword, out bool _sqlAuthentication)
+        {
+            _sqlServer = sqlServer;
+            _sqlLogin = sqlLogin;
+            _sqlPassword = sqlPassword;
+            _sqlAuthentication = sqlAuthentication;
+            string[] lines = RedString.Split(connectionConfigFileContents, Environment.NewLine);
+            foreach (string line in lines)
+            {
+                if (line.Length >= 2)
+                {
+                    if (line.ToUpper().Substring(0, 2) == "S=")
+                    {
+                        _sqlServer = line.Substring(2);
+                    }
+                    if (line.ToUpper().Substring(0, 2) == "L=")
+                    {
+                        _sqlLogin = line.Substring(2);
+                    }
+                    if (line.ToUpper().Substring(0, 2) == "P=")
+                    {
+                        _sqlPassword = line.Substring(2);
+                    }
+                    if (line.ToUpper().Substring(0, 2) == "T=")
+                    {
+                        _sqlAuthentication = (line.Substring(2).ToUpper() == "TRUE");
+                    }
+                }
+            }
+        }
 
     }
 
