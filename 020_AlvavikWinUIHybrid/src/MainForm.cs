@@ -7,15 +7,11 @@ using System.Windows.Forms;
 using System.Text;
 using System.Security.Principal;
 using System.Diagnostics;
-using Alvavik.Common;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.Business;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Forms;
-using Alvavik.MetadataGeneration;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
@@ -23,11 +19,9 @@ using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Reports;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.AdminForms;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.XtraBars;
 
 

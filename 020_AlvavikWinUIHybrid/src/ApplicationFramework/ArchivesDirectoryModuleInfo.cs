@@ -8,14 +8,9 @@ using Alvavik.BusinessHybrid.Security;
 
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Controls;
-using ExtendedCalendarControl;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;
 
-using WinUI.Data;
-using WinUI.Forms;
-using WinUI.Windows;
-using WinUI.Export.Layout;
 
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraScheduler;

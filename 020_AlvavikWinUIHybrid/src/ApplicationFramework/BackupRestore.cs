@@ -61,8 +61,8 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
 			// Login has to come before module registration and the backup, which run as the
 			// current user.
 			this.doLogin();
-			Alvavik.WinUIHybrid.ApplicationFramework.ModulesRegistration.RegisterDataDirectories();
-			Alvavik.WinUIHybrid.ApplicationFramework.ModulesRegistration.RegisterMiscellaneous();
+			Alvavik.WinUIHybrid.ModulesRegistration.RegisterDataDirectories();
+			Alvavik.WinUIHybrid.ModulesRegistration.RegisterMiscellaneous();
 			
 			Alvavik.WinUIHybrid.Controllers.BackupDataController dcont = new Alvavik.WinUIHybrid.Controllers.BackupDataController();
 			dcont.BackupOption = Alvavik.BusinessHybrid.BackupOptions.CompleteSystem;
@@ -159,8 +159,8 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
 
 			Alvavik.BusinessHybrid.Customization.Initialize();
 			this.doLogin();
-			Alvavik.WinUIHybrid.ApplicationFramework.ModulesRegistration.RegisterDataDirectories();
-			Alvavik.WinUIHybrid.ApplicationFramework.ModulesRegistration.RegisterMiscellaneous();
+			Alvavik.WinUIHybrid.ModulesRegistration.RegisterDataDirectories();
+			Alvavik.WinUIHybrid.ModulesRegistration.RegisterMiscellaneous();
 			Alvavik.WinUIHybrid.Controllers.RestoreDataController restCOnt = new Alvavik.WinUIHybrid.Controllers.RestoreDataController();
 			// Restore always reads the fixed name CompleteBackup.zip, never a dated copy.
 			restCOnt.MoveRestoreZipPath = Path.Combine(restoreLocation, "CompleteBackup.zip");

@@ -16,9 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Constants;
-using Alvavik.CommonHybrid.Resources;
-using Alvavik.CommonHybrid.ApplicationFramework;
 using Alvavik.FoxProInteroperability;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Forms;
@@ -26,7 +23,6 @@ using Alvavik.WinUIHybrid.Modules;
 using Alvavik.WinUIHybrid.Controls;
 
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.SqlServerBusinessGenerated;
 
 
 namespace Alvavik.WinUIHybrid.ApplicationFramework

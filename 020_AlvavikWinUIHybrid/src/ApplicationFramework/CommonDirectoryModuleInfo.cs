@@ -4,7 +4,6 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.Modules.Vocabularies;
 using Alvavik.BusinessHybrid;
 
 namespace Alvavik.WinUIHybrid.ApplicationFramework

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 
-using WinUI;
 
 namespace Alvavik.WinUIHybrid.ApplicationFramework
 {

@@ -59,7 +59,7 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
         /// Executes the filter show in module.
         /// </summary>
         /// <param name="moduleActivator">The module activator.</param>
-        public override void Execute(Alvavik.BusinessHybrid.IModuleActivator moduleActivator)
+        public override void Execute(IModuleActivator moduleActivator)
         {
             // The default run neither clears the tag set nor keeps the list view.
             Execute(moduleActivator, false, false);
@@ -71,7 +71,7 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
         /// <param name="moduleActivator">The module activator.</param>
         /// <param name="clearTag">if set to <c>true</c> [clear tag].</param>
         /// <param name="keepListView">if set to <c>true</c> [keep list view].</param>
-        public void Execute(Alvavik.BusinessHybrid.IModuleActivator moduleActivator, bool clearTag, bool keepListView)
+        public void Execute(IModuleActivator moduleActivator, bool clearTag, bool keepListView)
         {
             // The flags must be set before ApplyFilter or ShowModule below, since those consume
             // them.
@@ -110,7 +110,7 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
         /// The object responsible for displaying the module associated with this module info.
         ///</param>
         ///<param name="editOption">The option to use when editing.</param>
-        public override bool Edit(Alvavik.BusinessHybrid.IModuleActivator moduleActivator, Alvavik.BusinessHybrid.EEditOptions editOption)
+        public override bool Edit(IModuleActivator moduleActivator, Alvavik.BusinessHybrid.EEditOptions editOption)
         {
             switch (editOption)
             {

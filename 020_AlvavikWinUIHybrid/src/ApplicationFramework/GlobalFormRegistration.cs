@@ -41,7 +41,7 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework {
                 }
             }
 
-            Alvavik.WinUIHybrid.HelpManagement.HelpManager cleanup = new Alvavik.WinUIHybrid.HelpManagement.HelpManager();
+            Alvavik.WinUIHybrid.ApplicationFramework.HelpManager cleanup = new Alvavik.WinUIHybrid.ApplicationFramework.HelpManager();
             cleanup.CloseHelp();
         }
     }

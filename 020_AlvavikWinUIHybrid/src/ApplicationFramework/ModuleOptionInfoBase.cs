@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
-using Alvavik.BusinessHybrid.Data;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;

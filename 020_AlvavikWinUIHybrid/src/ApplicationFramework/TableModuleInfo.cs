@@ -278,25 +278,25 @@ namespace Alvavik.WinUIHybrid.ApplicationFramework
             // nothing, so the nodes are never duplicated.
             if (myTagsInfo == null && navigationTree != null)
             {
-                myTagsInfo = this.ModuleOptionInfoCollection.Add(this.MyTagsNodeTag, EModuleOptions.MyTags, this, this, 70, "My Tags");
+                myTagsInfo = ModuleOptionInfoCollection.Add(this.MyTagsNodeTag, EModuleOptions.MyTags, this, this, 70, "My Tags");
                 myTagsInfo.AddTreeNode(navigationTree, string.Empty);
 
-                sharedTagsInfo = this.ModuleOptionInfoCollection.Add(this.SharedTagsNodeTag, EModuleOptions.SharedTags, this, this, 70, "Shared Tags");
+                sharedTagsInfo = ModuleOptionInfoCollection.Add(this.SharedTagsNodeTag, EModuleOptions.SharedTags, this, this, 70, "Shared Tags");
                 sharedTagsInfo.AddTreeNode(navigationTree, string.Empty);
                 
-                builtInFiltersInfo = this.ModuleOptionInfoCollection.Add(this.BuiltInFiltersNodeTag, EModuleOptions.BuiltInFilters, this, this, 37, "Built In Filters");
+                builtInFiltersInfo = ModuleOptionInfoCollection.Add(this.BuiltInFiltersNodeTag, EModuleOptions.BuiltInFilters, this, this, 37, "Built In Filters");
                 builtInFiltersInfo.AddTreeNode(navigationTree, string.Empty);
 
-                myFiltersInfo = this.ModuleOptionInfoCollection.Add(this.MyFiltersNodeTag, EModuleOptions.MyFilters, this, this, 37, "My Filters");
+                myFiltersInfo = ModuleOptionInfoCollection.Add(this.MyFiltersNodeTag, EModuleOptions.MyFilters, this, this, 37, "My Filters");
                 myFiltersInfo.AddTreeNode(navigationTree, string.Empty);
 
-                sharedFiltersInfo = this.ModuleOptionInfoCollection.Add(this.SharedFiltersNodeTag, EModuleOptions.SharedFilters, this, this, 37, "Shared Filters");
+                sharedFiltersInfo = ModuleOptionInfoCollection.Add(this.SharedFiltersNodeTag, EModuleOptions.SharedFilters, this, this, 37, "Shared Filters");
                 sharedFiltersInfo.AddTreeNode(navigationTree, string.Empty);
 
-                myQuickEntryFormatsInfo = this.ModuleOptionInfoCollection.Add(this.MyQuickEntryFormatsNodeTag, EModuleOptions.MyQuickEntryFormats, this, this, 122, "My Quick Entry Formats");
+                myQuickEntryFormatsInfo = ModuleOptionInfoCollection.Add(this.MyQuickEntryFormatsNodeTag, EModuleOptions.MyQuickEntryFormats, this, this, 122, "My Quick Entry Formats");
                 myQuickEntryFormatsInfo.AddTreeNode(navigationTree, string.Empty);
 
-                sharedQuickEntryFormatsInfo = this.ModuleOptionInfoCollection.Add(this.SharedQuickEntryFormatsNodeTag, EModuleOptions.SharedQuickEntryFormats, this, this, 122, "Shared Quick Entry Formats");
+                sharedQuickEntryFormatsInfo = ModuleOptionInfoCollection.Add(this.SharedQuickEntryFormatsNodeTag, EModuleOptions.SharedQuickEntryFormats, this, this, 122, "Shared Quick Entry Formats");
                 sharedQuickEntryFormatsInfo.AddTreeNode(navigationTree, string.Empty);
             }
         }

@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 
-using TaskScheduler.Logging;
 
 using AMS.Profile;
 
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataLayer;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.ColumnSettings;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Language;

@@ -8,7 +8,6 @@ using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
 
-using Alvavik.BusinessHybrid.Curtaining;
 using Alvavik.BusinessHybrid.Language;
 
 

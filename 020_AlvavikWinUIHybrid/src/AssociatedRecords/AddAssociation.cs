@@ -6,6 +6,7 @@ namespace Alvavik.WinUIHybrid.AssociatedRecords
 {
     public class AddAssociation : SimpleHeaderForm
     {
+        private System.Windows.Forms.ErrorProvider errorProvider = new System.Windows.Forms.ErrorProvider();
         public AddAssociation()
         {
             InitializeComponent();

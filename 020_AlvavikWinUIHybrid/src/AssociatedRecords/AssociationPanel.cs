@@ -14,7 +14,6 @@ using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Start;
 
 namespace Alvavik.WinUIHybrid.AssociatedRecords
 {

@@ -10,6 +10,7 @@ namespace Alvavik.WinUIHybrid.AssociatedRecords
     /// </summary>
     public class RenameAssociation : SimpleHeaderForm
     {
+        private System.Windows.Forms.ErrorProvider errorProvider = new System.Windows.Forms.ErrorProvider();
         private PanelControl _linkPanel;
         private DevExpress.XtraEditors.TextEdit _associationName;
         private LinkLabel _renameAssociationLink;

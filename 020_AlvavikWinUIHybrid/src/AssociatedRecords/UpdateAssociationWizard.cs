@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.QuickDialogs;
 using QuickForms = Alvavik.WinUIHybrid.Forms.QuickForms;
 
 namespace Alvavik.WinUIHybrid.AssociatedRecords
@@ -232,15 +231,15 @@ namespace Alvavik.WinUIHybrid.AssociatedRecords
             {
                 // select association page
                 case SELECT_ASSOCIATION_PAGE:
-                    wc.EnableBackButton = WizardControl.Status.Disabled;
-                    wc.EnableFinishButton = WizardControl.Status.Disabled;
-                    wc.EnableNextButton = _associationView.SelectedRowsCount > 0 ? WizardControl.Status.Enabled : WizardControl.Status.Disabled;
+                    wc.EnableBackButton = WizardControl.Status.Disable;
+                    wc.EnableFinishButton = WizardControl.Status.Disable;
+                    wc.EnableNextButton = _associationView.SelectedRowsCount > 0 ? WizardControl.Status.Enable : WizardControl.Status.Disable;
                     break;
                 // verify actions page
                 case VERIFY_ACTION_PAGE:
-                    wc.EnableBackButton = WizardControl.Status.Enabled;
-                    wc.EnableFinishButton = WizardControl.Status.Enabled;
-                    wc.EnableNextButton = WizardControl.Status.Disabled;
+                    wc.EnableBackButton = WizardControl.Status.Enable;
+                    wc.EnableFinishButton = WizardControl.Status.Enable;
+                    wc.EnableNextButton = WizardControl.Status.Disable;
                     break;
             }
         }

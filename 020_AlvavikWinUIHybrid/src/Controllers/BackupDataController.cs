@@ -22,11 +22,9 @@ using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Configuration;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Configuration;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.WinUIHybrid.Forms;
 
 using Alvavik.WinUIHybrid.Transfer;
@@ -463,7 +461,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 				// A leftover temporary or restore folder from an interrupted run is recovered
 				// first so its contents do not end up in this zip.
-				if (Directory.Exists(Path.Combine(SystemOptions.Instance.ServerRootPath, this.TempFolderName)) || 
+				if (Directory.Exists(Path.Combine(SystemOptions.Instance.ServerRootPath, TempFolderName)) || 
 					Directory.Exists(Path.Combine(SystemOptions.Instance.ServerRootPath, this.RestoreBackupTempFolderName)))
 				{
 					RecoverFromUnexpectedTempFolder();
@@ -587,17 +585,17 @@ namespace Alvavik.WinUIHybrid.Controllers
 					DirectoryInfo _di = new DirectoryInfo(Path.Combine(SystemOptions.Instance.ServerRootPath, DataModelsFolderName));
 					foreach (FileInfo fi in _di.GetFiles("*.zip"))
 					{
-						fi.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), DataModelsFolderName), fi.Name));
+						fi.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), DataModelsFolderName), fi.Name));
 					}
 					
 					FileIO.CopyFolder(Path.Combine(SystemOptions.Instance.ServerRootPath, VisualRedFolderName),
-						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), VisualRedFolderName),
+						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), VisualRedFolderName),
 						true);
 					FileIO.CopyFolder(Path.Combine(SystemOptions.Instance.ServerRootPath, UpgradeFolderName),
-						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeFolderName),
+						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeFolderName),
 						true);
 					FileIO.CopyFolder(Path.Combine(SystemOptions.Instance.ServerRootPath, RedForInternetFolderName),
-						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), RedForInternetFolderName),
+						Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), RedForInternetFolderName),
 						true);
 				}
 
@@ -772,7 +770,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			_proficioReports.Where.Description.Value = "Standard Report%";
 			_proficioReports.Where.Description.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Like;
 			_proficioReports.Query.Load();
-			FileInfo fi = new FileInfo(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), "ProficioReports.zip"));
+			FileInfo fi = new FileInfo(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), "ProficioReports.zip"));
 			TransferTools.ExportDataTable(_proficioReports.DefaultView.Table, fi);
 		}
 		public bool UpdatedFTP
@@ -1161,10 +1159,10 @@ namespace Alvavik.WinUIHybrid.Controllers
 				{
 					// Directories backed up from temporary copies carry the temp marker in name
 					// and caption; removing it makes the zip restore under the real names.
-					if (row["Name"].ToString().Trim().EndsWith(this.TempNameText))
+					if (row["Name"].ToString().Trim().EndsWith(TempNameText))
 					{
-						row["Name"] = row["Name"].ToString().Replace(this.TempNameText, "");
-						row["Caption"] = row["Caption"].ToString().Replace(this.TempNameText, "");
+						row["Name"] = row["Name"].ToString().Replace(TempNameText, "");
+						row["Caption"] = row["Caption"].ToString().Replace(TempNameText, "");
 					}
 				}
 				// Update the Temp zip file names, removing the "Temp" in the name.
@@ -1173,8 +1171,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 				{
 					// The backup zips are renamed the same way so their file names match the
 					// metadata rows.
-					if (_backupFile.IndexOf(this.TempNameText) > -1)
-						File.Move(_backupFile, _backupFile.Replace(this.TempNameText, ""));
+					if (_backupFile.IndexOf(TempNameText) > -1)
+						File.Move(_backupFile, _backupFile.Replace(TempNameText, ""));
 				}
 				// Add all the extra information about the backup.
 				this.SaveTransferToDiskMetadata();
@@ -1282,11 +1280,11 @@ namespace Alvavik.WinUIHybrid.Controllers
 			}
 
 			// zip file (system options)metadata
-			this.zipFileMetadata.SetValue("System", this.ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
+			this.zipFileMetadata.SetValue("System", ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.BackupOptionText, this.BackupOption.ToString(),
+			this.zipFileMetadata.SetValue("System", BackupOptionText, this.BackupOption.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.DatabaseRootNameText, ConfigurationManager.AppSettings[this.DatabaseRootNameText],
+			this.zipFileMetadata.SetValue("System", DatabaseRootNameText, ConfigurationManager.AppSettings[DatabaseRootNameText],
 				EDataTypes.String);
 			_xmlString = this.zipFileMetadata.ToXml();
 			FileIO.ToFile(this.ZipMetadataFilePath, _xmlString);
@@ -1319,7 +1317,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			{
 				// Only the temp subfolder of the transfer path is removed here; the backup zip is
 				// written elsewhere.
-				FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName));
+				FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName));
 
 				// unregister user
 				RegisterUserPerformingDataManagement(String.Empty);
@@ -1369,12 +1367,12 @@ namespace Alvavik.WinUIHybrid.Controllers
 				// Custom model installs get data-models and UpgradeSql folders under temp instead
 				// of a server-backup folder, because they copy model zips and scripts rather than
 				// database backups.
-				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), DataModelsFolderName));
-				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeSqlFolderName));
+				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), DataModelsFolderName));
+				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeSqlFolderName));
 			}
 			else
 			{
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName));
 			}
 
 			// register that user is performing data management step.
@@ -1383,13 +1381,13 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// Prepare images
 			if (this.IncludeImages)
 			{
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath));
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ThumbnailsPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ThumbnailsPath));
 			}
 
 			if (this.BackupOption == BackupOptions.CompleteSystem)
 			{
-				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), DataModelsFolderName));
+				FileIO.CreateDirectory(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), DataModelsFolderName));
 			}
 
 			// Update progress info
@@ -1450,7 +1448,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 					// replaced by the real image path for the source and by the transfer images
 					// folder for the target, keeping the relative layout.
 					string _sourcePath = imagingData.FileName.Replace(@"[InternalFullPath]", SystemOptions.Instance.FullImageInternalPath);
-					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath);
+					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath);
 					string _targetFileName = imagingData.FileName.Replace(@"[InternalFullPath]", _targetPath);
 
 					FileInfo _fiFileName = new FileInfo(_targetFileName);
@@ -1486,7 +1484,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 				}
 				else if (SystemOptions.Instance.ImageStorageType == ImageStorageType.SQLServer)
 				{
-					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath);
+					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath);
 					string _targetFileName = imagingData.FileName.Replace(@"[InternalFullPath]", _targetPath);
 					FileInfo _fiFileName = new FileInfo(_targetFileName);
 					if (!_fiFileName.Directory.Exists)
@@ -1521,7 +1519,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 								RedPhoto.CreateImageFileFromBlob((byte[])blobData.DefaultView[0]["media"], _targetFileName);
 							}
 
-							_targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.ThumbnailsPath);
+							_targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, ThumbnailsPath);
 							_targetFileName = imagingData.ThumbnailFileName.Replace(@"[InternalThumbPath]", _targetPath);
 							_fiFileName = new FileInfo(_targetFileName);
 							if (!_fiFileName.Directory.Exists)
@@ -1567,7 +1565,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 					&& SystemOptions.Instance.ImageStorageType != ImageStorageType.SQLServer )
 				{
 					string _sourcePath = imagingData.ThumbnailFileName.Replace(@"[InternalThumbPath]", SystemOptions.Instance.ThumbnailImagePath);
-					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.ThumbnailsPath);
+					string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, ThumbnailsPath);
 					string _targetFileName = imagingData.ThumbnailFileName.Replace(@"[InternalThumbPath]", _targetPath);
 
 					FileInfo _fiFileName = new FileInfo(_targetFileName);
@@ -1644,12 +1642,12 @@ namespace Alvavik.WinUIHybrid.Controllers
 					// first; complete backups keep subfolders under the media path.
 					if (this.BackupOption != BackupOptions.CompleteSystem) // images file system
 					{
-						string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath);
+						string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath);
 						_targetFileName = Path.Combine(_targetPath, _fiFileName.Name);
 					}
 					else
 					{
-						string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, this.MediaPath);
+						string _targetPath = Path.Combine(TRANSFER_DESTINATION_PATH, MediaPath);
 						_targetFileName = Path.Combine(_targetPath, _mediaData.NameIncludingSubfolder);
 					}
 
@@ -1682,10 +1680,10 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 			AdministrateDatabaseSQL _data = new AdministrateDatabaseSQL();
 
-			string _backupDestination = Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName);
+			string _backupDestination = Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName);
 			// The backup file is named after the database with the backup extension, inside the
 			// server-backup folder.
-			_backupDestination = Path.Combine(_backupDestination, databaseName + this.POST_8_18_BACKUP_EXTENSION);
+			_backupDestination = Path.Combine(_backupDestination, databaseName + POST_8_18_BACKUP_EXTENSION);
 
 			_data.ConnectionString = connectionString;
 			_data.BackupDatabase(databaseName, _backupDestination);
@@ -1715,8 +1713,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 			AdministrateDatabaseSQL _data = new AdministrateDatabaseSQL();
 			string dbName = ConnectionManipulator.GetDataSource(DatabaseType.SQLServer, dataDirectoryInfo);
 
-			string _backupDestination = Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName);
-			_backupDestination = Path.Combine(_backupDestination, dbName + this.POST_8_18_BACKUP_EXTENSION);
+			string _backupDestination = Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName);
+			_backupDestination = Path.Combine(_backupDestination, dbName + POST_8_18_BACKUP_EXTENSION);
 
 			_data.ConnectionString = dataDirectoryInfo.ConnectionString;
 			_data.BackupDatabase(dbName, _backupDestination);
@@ -2095,7 +2093,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			switch (this.BackupOption)
 			{
 				case BackupOptions.WebCatalogTransfer:
-					zipSourcePath = Path.Combine(this.TRANSFER_DESTINATION_PATH, this.TempFolderName);
+					zipSourcePath = Path.Combine(this.TRANSFER_DESTINATION_PATH, TempFolderName);
 					directoryFilter = "";
 					break;
 				case BackupOptions.CompleteSystem:
@@ -2572,7 +2570,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			{
 				// This deletes the temp folder under the server root, while GetReadyForSendToZip
 				// cleared the one under the transfer path.
-				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, this.TempFolderName));
+				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, TempFolderName));
 
 				// unregister user
 				RegisterUserPerformingDataManagement(String.Empty);
@@ -2714,11 +2712,11 @@ namespace Alvavik.WinUIHybrid.Controllers
 			FileIO.ToFile(this.BackupMetadataFilePath, _xmlString);
 
 			// zip file (system options)metadata
-			this.zipFileMetadata.SetValue("System", this.ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
+			this.zipFileMetadata.SetValue("System", ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.BackupOptionText, this.BackupOption.ToString(),
+			this.zipFileMetadata.SetValue("System", BackupOptionText, this.BackupOption.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.DatabaseRootNameText, ConfigurationManager.AppSettings[this.DatabaseRootNameText],
+			this.zipFileMetadata.SetValue("System", DatabaseRootNameText, ConfigurationManager.AppSettings[DatabaseRootNameText],
 				EDataTypes.String);
 			_xmlString = this.zipFileMetadata.ToXml();
 			FileIO.ToFile(this.ZipMetadataFilePath, _xmlString);
@@ -2755,8 +2753,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 			this.arcobjectArtifactRelationships = null;
 			
-			FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName));
-			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName));
+			FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName));
+			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName));
 
 			// register that user is performing data management step.
 			RegisterUserPerformingDataManagement(RedSecurity.CurrentIdentity.Name);
@@ -2764,8 +2762,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// Prepare images
 			if (this.IncludeImages)
 			{
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath));
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ThumbnailsPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ThumbnailsPath));
 			}
 
 			// Update progress info
@@ -3039,7 +3037,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 				this.CreateAndBackupTemporaryDirectoriesWebModule();
 				
 				// and only zip up what's in the temp directory
-				this.ZipFiles(this.zipFilePath, Path.Combine(Path.GetTempPath(), this.TempFolderName), this.fileFilter, this.directoryFilter);
+				this.ZipFiles(this.zipFilePath, Path.Combine(Path.GetTempPath(), TempFolderName), this.fileFilter, this.directoryFilter);
 
 			}
 			catch (RedZipException zipException)
@@ -3130,7 +3128,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// remove zip's temporary directory.
 			try
 			{
-				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, this.TempFolderName));
+				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, TempFolderName));
 
 				// unregister user
 				RegisterUserPerformingDataManagement(String.Empty);
@@ -3152,7 +3150,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// remove zip's temporary directory.
 			try
 			{
-				FileIO.DeleteDirectory(Path.Combine(Path.GetTempPath(), this.TempFolderName));
+				FileIO.DeleteDirectory(Path.Combine(Path.GetTempPath(), TempFolderName));
 			}
 			catch (Exception ex)
 			{
@@ -3173,13 +3171,13 @@ namespace Alvavik.WinUIHybrid.Controllers
 			FileIO.ToFile(this.BackupMetadataFilePath, _xmlString);
 
 			// zip file (system options)metadata
-			this.zipFileMetadata.SetValue("System", this.ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
+			this.zipFileMetadata.SetValue("System", ZipFileVersionText, SystemOptions.AlvavikVersion.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.BackupOptionText, this.BackupOption.ToString(),
+			this.zipFileMetadata.SetValue("System", BackupOptionText, this.BackupOption.ToString(),
 				EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.AffectedModuleTablesText,
+			this.zipFileMetadata.SetValue("System", AffectedModuleTablesText,
 				this.LimitedRecordsEntityTableName.ToString(), EDataTypes.String);
-			this.zipFileMetadata.SetValue("System", this.DatabaseRootNameText, ConfigurationManager.AppSettings[this.DatabaseRootNameText],
+			this.zipFileMetadata.SetValue("System", DatabaseRootNameText, ConfigurationManager.AppSettings[DatabaseRootNameText],
 				EDataTypes.String);
 			_xmlString = this.zipFileMetadata.ToXml();
 			FileIO.ToFile(this.ZipMetadataFilePath, _xmlString);
@@ -3216,14 +3214,14 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 			// Works under the system temp path instead of the transfer destination and registers
 			// no user, matching CleanupAfterTransferToWebModule which unregisters none.
-			FileIO.DeleteDirectory(Path.Combine(Path.GetTempPath(), this.TempFolderName));
-			FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), this.ServerBackupFolderName));
+			FileIO.DeleteDirectory(Path.Combine(Path.GetTempPath(), TempFolderName));
+			FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), ServerBackupFolderName));
 
 			// Prepare images
 			if (this.IncludeImages)
 			{
-				FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), this.FullImagesPath));
-				FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), this.ThumbnailsPath));
+				FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), FullImagesPath));
+				FileIO.CreateDirectory(Path.Combine(Path.GetTempPath(), ThumbnailsPath));
 			}
 
 			// Update progress info
@@ -3247,7 +3245,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 			// The whole transfer folder is cleared before a transfer, as in GetReadyForBackup.
 			FileIO.DeleteDirectory(TRANSFER_DESTINATION_PATH);
-			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName));
+			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName));
 
 			// register that user is performing data management step.
 			RegisterUserPerformingDataManagement(RedSecurity.CurrentIdentity.Name);
@@ -3255,8 +3253,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// Prepare images
 			if (this.IncludeImages)
 			{
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.FullImagesPath));
-				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ThumbnailsPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, FullImagesPath));
+				FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ThumbnailsPath));
 			}
 
 			// Update progress info
@@ -3574,7 +3572,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// remove temporary directory.
 			try
 			{
-				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, this.TempFolderName));
+				FileIO.DeleteDirectory(Path.Combine(SystemOptions.Instance.ServerRootPath, TempFolderName));
 
 				// unregister user
 				RegisterUserPerformingDataManagement(String.Empty);
@@ -3653,8 +3651,8 @@ namespace Alvavik.WinUIHybrid.Controllers
 			this.zipFileMetadata = new SystemOptionsData();
 			this.dataManagementLog = new DataManagementLog();
 
-			FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName));
-			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, this.ServerBackupFolderName));
+			FileIO.DeleteDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName));
+			FileIO.CreateDirectory(Path.Combine(TRANSFER_DESTINATION_PATH, ServerBackupFolderName));
 
 			// register that user is performing data management step.
 			RegisterUserPerformingDataManagement(RedSecurity.CurrentIdentity.Name);
@@ -3885,7 +3883,7 @@ namespace Alvavik.WinUIHybrid.Controllers
       {
         // The model zip is optional; when present it is copied with overwrite into the temp
         // data-models folder.
-        _fiOptionalFile.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), DataModelsFolderName), _modelDatabaseName + POST_8_18_BACKUP_EXTENSION), true);
+        _fiOptionalFile.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), DataModelsFolderName), _modelDatabaseName + POST_8_18_BACKUP_EXTENSION), true);
       }
       DatabaseMetadata _originalDatabaseMetadata = new DatabaseMetadata();
       _originalDatabaseMetadata.LoadByName(GetShortModelDatabaseName(_modelDatabaseName));
@@ -3940,7 +3938,7 @@ namespace Alvavik.WinUIHybrid.Controllers
         FileInfo _fiSqlScript = new FileInfo(customSqlScriptFilePath);
         if (_fiSqlScript.Exists)
         {
-          _fiSqlScript.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeSqlFolderName), _fiSqlScript.Name), true);
+          _fiSqlScript.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeSqlFolderName), _fiSqlScript.Name), true);
         }
       }
     }
@@ -3961,7 +3959,7 @@ namespace Alvavik.WinUIHybrid.Controllers
         return;
       }
       string _fileName = @"DB-VisualCollectionStyleInfo.sql";
-      string _destinationPath = Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeSqlFolderName), _fileName);
+      string _destinationPath = Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeSqlFolderName), _fileName);
       this.progressInfo.Description = Language.TranslateMessage(" Creating {" + _destinationPath + "]");
 
       StringBuilder _sb = new StringBuilder();
@@ -3998,7 +3996,7 @@ namespace Alvavik.WinUIHybrid.Controllers
         return;
       }
       string _fileName = @"DB-CustomStyleAccessionNumbering.sql";
-      string _destinationPath = Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeSqlFolderName), _fileName);
+      string _destinationPath = Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeSqlFolderName), _fileName);
       this.progressInfo.Description = Language.TranslateMessage(" Creating [" + _destinationPath + "]");
 
       StringBuilder _sb = new StringBuilder();
@@ -4039,7 +4037,7 @@ namespace Alvavik.WinUIHybrid.Controllers
       {
         // Copied under a fixed name into the upgrade folder inside temp, whatever the source file
         // was called.
-        _fiNormalizationXref.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeFolderName), @"NormalizationXref.XML"), true);
+        _fiNormalizationXref.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeFolderName), @"NormalizationXref.XML"), true);
       }
     }
     private void CopyReportImportActionsFile()
@@ -4053,7 +4051,7 @@ namespace Alvavik.WinUIHybrid.Controllers
       FileInfo _fiReportImportActions = new FileInfo(this.ReportImportActionsFilePath);
       if (_fiReportImportActions.Exists)
       {
-        _fiReportImportActions.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), UpgradeFolderName), @"ReportImportActions.XML"), true);
+        _fiReportImportActions.CopyTo(Path.Combine(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), UpgradeFolderName), @"ReportImportActions.XML"), true);
       }
     }
 		private void CopySynchronizerActionsFile()
@@ -4069,7 +4067,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			{
 				// Copied into the temp folder itself, under the name given by
 				// SynchronizerActionsXmlFileName.
-				_fiSynchronizerActions.CopyTo(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, this.TempFolderName), this.SynchronizerActionsXmlFileName), true);
+				_fiSynchronizerActions.CopyTo(Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, TempFolderName), SynchronizerActionsXmlFileName), true);
 			}
 		}
   }

@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Core;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.SimpleActors;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Reports;
 using ApplicationException=System.ApplicationException;
@@ -91,7 +88,10 @@ namespace Alvavik.WinUIHybrid.Controllers
             Category,
             Location,
             Record_id,
-            Dates
+            Dates,
+            // The orders the other pieces start with: the current index view (AB_Select), and title then author.
+            AB_Select,
+            TitleAuthorOrderForScreen
         }
 
         public enum ItemsToShowOptions
@@ -101,7 +101,8 @@ namespace Alvavik.WinUIHybrid.Controllers
             CheckedOut,
             Overdue,
             Reserved,
-            AllEvenReturned
+            AllEvenReturned,
+            ShowOnlyAvailable = Available // the name CirculationController.cs starts with
         }
 
         #endregion

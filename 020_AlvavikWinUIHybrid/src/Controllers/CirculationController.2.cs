@@ -18,7 +18,6 @@ namespace Alvavik.WinUIHybrid.Controllers
     using Alvavik.SystemFramework;
     using System.Windows.Forms;
     using Alvavik.BusinessHybrid.Supplementals;
-    using Alvavik.BusinessHybrid.Searches;
     using Alvavik.BusinessHybrid.Interfaces;
     
     #endregion

@@ -8,7 +8,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.CommonHybrid.Interfaces;
 using Alvavik.SystemFramework;
 using MyGeneration.dOOdads;
 

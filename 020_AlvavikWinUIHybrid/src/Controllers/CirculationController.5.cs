@@ -304,7 +304,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 									string itemBarcode;
 									string itemCircStatus;
 									string itemType;
-									this.GetItemInfoFromEntity(circulatable, out itemRecordId, out memberEntityRecordId, out itemNumber, out itemTitle, out itemAuthor, out itemBarcode, out itemCircStatus, out itemType);
+									GetItemInfoFromEntity(circulatable, out itemRecordId, out memberEntityRecordId, out itemNumber, out itemTitle, out itemAuthor, out itemBarcode, out itemCircStatus, out itemType);
 
 									if (supplementalDataBase != null)
 									{
@@ -417,7 +417,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			object ocrequest;
 			object illrequest;
 			string checkoutItemType;
-			this.GetPatronItemCheckoutInfo(checkoutData, out patronInfo, out reservation, out checkout, out ocrequest, out illrequest, out checkoutItemType);
+			GetPatronItemCheckoutInfo(checkoutData, out patronInfo, out reservation, out checkout, out ocrequest, out illrequest, out checkoutItemType);
 
 			// The cache key is trimmed and lower-cased, so differences in case or spacing of a
 			// patron number still find the same Patron entry.
@@ -425,7 +425,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 			if (patronDataInThisCheckoutSet == null)
 			{
-				patronDataInThisCheckoutSet = CirculationController.GetPatronInfo(checkoutData.s_Patron_nbr);
+				patronDataInThisCheckoutSet = GetPatronInfo(checkoutData.s_Patron_nbr);
 				patronsWithNewlyAvailableItems[checkoutData.s_Patron_nbr.ToLower().Trim()] = patronDataInThisCheckoutSet;
 			}
 

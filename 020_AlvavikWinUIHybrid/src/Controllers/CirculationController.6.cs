@@ -5,14 +5,11 @@ namespace Alvavik.WinUIHybrid.Controllers
 	using System.Collections;
 	using System.IO;
 	using System.Windows.Forms;
-	using WinUI.Components;
 
 	using Alvavik.SystemFramework;
 	using Alvavik.WinUIHybrid;
 	using Alvavik.BusinessHybrid;
-	using Alvavik.BusinessHybrid.OtherData.RecordTypes;
 	using Alvavik.BusinessHybrid.Interfaces;
-	using Alvavik.BusinessHybrid.ProfileRecords;
 	using Alvavik.BusinessHybrid.Entities;
 	using Alvavik.WinUIHybrid.Forms;
 	using Alvavik.WinUIHybrid.Reports;

@@ -7,10 +7,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Searches;
-using Alvavik.WinUIHybrid.Supps.DataEntry;
-using Alvavik.WinUIHybrid.Supps.Views;
-using Alvavik.WinUIHybrid.Report_Selection;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 

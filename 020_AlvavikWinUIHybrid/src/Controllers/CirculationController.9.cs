@@ -11,10 +11,8 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
 using System.Collections;
 using Alvavik.WinUIHybrid.Reports;
-using Alvavik.WinUIHybrid.RedMessageBox;
 using DevExpress.Data;
 using DevExpress.Data.PivotGrid;
-using Alvavik.WinUIHybrid.OpacPages;
 using Alvavik.CommonHybrid;
 
 namespace Alvavik.WinUIHybrid.Controllers

@@ -11,10 +11,8 @@ using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.DataEntry;
 using Alvavik.BusinessHybrid.DataTools;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Exceptions;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Language;
@@ -1163,11 +1161,11 @@ namespace Alvavik.WinUIHybrid.Controllers
 			EntitiesInfo entities = EntitiesInfoFactory.CreateEntitiesInfo(tableName);
 			progressInfo.Description = ModuleInfoCollection.GetModuleCaption(destinationDirectoryInfo, entities.ModuleName.ToString());
 			entities.ConnectionString = sourceDirectoryInfo.ConnectionString;
-			TransferController transferController = new TransferController(sourceDirectoryInfo, entities);
+			TransferController transferController = new TransferController(sourceDirectoryInfo, entities, null);
 			string transferDestinationFullImagesPath = Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, RestoreBackupTempFolderName), DataManagementControllerBase.FullImagesPath);
 			try
 			{
-				transferController.TransferAll(destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, IncludeImages, imagingData, transferDestinationFullImagesPath);
+				transferController.TransferAll(destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, IncludeImages, imagingData, transferDestinationFullImagesPath, false, null);
 			}
 			catch (System.Data.SqlClient.SqlException)
 			{
@@ -1196,9 +1194,9 @@ namespace Alvavik.WinUIHybrid.Controllers
 				entities.ConnectionString = sourceDirectoryInfo.ConnectionString;
 				ArrayList allRecords = null;
 				((IPropertiesEntity)entities.MasterEntity).GetAllNonBuiltIn();
-				allRecords = EntitiesInfo.GetRecordsAsArrayOfRows(entities);
-				TransferController transferController = new TransferController(sourceDirectoryInfo, entities);
-				transferController.TransferItems(allRecords, destinationDirectoryInfo, DuplicateRecordAction.UpdateDestination, progressInfo, false, null);
+				allRecords = new ArrayList(EntitiesInfo.GetRecordsAsArrayOfRows(entities.MasterEntity));
+				TransferController transferController = new TransferController(sourceDirectoryInfo, entities, null);
+				transferController.TransferItems(allRecords, destinationDirectoryInfo, DuplicateRecordAction.UpdateDestination, progressInfo, false, null, null, false, null);
 			}
 
 			progressInfo.CurrentPosition += 1;
@@ -1259,13 +1257,13 @@ namespace Alvavik.WinUIHybrid.Controllers
 				duplicateRecordAction = DuplicateRecordAction.UpdateDestination;
 			}
 			entities.ConnectionString = sourceDirectoryInfo.ConnectionString;
-			TransferController transferController = new TransferController(sourceDirectoryInfo, entities);
+			TransferController transferController = new TransferController(sourceDirectoryInfo, entities, null);
 			string transferDestinationFullImagesPath = Path.Combine(Path.Combine(TRANSFER_DESTINATION_PATH, RestoreBackupTempFolderName), DataManagementControllerBase.FullImagesPath);
 			// The relationship table is handed in and read back, so changes made while moving one
 			// table carry over to the next.
 			transferController.SourceArcobjectArtifactRelationships = this.arcobjectArtifactRelationships;
 			transferController.TransferAll(destinationDirectoryInfo,
-				duplicateRecordAction, progressInfo, IncludeImages, imagingData, transferDestinationFullImagesPath, justCount, this.TransferActionsTable, this.RecordsToSkipTable, this.synchronizingDate, true);
+				duplicateRecordAction, progressInfo, IncludeImages, imagingData, transferDestinationFullImagesPath, justCount, this.TransferActionsTable, this.RecordsToSkipTable, this.synchronizingDate, true, null);
 			this.arcobjectArtifactRelationships = transferController.SourceArcobjectArtifactRelationships;
 			progressInfo.CurrentPosition += 1;
 		}
@@ -1725,24 +1723,24 @@ namespace Alvavik.WinUIHybrid.Controllers
 			EntitiesInfo entities = EntitiesInfoFactory.CreateEntitiesInfo(tableName);
 			progressInfo.Description = ModuleInfoCollection.GetModuleCaption(destinationDirectoryInfo, entities.ModuleName.ToString());
 			entities.ConnectionString = sourceDirectoryInfo.ConnectionString;
-			TransferController transferController = new TransferController(sourceDirectoryInfo, entities);
+			TransferController transferController = new TransferController(sourceDirectoryInfo, entities, null);
 			transferController.SourceArcobjectArtifactRelationships = this.arcobjectArtifactRelationships;
 			if (this.BackupOption == BackupOptions.CatalogTransfer)
 			{
 				if (this.ActuallyLimitToSelectedRecords)
 				{
-					transferController.TransferItems(this.SelectedRecords, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null);
+					transferController.TransferItems(this.SelectedRecords, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null, null, false, null);
 				}
 				else
 				{
-					transferController.TransferItems(this.CurrentRecord, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null);
+					transferController.TransferItems(this.CurrentRecord, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null, null, false, null);
 				}
 
 			}
 			else if (tableName == LimitedRecordsEntityTableName &&
 				this.ActuallyLimitToSelectedRecords)
 			{
-				transferController.TransferItems(this.SelectedRecords, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null);
+				transferController.TransferItems(this.SelectedRecords, destinationDirectoryInfo, DuplicateRecordAction.AddDuplicate, progressInfo, this.IncludeImages, null, null, false, null);
 			}
 			else
 			{
@@ -2257,7 +2255,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			this.zipExceptionMessages = new StringBuilder();
 
 			fastZipEvents = new FastZipEvents();
-			fastZipEvents.ProcessDirectory = new ProcessDirectoryHandler(this.ProcessDirectory);
+			fastZipEvents.ProcessDirectory += this.ProcessDirectory;
 			fastZipEvents.ProcessFile = new ProcessFileHandler(this.ProcessFile);
 			fastZipEvents.DirectoryFailure = new DirectoryFailureHandler(this.DirectoryFailure);
 			fastZipEvents.FileFailure = new FileFailureHandler(this.FileFailure);
@@ -2295,7 +2293,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			this.zipExceptionMessages = new StringBuilder();
 
 			fastZipEvents = new FastZipEvents();
-			fastZipEvents.ProcessDirectory = new ProcessDirectoryHandler(this.ProcessDirectory);
+			fastZipEvents.ProcessDirectory += this.ProcessDirectory;
 			fastZipEvents.ProcessFile = new ProcessFileHandler(this.ProcessFileUnzip);
 			fastZipEvents.DirectoryFailure = new DirectoryFailureHandler(this.DirectoryFailure);
 			fastZipEvents.FileFailure = new FileFailureHandler(this.FileFailure);

@@ -1,5 +1,4 @@
 using Alvavik.BusinessHybrid;
-using Alvavik.WinUI.VB;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

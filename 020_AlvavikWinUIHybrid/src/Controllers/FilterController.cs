@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 
 using Alvavik.WinUIControls;

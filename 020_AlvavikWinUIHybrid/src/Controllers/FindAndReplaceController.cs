@@ -815,7 +815,7 @@ namespace Alvavik.WinUIHybrid.Controllers
         private bool FindAndReplaceInField(IPseudoFieldMetadata fieldMetadata, bool replaceCurrentOccurrenceFirst)
         {
             // ignore blank, primary key, foreign key and BLOB fields
-            if (RedString.Empty(fieldMetadata.FieldLabel) || fieldMetadata.RedFieldType == ERedFieldType.PrimaryKey || fieldMetadata.RedFieldType == ERedFieldType.ForeignKey || fieldMetadata.RedFieldType == ERedFieldType.BLOB || (fieldMetadata.ReadOnlyModes & ReadOnlyModes.Hardly) == ReadOnlyModes.Hardly)
+            if (RedString.Empty(fieldMetadata.FieldLabel) || fieldMetadata.RedFieldType == ERedFieldType.PrimaryKey || fieldMetadata.RedFieldType == ERedFieldType.ForeignKey || fieldMetadata.RedFieldType == ERedFieldType.BLOB || (fieldMetadata.ReadOnlyModes & EDataAccessMode.All) == EDataAccessMode.All)
             {
                 return false;
             }

@@ -1,5 +1,4 @@
 using System;
-using FreeImageAPI;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
@@ -9,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraReports.UserDesigner;
 
 using Alvavik.SystemFramework;
@@ -20,23 +18,9 @@ using Alvavik.BusinessHybrid.Security;
 using Alvavik.FoxProInteroperability;
 
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Forms.Procedures;
-using Alvavik.WinUIHybrid.Forms.MaintenanceForms;
-using Alvavik.WinUIHybrid.Forms.Browse;
-using Alvavik.WinUIHybrid.Forms.Reports;
-using Alvavik.WinUIHybrid.Forms.UserDefined;
-using Alvavik.WinUIHybrid.Filtering;
-using Alvavik.WinUIHybrid.Functions;
-using Alvavik.WinUIHybrid.Formsets;
-using Alvavik.WinUIHybrid.Commands;
-using Alvavik.WinUIHybrid.Database;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Actions;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Actions.WindowsActions;
-using Alvavik.WinUIHybrid.Actions.SubMenuActions;
-using Alvavik.WinUIHybrid.ControlFactory;
 using Alvavik.WinUIHybrid.UpgradeTools;
 
 using SystemColors = System.Drawing.SystemColors;

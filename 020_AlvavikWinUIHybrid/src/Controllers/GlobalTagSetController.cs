@@ -4,23 +4,17 @@ using System.Text;
 using System.Windows.Forms;
 
 using Alvavik.WinUIControls;
-using Alvavik.WinUIControls.Controllers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
 
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.TypeConverters;
-using Alvavik.SystemFramework.Controllers;
 
 using Alvavik.WinUIHybrid.Configuration;
-using Alvavik.WinUIHybrid.Language;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataAccess;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Tags;
 
-using AlvavikMacro;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -33,7 +27,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraPrinting;
 
-using WinUI.ComponentsVB;
 
 using AMS.Profile;
 

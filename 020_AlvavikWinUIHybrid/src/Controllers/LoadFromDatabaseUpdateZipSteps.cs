@@ -1,22 +1,12 @@
 using System.Windows.Forms;
-using AMS.Common;
 using AMS.Profile;
 using DevExpress.XtraReports.UI;
-using FreeImageAPI;
-using MagicLibrary;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Caches;
-using Alvavik.BusinessHybrid.DataConversion;
-using Alvavik.BusinessHybrid.Trackers;
-using Alvavik.Common;
 using Alvavik.WinUIHybrid.AssociatedRecords;
 using Alvavik.WinUIHybrid.ProficioReportWriter;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUI.VB;
-using CommonFilters=Alvavik.BusinessHybrid.CommonFilters;
-using Config=Alvavik.Common.Config;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

@@ -16,7 +16,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Lexicon;
-using Alvavik.BusinessHybrid.Serials;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

@@ -12,22 +12,16 @@ using AMS.Profile;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.Database;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.Managers;
-using Alvavik.BusinessHybrid.Maps;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Archeology;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.Modules.ArchivesModule;
-using Alvavik.WinUIHybrid.UserControls;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

@@ -380,7 +380,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 							// The justGetCounts test also keeps entitiesInfo from being used while
 							// it is still null in count mode.
 							if (this.EntityValueInfoHashtable != null && this.EntityValueInfoHashtable.Count > 0 && !justGetCounts)
-							{ entitiesInfo.ApplyValues(this.EntityValueInfoHashtable, false, this.dataDirectoryInfo); }
+							{ entitiesInfo.ApplyValues(this.EntityValueInfoHashtable, false); }
 							updateCount++;
 							if (!justGetCounts)
 							{

@@ -7,7 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataSecurity;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.WinUIHybrid.ApplicationFramework;

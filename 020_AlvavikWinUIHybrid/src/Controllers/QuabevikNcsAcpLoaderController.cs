@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Collections;
@@ -14,7 +15,6 @@ using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Administration.Users;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.ACP;
 using Alvavik.BusinessHybrid.DataTools;

@@ -24,23 +24,9 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {
-    public class RestoreDataController : DataManagementControllerBase
+    // Piece of RestoreDataController: its state and properties are declared in RestoreDataController.cs.
+    public partial class RestoreDataController : DataManagementControllerBase
     {
-        public DataDirectoryInfo DestinationDirectory { get; set; }
-
-        private Version zipFileVersion = null;
-        private bool zipFileHasImages = false;
-        public bool ZipFileHasImages
-        {
-            get
-            {
-                return zipFileHasImages;
-            }
-        }
-
-        private String updaterVersionText = null;
-        private int updaterBuild = 0;
-        private int updaterSubBuild = 0;
 
         //.    Get the metadata for use in backup's zip file
         public void ExtractMetadata()

@@ -17,6 +17,7 @@ using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.UpgradeTools;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.BusinessHybrid.Security;
+using Language = Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

@@ -12,8 +12,6 @@ using System.Management;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using WinUI.ComponentsVB.Controllers;
-using WinUI.ComponentsVB.Helpers;
 
 using ICSharpCode.SharpZipLib.Zip;
 
@@ -25,6 +23,7 @@ using Alvavik.SystemFramework;
 
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
+using DataTools = Alvavik.BusinessHybrid.DataTools;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

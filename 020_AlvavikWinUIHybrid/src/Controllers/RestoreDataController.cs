@@ -9,6 +9,7 @@ using Alvavik.WinUIHybrid.ApplicationFramework;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using Language = Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.Controllers
 {

@@ -4,7 +4,11 @@ using System.Threading;
 using NetSpell.SpellChecker;
 
 using Alvavik.BusinessHybrid;
+using Language = Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Entities;
+using Alvavik.BusinessHybrid.Interfaces;
+using Alvavik.CommonHybrid;
+using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
 using Microsoft.ApplicationBlocks.ExceptionManagement;

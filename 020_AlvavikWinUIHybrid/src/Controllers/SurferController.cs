@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Data;
 using Alvavik.WinUIHybrid;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;

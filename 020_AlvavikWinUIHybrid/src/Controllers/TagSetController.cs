@@ -43,7 +43,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 		/// </summary>
 		public bool OpenTagSet(string User, string tagName)
 		{
-			this.StartProgress(this.OpeningTagRecordsString);
+			this.StartProgress(OpeningTagRecordsString);
 
 			TagSets tagSets = new TagSets();
 			tagSets.ConnectionString = dataDirectoryInfo.ConnectionStrings[entities.MasterEntity.MappingName];
@@ -54,7 +54,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 		public bool OpenTagSet(int recordId)
 		{
-			this.StartProgress(this.OpeningTagRecordsString);
+			this.StartProgress(OpeningTagRecordsString);
 
 			TagSets tagSets = new TagSets();
 			tagSets.ConnectionString = dataDirectoryInfo.ConnectionStrings[entities.MasterEntity.MappingName];
@@ -86,7 +86,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// while the user is choosing.
 			if (_selectSet.KeySelected != -1)
 			{
-				this.StartProgress(this.OpeningTagRecordsString);
+				this.StartProgress(OpeningTagRecordsString);
 
 				TagSets tagSets = new TagSets();
 				tagSets.ConnectionString = dataDirectoryInfo.ConnectionStrings[entities.MasterEntity.MappingName];
@@ -141,7 +141,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			// The deletion is saved right away under the current identity's name.
 			if (this.isActive && entities.EntityForLoading is ITagKey)
 			{
-				this.StartProgress(this.RemovingTagRecordsString);		
+				this.StartProgress(RemovingTagRecordsString);		
 				this.currentTagSet.DeleteRecordsInRecordSet(items, (ITagKey)entities.EntityForLoading);
 				this.currentTagSet.Save(RedSecurity.CurrentIdentity.Name);
 				this.FinishProgress();

@@ -5,7 +5,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Control;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Interfaces;
 

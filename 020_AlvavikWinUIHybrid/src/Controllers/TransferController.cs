@@ -257,7 +257,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 		int GetRecordCount(ArrayList selectedItems, ArrayList allVisibleItems, IFormTransfer form)
 		{
-			if (form.SourceSelection == TransferSourceSelection.SelectedRecords)
+			if (form.SourceSelection == SourceSelection.SelectedItems)
 			{
 				return selectedItems.Count;
 			}
@@ -271,7 +271,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 		{
 			string itemString;
 
-			if (form.SourceSelection == TransferSourceSelection.SelectedRecords)
+			if (form.SourceSelection == SourceSelection.SelectedItems)
 			{
 				string recordSuffix = selectedItems.Count == 1 ? "" : "s";
 
@@ -354,7 +354,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 					this.formProgress = new FormProgressWithCancel(this.progressInfo);
 					
 					ArrayList sourceItems = allVisibleItems;
-					if (form.SourceSelection == TransferSourceSelection.SelectedRecords)
+					if (form.SourceSelection == SourceSelection.SelectedItems)
 					{
 						sourceItems = selectedItems;
 					}
@@ -546,17 +546,17 @@ namespace Alvavik.WinUIHybrid.Controllers
 									{
 										if (destinationTable != entities.MasterEntityTableName)
 										{
-											EntitiesInfo sourceEntity = EntitiesInfoFactory.CreateEntitiesInfo(entities.MasterEntityTableName);
-											sourceEntity.ConnectionString = dataDirectoryInfo.ConnectionStrings[entities.MasterEntityTableName];
-											sourceEntity.LoadByPrimaryKey(row[sourceEntity.PrimaryKeyColumn]);
+											EntitiesInfo sourceTableEntity = EntitiesInfoFactory.CreateEntitiesInfo(entities.MasterEntityTableName);
+											sourceTableEntity.ConnectionString = dataDirectoryInfo.ConnectionStrings[entities.MasterEntityTableName];
+											sourceTableEntity.LoadByPrimaryKey(row[sourceTableEntity.PrimaryKeyColumn]);
 											
 											
-											EntitiesInfo destinationEntity = EntitiesInfoFactory.CreateEntitiesInfo(destinationTable);
-											destinationEntity.ConnectionString = destinationDirectory.ConnectionStrings[this.destinationTable];
+											EntitiesInfo destinationTableEntity = EntitiesInfoFactory.CreateEntitiesInfo(destinationTable);
+											destinationTableEntity.ConnectionString = destinationDirectory.ConnectionStrings[this.destinationTable];
 											
-											destinationEntity.LoadByReadablePrimaryKey(readableKey);
+											destinationTableEntity.LoadByReadablePrimaryKey(readableKey);
 											
-											DataRow destinationRow = destinationEntity.MasterEntity.GetCurrentDataRow();
+											DataRow destinationRow = destinationTableEntity.MasterEntity.GetCurrentDataRow();
 											
 											DataTable lookupXRefTable = new DataTable();
 											
@@ -578,7 +578,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 																							
 												if (sourceTable.ToLower() == entities.MasterEntityTableName.ToLower())
 												{
-													destinationRow[destinationField] = sourceEntity.MasterEntity.DefaultView[0][sourceField];
+													destinationRow[destinationField] = sourceTableEntity.MasterEntity.DefaultView[0][sourceField];
 												}
 												else
 												{
@@ -586,14 +586,14 @@ namespace Alvavik.WinUIHybrid.Controllers
 													// "table;localKeyColumn;remoteKeyColumn". Element
 													// [1] names the column in the source record whose
 													// value is used to look up the related row.
-													string keyValue = sourceEntity.MasterEntity.DefaultView[0][lookupXRefRow["SourceTable"].ToString().Split(';')[1]].ToString();
+													string keyValue = sourceTableEntity.MasterEntity.DefaultView[0][lookupXRefRow["SourceTable"].ToString().Split(';')[1]].ToString();
 													destinationRow[destinationField] = GetRelatedData(lookupXRefRow["SourceTable"].ToString(), keyValue, sourceField, dataDirectoryInfo);
 												}
 											}
 
-											destinationEntity.Save(destinationDirectory, RedSecurity.CurrentUser.UserName, true, true);									
-											AddEntityImages(sourceEntity, destinationEntity, sourceFullImageFolderPath, true);
-											AddMedia(sourceEntity, destinationEntity, dataDirectoryInfo, destinationDirectory, sourceFullImageFolderPath, true);
+											destinationTableEntity.Save(destinationDirectory, RedSecurity.CurrentUser.UserName, true, true);									
+											AddEntityImages(sourceTableEntity, destinationTableEntity, sourceFullImageFolderPath, true);
+											AddMedia(sourceTableEntity, destinationTableEntity, dataDirectoryInfo, destinationDirectory, sourceFullImageFolderPath, true);
 											updatedDuplicateCount++;
 										}
 										else
@@ -1059,7 +1059,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 					// Each source row is loaded as a new destination row with its "id" set to -1.
 					// It is then pointed at the destination table and record, so it does not keep
 					// the source record's link.
-					DataRow destinationRow = destinationMedia.DefaultView.Table.LoadDataRow(sourceMedia.CreateDataLoadObject(destinationMedia.DefaultView.Table, "id", -1, out parentRowIndex), false);
+					DataRow destinationRow = destinationMedia.DefaultView.Table.LoadDataRow(sourceMedia.CreateDataLoadObject(destinationMedia.DefaultView.Table, "id", -1, ref parentRowIndex), false);
 							
 					destinationRow["relatedTable"] = destinationEntity.MasterEntityTableName;
 					destinationRow["record_id"] = destinationEntity.PrimaryKeyValue;
@@ -1117,7 +1117,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 
 					do
 					{
-						DataRow destinationRow = destinationImagingData.DefaultView.Table.LoadDataRow(sourceImagingData.CreateDataLoadObject(destinationImagingData.DefaultView.Table, "image_id", -1, out parentRowIndex), false);
+						DataRow destinationRow = destinationImagingData.DefaultView.Table.LoadDataRow(sourceImagingData.CreateDataLoadObject(destinationImagingData.DefaultView.Table, "image_id", -1, ref parentRowIndex), false);
 							
 						// The image_key is taken from the destination record's image link column,
 						// so the copied images attach to the destination record and not to the
@@ -1259,7 +1259,7 @@ namespace Alvavik.WinUIHybrid.Controllers
 			{
 				if (SureToTransfer(selectedItems, allVisibleItems, form))
 				{
-					if (form.SourceSelection == TransferSourceSelection.SelectedRecords)
+					if (form.SourceSelection == SourceSelection.SelectedItems)
 					{
 						TransferItemsToDifferentModule(selectedItems, destinationTableName, triggers, form.DuplicateRecordAction);
 					}

@@ -1,5 +1,4 @@
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Data;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
 using Alvavik.BusinessHybrid.Security;

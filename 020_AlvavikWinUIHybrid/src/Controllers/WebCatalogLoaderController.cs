@@ -10,12 +10,12 @@ using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Collections;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Sweep;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.BusinessHybrid.Interfaces;
+using DataTools = Alvavik.BusinessHybrid.DataTools;
 
 
 namespace Alvavik.WinUIHybrid.Controllers

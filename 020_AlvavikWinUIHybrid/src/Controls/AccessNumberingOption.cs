@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
 using AMS.Profile;
-using WinUI.Components;
-using WinUI.Forms;
 
 using Alvavik.WinUIHybrid;
 using Alvavik.BusinessHybrid;
@@ -43,7 +41,7 @@ namespace Alvavik.WinUIHybrid.Controls
 			
 			// The link to the regeneration tool is shown only to users with global create or
 			// modify rights.
-			LocalSecurityContext ctx = RedSecurity.CurrentPrincipal;
+			RedPrincipal ctx = RedSecurity.CurrentPrincipal;
 			if(ctx.HasRights("Global", ESecurityRights.RightsToCreateOrModifyGlobal, null))
 				linkLabel1.Visible = true;
 		}

@@ -7,19 +7,12 @@ using System.ComponentModel;
 using MyGeneration.dOOdads;
 
 using Alvavik.SystemFramework;
-using WinUI.ComponentsVB.Errors;
-using WinUI.ComponentsVB.FormPoJo;
-using WinUI.ComponentsVB;
-using CheckForErrors = WinUI.ComponentsVB.Errors.CheckForErrors;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybridDataDictionary;
 using Alvavik.BusinessHybrid;
 using Archives = Alvavik.BusinessHybrid.Archives;
-using Alvavik.CommonHybrid.QueryBasedServices.UserRight;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.RedDataBindingContext;
 
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using AMS.UI;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
@@ -11,9 +10,7 @@ using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.BusinessHybrid;
 using DevExpress.XtraReports.UI;
-using Alvavik.CommonHybrid.Outlook;
 
-using Alvavik.BusinessHybrid.MacrosHybrid.MacroDataSourceTableAdapters;
 
 namespace Alvavik.WinUIHybrid.Controls {
 	/// <summary>

@@ -25,10 +25,10 @@ namespace Alvavik.WinUIHybrid.Controls
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.Flag2 = new WinUIHybrid.RedControlHolder();
-            this.Flag1 = new WinUIHybrid.RedControlHolder();
-            this.SizeField = new WinUIHybrid.RedControlHolder();
-            this.Grid = new WinUIHybrid.RedControlHolder();
+            this.Flag2 = new WinUIHybrid.Controls.RedControlHolder();
+            this.Flag1 = new WinUIHybrid.Controls.RedControlHolder();
+            this.SizeField = new WinUIHybrid.Controls.RedControlHolder();
+            this.Grid = new WinUIHybrid.Controls.RedControlHolder();
             this.SuspendLayout();
             // 
             // label1
@@ -146,10 +146,10 @@ namespace Alvavik.WinUIHybrid.Controls
 
         #endregion
 		private System.Windows.Forms.Label label1;
-        private WinUIHybrid.RedControlHolder Grid;
-        private WinUIHybrid.RedControlHolder SizeField;
-        private WinUIHybrid.RedControlHolder Flag1;
-        private WinUIHybrid.RedControlHolder Flag2;
+        private WinUIHybrid.Controls.RedControlHolder Grid;
+        private WinUIHybrid.Controls.RedControlHolder SizeField;
+        private WinUIHybrid.Controls.RedControlHolder Flag1;
+        private WinUIHybrid.Controls.RedControlHolder Flag2;
 
     }
 }

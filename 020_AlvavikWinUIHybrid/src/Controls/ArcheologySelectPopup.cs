@@ -13,8 +13,6 @@ using Alvavik.WinUIHybrid.Handlers;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors;
-using AMS.UI;
-using Alvavik.WinUIHybrid.Controls.TreeTableControl;
 
 namespace Alvavik.WinUIHybrid.Controls {
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Alvavik.BusinessHybrid.Archeology;
-using Alvavik.BusinessHybrid.CommonArea.Sample.DataDirectoryPool;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Handlers;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.ProgressForms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;

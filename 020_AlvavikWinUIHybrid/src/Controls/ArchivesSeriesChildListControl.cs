@@ -7,12 +7,9 @@ using DevExpress.XtraEditors.Repository;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataManipulations;
-using Alvavik.BusinessHybrid.Serial;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.Designs;
 using Alvavik.CommonHybrid;
 using RedString=Alvavik.SystemFramework.RedString;
 

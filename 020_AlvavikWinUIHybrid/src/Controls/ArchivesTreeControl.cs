@@ -14,11 +14,11 @@ using AMS.Profile;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
+using Archives = Alvavik.BusinessHybrid.Archives;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.UserControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Configuration = AMS.Profile.Xml;
 

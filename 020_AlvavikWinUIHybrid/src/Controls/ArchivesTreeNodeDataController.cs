@@ -2,8 +2,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
-using Alvavik.WinUIHybrid.Controls.TreeTableControl;
-using Alvavik.BusinessHybrid.Archives.ArchivesHierDataSetTableAdapters;
 
 namespace Alvavik.WinUIHybrid.Controls {
 	/// <summary>

@@ -20,13 +20,13 @@ namespace Alvavik.WinUIHybrid.Controls
 		private RedControlHolder cat2;
 		private RedControlHolder cat3;
 		private RedControlHolder cat1;
-		private Alvavik.WinUIHybrid.RedLabelCaption redLabelCaption1;
-		private Alvavik.WinUIHybrid.RedControlHolder FullCatalogNumber;
+		private Alvavik.WinUIHybrid.Controls.RedLabelCaption redLabelCaption1;
+		private Alvavik.WinUIHybrid.Controls.RedControlHolder FullCatalogNumber;
 		private LinkLabel CatLinkLabel;
 		public bool isBound = false;
 		private MyGeneration.dOOdads.BusinessEntity entity;
 		private DataDirectoryInfo dataDirectoryInfo;
-		private Alvavik.WinUIHybrid.RedDataBinding redDataBinding1;
+		private Alvavik.WinUIHybrid.Controls.RedDataBinding redDataBinding1;
 		private bool useSplitNumber;
 		private string accessCalcMethod;
 		private bool useAutoNumbering;
@@ -57,11 +57,11 @@ namespace Alvavik.WinUIHybrid.Controls
 		private void InitializeComponent()
 		{
 			this.CatLinkLabel = new System.Windows.Forms.LinkLabel();
-			this.cat2 = new Alvavik.WinUIHybrid.RedControlHolder();
-			this.cat3 = new Alvavik.WinUIHybrid.RedControlHolder();
-			this.cat1 = new Alvavik.WinUIHybrid.RedControlHolder();
-			this.redLabelCaption1 = new Alvavik.WinUIHybrid.RedLabelCaption();
-			this.FullCatalogNumber = new Alvavik.WinUIHybrid.RedControlHolder();
+			this.cat2 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+			this.cat3 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+			this.cat1 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+			this.redLabelCaption1 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+			this.FullCatalogNumber = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
 			this.SuspendLayout();
 			// 
 			// CatLinkLabel
@@ -371,7 +371,7 @@ namespace Alvavik.WinUIHybrid.Controls
 		}
 		#endregion
 
-		public void LoadUserControl(Alvavik.WinUIHybrid.RedDataBinding RedDataBinding, MyGeneration.dOOdads.BusinessEntity Entity, DataDirectoryInfo DataDirectoryInfo, EDataAccessMode DataAccessMode)
+		public void LoadUserControl(Alvavik.WinUIHybrid.Controls.RedDataBinding RedDataBinding, MyGeneration.dOOdads.BusinessEntity Entity, DataDirectoryInfo DataDirectoryInfo, EDataAccessMode DataAccessMode)
 		{
 			dataAccessMode = DataAccessMode;
 			// Only the modes listed here are editable; every other mode makes all four fields

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTabControl;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.BusinessHybrid;
@@ -134,10 +133,10 @@ namespace Alvavik.WinUIHybrid.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.redControlHolderCat_Nbr = new Alvavik.WinUIHybrid.Handlers.RedControlHolder();
-            this.redControlHolderCat1 = new Alvavik.WinUIHybrid.Handlers.RedControlHolder();
-            this.redControlHolderCat3 = new Alvavik.WinUIHybrid.Handlers.RedControlHolder();
-            this.redControlHolderCat2 = new Alvavik.WinUIHybrid.Handlers.RedControlHolder();
+            this.redControlHolderCat_Nbr = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redControlHolderCat1 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redControlHolderCat3 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redControlHolderCat2 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
             this.SuspendLayout();
             // 
             // redControlHolderCat_Nbr

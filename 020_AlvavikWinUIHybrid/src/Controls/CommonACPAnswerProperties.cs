@@ -8,7 +8,6 @@ using Alvavik.WinUIHybrid.Handlers;
 using MyGeneration.dOOdads;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Schemas;
 
 namespace Alvavik.WinUIHybrid.Controls
 {
@@ -37,27 +36,27 @@ namespace Alvavik.WinUIHybrid.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.redControlHolderFieldLabel = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption1 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder1 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption2 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder2 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption3 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder3 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption4 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder4 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption5 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder5 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption6 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder6 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redControlHolder7 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption8 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder8 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption9 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder9 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption7 = new Alvavik.WinUIHybrid.RedLabelCaption();
-            this.redControlHolder10 = new Alvavik.WinUIHybrid.RedControlHolder();
-            this.redLabelCaption10 = new Alvavik.WinUIHybrid.RedLabelCaption();
+            this.redControlHolderFieldLabel = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption1 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder1 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption2 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder2 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption3 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder3 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption4 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder4 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption5 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder5 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption6 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder6 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redControlHolder7 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption8 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder8 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption9 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder9 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption7 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
+            this.redControlHolder10 = new Alvavik.WinUIHybrid.Controls.RedControlHolder();
+            this.redLabelCaption10 = new Alvavik.WinUIHybrid.Controls.RedLabelCaption();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();

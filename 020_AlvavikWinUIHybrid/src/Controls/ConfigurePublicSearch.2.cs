@@ -2,14 +2,10 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
-using WinUI;
 using Alvavik.WinUIHybrid;
-using Alvavik.WinUIHybrid.Administration;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Services;
 using Alvavik.BusinessHybrid.Interfaces;
 using AMS.Profile;
-using AMS.Forms;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using System.Collections.Generic;
 

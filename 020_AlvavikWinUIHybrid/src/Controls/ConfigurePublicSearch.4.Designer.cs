@@ -10,7 +10,6 @@ using DevExpress.Printing.Core.Native;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.RedInternet;
 using Alvavik.SystemFramework;
-using DataElements;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

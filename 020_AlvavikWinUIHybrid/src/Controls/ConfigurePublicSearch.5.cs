@@ -3,9 +3,7 @@ namespace Alvavik.WinUIHybrid.Controls
 	using System;
 	using System.Collections;
 	using System.Windows.Forms;
-	using MagicLibrary;
 	using AMS.Profile;
-	using AMS.Controls;
 	using System.Data;
 	
 	using DevExpress.XtraEditors;
@@ -16,13 +14,6 @@ namespace Alvavik.WinUIHybrid.Controls
 	using DevExpress.XtraGrid.Views.Card;
 	using DevExpress.XtraGrid.Views.Layout;
 	
-	using WinUI;
-	using WinUI.Data.Editors;
-	using WinUI.Menus;
-	using WinUI.Controls;
-	using WinUI.WindowsForms;
-	using WinUI.Navigation;
-	using WinUI.Windows;
 	
 	using Alvavik.WinUIControls;
 	using Alvavik.WinUIHybrid.Forms;
@@ -31,7 +22,6 @@ namespace Alvavik.WinUIHybrid.Controls
 	
 	using Alvavik.BusinessHybrid.Entities;
 	using Microsoft.VisualBasic;
-	using DevExpress.XtraLayout.Utils;
 	
 	#region ConfigurePublicSearch
 	public partial class ConfigurePublicSearch : DevExpress.XtraEditors.XtraUserControl

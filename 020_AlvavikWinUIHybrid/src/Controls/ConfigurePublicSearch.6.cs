@@ -7,10 +7,8 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataHandling.Data;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.RedInternet;
-using Alvavik.BusinessHybrid.Searches;
 using Alvavik.WinUIHybrid.Forms;
 using EW = MyGeneration.dOOdads.WhereParameter;
 

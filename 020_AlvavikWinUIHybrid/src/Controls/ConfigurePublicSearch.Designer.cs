@@ -1,4 +1,3 @@
-using WinUI;
 using AMS.Profile;
 using System;
 using System.Drawing;
@@ -6,7 +5,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Collections.Generic;
 using MyGeneration;
-using Components;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Controllers;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

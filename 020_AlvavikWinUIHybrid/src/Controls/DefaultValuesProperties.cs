@@ -9,7 +9,6 @@ using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.FormatProviders;
 using Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.Controls

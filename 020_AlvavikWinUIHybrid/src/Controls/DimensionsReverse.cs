@@ -2,19 +2,16 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Alvavik.BusinessHybrid.Serial;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.MetricEnglishConversion;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.ExceptionHandling;
-using Alvavik.WinUIHybrid.Forms.Designs;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.BusinessHybrid.Entities;
 using MyGeneration.dOOdads;
-using ControlHolder=Alvavik.WinUIHybrid.Handlers.RedControlHolder;
+using ControlHolder=Alvavik.WinUIHybrid.Controls.RedControlHolder;
 using FieldMetadata = Alvavik.BusinessHybrid.FieldMetadata;
 
 

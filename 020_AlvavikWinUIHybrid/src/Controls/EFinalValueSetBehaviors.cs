@@ -12,6 +12,10 @@ namespace Alvavik.WinUIHybrid.Controls
         /// <summary>
         /// Indicates the popup should be left open after final values are set.
         /// </summary>
-        LeaveWindowOpen
+        LeaveWindowOpen,
+        /// <summary>
+        /// Indicates the popup should close and give the focus back to its owner window.
+        /// </summary>
+        CloseAndSetFocusOfParent
     }
 }

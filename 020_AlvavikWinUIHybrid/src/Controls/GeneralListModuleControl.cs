@@ -8,7 +8,6 @@ using Alvavik.WinUIHybrid.Forms;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.BusinessHybrid.Queries;
 
 
 namespace Alvavik.WinUIHybrid.Controls
@@ -19,7 +18,7 @@ namespace Alvavik.WinUIHybrid.Controls
 	/// </summary>
 	public class GeneralListModuleControl : ObjectsListUpdateControlBase
 	{
-		private System.ComponentModel.IContainer components; 
+		protected System.ComponentModel.IContainer components; 
         		
 		public GeneralListModuleControl()
 		{
@@ -198,7 +197,7 @@ namespace Alvavik.WinUIHybrid.Controls
         /// </summary>
         void RegisterUpdate(ModuleFormWithMenu form)
 		{
-			((TableModuleInfo) (ModuleInfo) form.ActiveModuleInfo).TableModule.DataUpdated += new TableModuleBase.DataUpdatedEventArgsDelegate(TableModule_DataUpdated);
+			((TableModuleInfo) form.ActiveModuleInfo).TableModule.DataUpdated += new TableModuleBase.DataUpdatedEventArgsDelegate(TableModule_DataUpdated);
 		}
 
 		void TableModule_DataUpdated(object sender, DataUpdatedEventArgs ev)

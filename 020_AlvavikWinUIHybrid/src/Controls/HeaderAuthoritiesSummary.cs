@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WinUI.ComponentsVB;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid;
 using DevExpress.XtraEditors;

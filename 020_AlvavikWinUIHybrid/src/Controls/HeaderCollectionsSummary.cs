@@ -7,17 +7,17 @@ namespace Alvavik.WinUIHybrid.Controls
 	/// <summary>
 	/// The title bar to describe views
 	/// </summary>
-	public class HeaderCollectionsSummary : Alvavik.WinUIHybrid.RedViewBase
+	public class HeaderCollectionsSummary : Alvavik.WinUIHybrid.Controls.RedViewBase
 	{
-		private  Alvavik.WinUIHybrid.RedLabelData redLabelDataCatNbr;
-		private  Alvavik.WinUIHybrid.RedLabelDate redLabelDate1;
-		private  Alvavik.WinUIHybrid.RedLabelData redLabelData1;
+		private  Alvavik.WinUIHybrid.Controls.RedLabelData redLabelDataCatNbr;
+		private  Alvavik.WinUIHybrid.Controls.RedLabelDate redLabelDate1;
+		private  Alvavik.WinUIHybrid.Controls.RedLabelData redLabelData1;
 		
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
-		private Alvavik.WinUIHybrid.RecordDeacRestStatusFlag recordDeacRestStatusFlag1;
+		private Alvavik.WinUIHybrid.Controls.RecordDeacRestStatusFlag recordDeacRestStatusFlag1;
 		
 		/// <summary>
 		/// Shows CAT_NAM, CAT_NBR and ADD_DTE from OBJECTS through redDataBinding1, left to right:
@@ -53,10 +53,10 @@ namespace Alvavik.WinUIHybrid.Controls
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.redLabelDataCatNbr = new Alvavik.WinUIHybrid.RedLabelData();
-			this.redLabelDate1 = new Alvavik.WinUIHybrid.RedLabelDate();
-			this.redLabelData1 = new Alvavik.WinUIHybrid.RedLabelData();
-			this.recordDeacRestStatusFlag1 = new Alvavik.WinUIHybrid.RecordDeacRestStatusFlag();
+			this.redLabelDataCatNbr = new Alvavik.WinUIHybrid.Controls.RedLabelData();
+			this.redLabelDate1 = new Alvavik.WinUIHybrid.Controls.RedLabelDate();
+			this.redLabelData1 = new Alvavik.WinUIHybrid.Controls.RedLabelData();
+			this.recordDeacRestStatusFlag1 = new Alvavik.WinUIHybrid.Controls.RecordDeacRestStatusFlag();
 			this.SuspendLayout();
 			// 
 			// redLabelDataCatNbr

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AMS.Profile;
-using AMS.Forms;
-using Alvavik.Business;
 using DevExpress.XtraReports.UI;
 
 namespace Alvavik.WinUIHybrid.Controls

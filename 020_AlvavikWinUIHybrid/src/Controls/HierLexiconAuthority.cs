@@ -12,9 +12,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Controls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using AlvavikDataModule;
-using Alvavik.WinUIHybrid.FormsHybrid;
-using Alvavik.WinUIHybrid.FormsHybrid.LexiconAuth;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.Handlers;
 

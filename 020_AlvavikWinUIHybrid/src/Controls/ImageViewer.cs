@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using Alvavik.WinUIHybrid.MainGlyphLists;
 using Microsoft.Win32;
 using DevExpress.XtraEditors;
 using Alvavik.WinUIHybrid;
@@ -11,7 +10,6 @@ using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.WinUIHybrid.Reports;
-using Alvavik.BusinessHybrid.Data;
 using Alvavik.WinUIHybrid.Interfaces;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
@@ -94,7 +92,7 @@ namespace Alvavik.WinUIHybrid.Controls
 		{
 			InitializeComponent();
             ControlSettingManagement.RegisterBarManager(barManager1);
-            barManager1.Images = Glyphs.SmallImages;
+            barManager1.Images = MainGlyphLists.Glyphs.SmallImages;
             
 			HideProgress();
 
@@ -154,7 +152,7 @@ namespace Alvavik.WinUIHybrid.Controls
                         // picture marker when the record has images, none when empty.
                         if (photoListView1.Items.Count > 0)
                         {
-                            ((DevExpress.XtraTab.XtraTabPage)this.Parent).Image = Glyphs.SmallImages.Images[36];
+                            ((DevExpress.XtraTab.XtraTabPage)this.Parent).Image = MainGlyphLists.Glyphs.SmallImages.Images[36];
                         }
                         else
                         {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Queries;
-using Alvavik.BusinessHybrid.Queries.BaseObjects;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Lexicon;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.ViewInfo;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

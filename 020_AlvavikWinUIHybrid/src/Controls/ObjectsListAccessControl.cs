@@ -14,7 +14,6 @@ using Alvavik.WinUIHybrid.Controls;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Generated;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.WinUIControls;

@@ -31,7 +31,6 @@ using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Interfaces;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
-using Alvavik.WinUIHybrid.Controls.Archives.BaseControls;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

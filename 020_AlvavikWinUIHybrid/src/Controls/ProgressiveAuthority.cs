@@ -12,6 +12,7 @@ using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
+using Alvavik.WinUIHybrid.Forms;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

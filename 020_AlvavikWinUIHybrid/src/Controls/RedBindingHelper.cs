@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using DevExpress.XtraEditors;
-using Alvavik.CommonHybrid.Persona;
 using Alvavik.BusinessHybrid.Interfaces;
 using MyGeneration.dOOdads;
 using Alvavik.SystemFramework;

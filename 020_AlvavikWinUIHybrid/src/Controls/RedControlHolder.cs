@@ -122,7 +122,7 @@ namespace Alvavik.WinUIHybrid.Controls
             get { return fieldMetadata; }
         }
         [Browsable(false)]
-        public Control MainControl
+        public BaseEdit MainControl
         {
             get 
             {

@@ -9,7 +9,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Exceptions;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.Forms;
@@ -1045,7 +1044,7 @@ namespace Alvavik.WinUIHybrid.Controls
 			{
 				ContractBetween();
 			}
-			if (SelectedFilterTypeMappingInfo.DisplayType==FilterTypeQueryDisplayType.None)
+			if (SelectedFilterTypeMappingInfo.DisplayType==FilterTypeDisplayType.NoSearchFields)
 			{
 				HideSearchField();
 			}

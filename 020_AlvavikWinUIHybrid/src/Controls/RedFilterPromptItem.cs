@@ -8,10 +8,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIControls;
-using Alvavik.BusinessHybrid.SystemOptions;
-using Alvavik.CommonHybrid.Reports;
-using Alvavik.CommonHybrid.Exceptions;
-using Alvavik.CommonHybrid.Shared;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

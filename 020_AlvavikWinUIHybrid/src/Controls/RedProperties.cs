@@ -16,8 +16,6 @@ using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.BusinessHybrid.Properties;
-using Alvavik.WinUIHybrid.DataSources;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

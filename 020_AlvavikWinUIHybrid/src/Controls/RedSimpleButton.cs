@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using Alvavik.Common.BusinessEntities;
 
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Alvavik.WinUIHybrid.WordSearch;
-using Alvavik.BusinessHybrid.Common;
 namespace Alvavik.WinUIHybrid.Controls
 {
 	/// <summary>

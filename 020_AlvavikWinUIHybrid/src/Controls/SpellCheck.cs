@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Collections;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.Controllers;

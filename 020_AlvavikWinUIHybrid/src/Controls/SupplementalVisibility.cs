@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using WinUI.ComponentsVB;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIControls;

@@ -8,10 +8,8 @@ namespace Alvavik.WinUIHybrid.Controls
 	using Alvavik.CommonHybrid;
 	using Alvavik.BusinessHybrid;
 	using Alvavik.BusinessHybrid.Entities ;
-	using Alvavik.BusinessHybrid.RedEntities;
 	using Alvavik.WinUIHybrid.Handlers;
 	using Alvavik.WinUIHybrid.ApplicationFramework;
-	using Alvavik.WinUIHybrid.SpecialtyButtons;
 
 	using DevExpress.XtraEditors;
 

@@ -15,7 +15,6 @@ namespace Alvavik.WinUIHybrid.Controls
 	using Alvavik.CommonHybrid;
 	using Alvavik.BusinessHybrid.Security;
 	using Alvavik.BusinessHybrid.Entities;
-	using Alvavik.BusinessHybrid.SQLServerImplementation;
 
 	#endregion
 

@@ -15,20 +15,11 @@ using MyGeneration.dOOdads;
 using AMS.Profile;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.CommonHybrid.Entities;
-using Alvavik.CommonHybrid.Entities.Query;
-using Alvavik.BusinessHybrid.Query;
-using Alvavik.BusinessHybrid.Common;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Dialogs;
 using DevExpress.XtraTreeList;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.BaseForms;
-using Alvavik.CommonHybrid.Can;
-using Alvavik.WinUIHybrid.BaseControls;
 
 namespace Alvavik.WinUIHybrid.Controls
 {

@@ -13,7 +13,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Interfaces;
 using Alvavik.WinUIHybrid.Interfaces;
 using MyGeneration.dOOdads;
 

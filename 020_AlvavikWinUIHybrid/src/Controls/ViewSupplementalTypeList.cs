@@ -13,20 +13,17 @@ namespace Alvavik.WinUIHybrid.Controls
     using Alvavik.BusinessHybrid;
     using Alvavik.BusinessHybrid.Security;
     using Alvavik.WinUIHybrid.Forms;
-    using Alvavik.WinUIHybrid.Forms.NavQueryCriteriaForms;
     using Alvavik.BusinessHybrid.Supplementals;
     using Alvavik.CommonHybrid;
 
     using DevExpress.XtraEditors;
     using DevExpress.XtraBars;
 
-    using Alvavik.BusinessHybrid.Globals;
     using Alvavik.SystemFramework;
 
     using Microsoft.ApplicationBlocks.ExceptionManagement;
     using Alvavik.WinUIHybrid.Modules;
     using Alvavik.WinUIHybrid.Controllers;
-    using Alvavik.BaseControls;
 
     /// <summary>
     /// Summary description for ViewSupplementalTypeList.

@@ -350,7 +350,7 @@ public virtual bool ValidatedAction(string FieldName, Control CurrentControl)
 			string abbrev = FormattedMemoTools.GetSubFieldValue(((RedControlHolder)CurrentControl).ControlHandler.ControlHandled.Text, 0);
 			// The lookup uses subfield 0 metadata for the current record type. A record type
 			// without location metadata for it would fail here.
-			string fieldtoUsePC = DataDirectoryInfo["objects"].FieldData["location"][type].Subfields[0].AuthorityTableKeyToUse;
+			string fieldtoUsePC = ((IPseudoFieldMetadata)DataDirectoryInfo["objects"].FieldData["location"][type].Subfields[0]).AuthorityTableKeyToUse;
 
 			LookupData look_pc = new LookupData();
 			look_pc.ConnectionString = DataDirectoryInfo.ConnectionString;

@@ -1,23 +1,13 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Alvavik.BusinessHybrid.BusinessLayer.BusinessObjects;
 using System.Drawing;
-using Alvavik.WinUIHybrid.GridViewProxy;
-using Alvavik.WinUIHybrid.DataRepositories;
 using System.ComponentModel;
-using Alvavik.WinUIHybrid.DataBindingProcessors;
-using AMS.Utilities;
-using Alvavik.BusinessHybrid.InformationExchange;
 using AMS.Profile;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using DevExpress.XtraEditors;
 using Alvavik.WinUIControls;
-using Alvavik.SystemFramework.InformationExchange;
 using DevExpress.XtraEditors.Repository;
-using Alvavik.WinUIHybrid.UIProcessors;
-using Alvavik.WinUIHybrid.ColumnDisplayDefinition;
-using AlvavikMacro;
 using Alvavik.WinUIHybrid.Interfaces;
 
 namespace Alvavik.WinUIHybrid.DataEntryPanels

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using AmsProfile;
 using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 

@@ -11,9 +11,9 @@ using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Language;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using MyGeneration.dOOdads;
+using Language = Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.DataEntryPanels
 {
@@ -21,7 +21,7 @@ namespace Alvavik.WinUIHybrid.DataEntryPanels
 	/// Site record screen: details on the first tab, then supplemental data, images, multimedia,
 	/// parents, a nested tab set of hierarchical children and related objects.
 	/// </summary>
-	public class ArcheologySiteDataEntryPanel : Alvavik.WinUIHybrid.ApplicationFramework.DataEntryPanelBase, ISupplementalsViewer, IImagesViewer, IMultimediaViewer
+	public class ArcheologySiteDataEntryPanel : Alvavik.WinUIHybrid.DataEntryPanels.DataEntryPanelBase, ISupplementalsViewer, IImagesViewer, IMultimediaViewer
 	{
         private DevExpress.XtraTab.XtraTabPage tabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;

@@ -156,7 +156,7 @@ namespace Alvavik.WinUIHybrid.DataEntryPanels
             base.Show(primaryKeyValue);
 
             // picks up parent titles.
-            archiveTrailControl1.SetCurrentArchiveNumber(new Archives.ArchiveNumbers(summaryViewPanel.ReadablePrimaryKeyArray));
+            archiveTrailControl1.SetCurrentArchiveNumber(new BusinessHybrid.Archives.ArchiveNumbers(summaryViewPanel.ReadablePrimaryKeyArray));
             // The parent titles strip is hidden for the Aspace customization. Its titles are only
             // copied over when the strip is visible.
             archivesParentTitles1.Visible = (Customization.Instance.CustomizationType != CustomizationType.Aspace);

@@ -12,20 +12,13 @@ using Alvavik.WinUIHybrid.AssociatedRecords;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Metadata;
-using Alvavik.BusinessHybrid.SearchOptions;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Controls.Find;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using SystemTypeConstants=Alvavik.CommonHybrid.SystemTypeConstants;
 using System.IO;
-using Alvavik.WinUIHybrid.Controls.DocumentHandling;
-using Alvavik.WinUIHybrid.DataEntryPanels.DocumentHandling;
-using Alvavik.WinUIHybrid.Interfaces.DocumentHandling;
 #endregion
 namespace Alvavik.WinUIHybrid.DataEntryPanels
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Controls;
-using Alvavik.WinUIControls.CommonUI;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Interfaces;

@@ -35,7 +35,7 @@ namespace Alvavik.WinUIHybrid.DataEntryPanels
                 // Accepts either summary view type; any other panel type makes the second cast
                 // throw InvalidCastException.
                 return this.SummaryViewPanel is SummaryViewConservationBase ?
-                    (SummaryViewConservationBase)this.SummaryViewPanel :
+                    (IRedDataBindingView)(SummaryViewConservationBase)this.SummaryViewPanel :
                     (SummaryViewViewDesigner)this.SummaryViewPanel;
             }
         }

@@ -17,17 +17,11 @@ using  Alvavik.BusinessHybrid.Archeology;
 using  Alvavik.BusinessHybrid.Entities;
 using  Alvavik.CommonHybrid;
 using  Alvavik.WinUIHybrid.ApplicationFramework;
-using  Alvavik.WinUIHybrid.Controller;
 using  Alvavik.WinUIHybrid.Controllers;
 using  Alvavik.WinUIHybrid.Controls;
-using  Alvavik.WinUIHybrid.Exceptions;
 using  Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Views;
 
-using DateTimeInputControl = Alvavik.WinUIHybrid.Controls.DateTimeInputControl;
 using EventHandler = System.EventHandler;
-using Label = Alvavik.WinUIHybrid.Controls.Label;
-using TextBox = Alvavik.WinUIHybrid.Controls.TextBox;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.AppTools;
 using Alvavik.WinUIHybrid.Controls;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.DataInterface;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 

@@ -1,19 +1,13 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Alvavik.WinUIHybrid.Framework;
 using DevExpress.XtraEditors.Repository;
-using Alvavik.WinUIHybrid.Components;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraEditors;
 using Alvavik.WinUIHybrid.Properties;
-using Alvavik.Business.Entities;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.QueryModel;
 using DevExpress.XtraEditors.Controls;
-using Alvavik.WinUIHybrid.UI;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 
 namespace Alvavik.WinUIHybrid.DataEntryPanels
 {

@@ -11,8 +11,6 @@ using System.Xml.XPath;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Resources;
 using System.Drawing;
-using WinUI.Windows;
-using Alvavik.BusinessHybrid.WebServices;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIHybrid.ApplicationFramework;

@@ -5,14 +5,12 @@ using System.Windows.Forms;
 
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using WinUI.ComponentsVB;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.FoxProInteroperability;
 using DevExpress.XtraReports.UI;
 
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIControls;
-using MagicLocal;
 
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;

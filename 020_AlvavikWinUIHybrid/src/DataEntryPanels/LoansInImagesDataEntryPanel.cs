@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraTreeList;
 
 using MyGeneration.dOOdads;

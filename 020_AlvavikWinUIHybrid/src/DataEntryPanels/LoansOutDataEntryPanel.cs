@@ -13,7 +13,6 @@ using AMS.Profile;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIHybrid.Facilities;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;

@@ -6,8 +6,6 @@ using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Language;
-using Alvavik.WinUIHybrid.AppTools;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;

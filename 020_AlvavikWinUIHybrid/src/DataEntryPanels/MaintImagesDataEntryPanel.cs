@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTab;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Search;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.Controls;

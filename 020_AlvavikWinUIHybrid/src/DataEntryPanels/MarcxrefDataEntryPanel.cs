@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Transaction;
 
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Interfaces;

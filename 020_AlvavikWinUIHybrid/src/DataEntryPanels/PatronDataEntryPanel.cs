@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.BusinessHybrid.BusinessLayerOperations;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIHybrid.Forms;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.BusinessHybrid.Search;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using MyGeneration.dOOdads;

@@ -5,16 +5,13 @@ using System.Resources;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid._Entities;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.BusinessHybrid.LogicLibrary;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.CommonHybrid.Security;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using Alvavik.WinUIControls.Forms;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;

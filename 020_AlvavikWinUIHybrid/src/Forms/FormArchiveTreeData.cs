@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
-using MagicLibrary;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.BusinessHybrid.Interfaces;

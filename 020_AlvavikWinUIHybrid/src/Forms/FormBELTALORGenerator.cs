@@ -9,11 +9,9 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.BELTALOR;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.BusinessHybrid.Configuration;
 using AMS.Profile;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Reports;
-using Alvavik.BusinessHybrid.Generated;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.WinUIHybrid.Forms {

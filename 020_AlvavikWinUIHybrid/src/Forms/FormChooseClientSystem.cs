@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Alvavik.Common;
-using Alvavik.WinUILibrary;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid;
 using Alvavik.BusinessHybrid;

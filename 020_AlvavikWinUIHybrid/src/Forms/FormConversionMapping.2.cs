@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Alvavik.Common;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.FoxProInteroperability;
@@ -434,11 +433,6 @@ namespace Alvavik.WinUIHybrid.Forms
 				QuickForms.NormalMessage("Error in GetEmptyCount: " + Environment.NewLine + ex.Message);
 			}
 			return -1;
-		}
-
-		private static string QuoteIdentifier(string name)
-		{
-			return "[" + name.Replace("]", "]]") + "]";
 		}
 
 		private int GetFieldSize(string tableName, string fieldName, string dataType)

@@ -12,7 +12,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Downloads;
 using Alvavik.WinUIHybrid.UpgradeTools;
 using Alvavik.BusinessHybrid.Lexicon;
 using System.IO;

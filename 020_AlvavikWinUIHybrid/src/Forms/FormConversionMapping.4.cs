@@ -9,11 +9,8 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Lexicon;
-using Alvavik.BusinessHybrid.Services;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIHybrid.Gateway;
-using Alvavik.WinUIHybrid.Utilities;
 using Alvavik.BusinessHybrid.Supplementals;
 
 namespace Alvavik.WinUIHybrid.Forms

@@ -9,12 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using Alvavik.WinUIControls;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Requests;
-using Alvavik.BusinessHybrid.Parameter;
-using Alvavik.BusinessHybrid.Measurement;
 using DevExpress.XtraEditors.Controls;
-using Alvavik.BusinessHybrid.CDC;
-using Alvavik.BusinessHybrid.Provenance;
 using Alvavik.BusinessHybrid.Entities;
 namespace Alvavik.WinUIHybrid.Forms
 {

@@ -12,7 +12,6 @@ using Alvavik.FoxProInteroperability;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.UserControls;
 
 
 namespace Alvavik.WinUIHybrid.Forms

@@ -16,8 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Forms;
-using Alvavik.BusinessHybrid.FileProcessing;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.SystemFramework;

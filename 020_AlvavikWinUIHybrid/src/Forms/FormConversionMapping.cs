@@ -7,16 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
-using Alvavik.General;
-using WinUI.Forms;
 using Alvavik.SystemFramework;
-using Alvavik.KIXBusiness;
-using Alvavik.WinUIHybrid.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Alvavik.BusinessHybrid.Entities;
-using AMS.WinUI;
-using Alvavik.BusinessHybrid.FoxPro;
-using AMS.Tools;
 using Alvavik.WinUIControls;
 using Alvavik.CommonHybrid;
 

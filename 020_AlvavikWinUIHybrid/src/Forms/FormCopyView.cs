@@ -8,9 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 
-using Alvavik.WinUIControls.Forms;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.MetaData;
+using static Alvavik.BusinessHybrid.MetaData;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.ViewDesigner;
 using Alvavik.SystemFramework;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Classes;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.BusinessHybrid;
 using System.Collections;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.BusinessHybrid.BusinessLayerProperties;
-using Alvavik.BusinessHybrid.BusinessLayerOperations;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

@@ -6,7 +6,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Extensions;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIControls;

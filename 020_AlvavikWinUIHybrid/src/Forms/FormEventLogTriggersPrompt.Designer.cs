@@ -15,10 +15,8 @@ using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Controls;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataClasses;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.DataClasses;
 using Alvavik.FoxProInteroperability;
 
 
@@ -114,7 +112,7 @@ namespace Alvavik.WinUIHybrid.Forms
 
         protected override void cancelForm()
         {
-            if (!WarnOnCancel || (DialogResult.Yes == this.QuickForms.Sure("Canceling will cancel the entire save operation.  Are you sure you want to cancel?")))
+            if (!WarnOnCancel || (DialogResult.Yes == QuickForms.Sure("Canceling will cancel the entire save operation.  Are you sure you want to cancel?")))
             {
                 base.cancelForm();
             }

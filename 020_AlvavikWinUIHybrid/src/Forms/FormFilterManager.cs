@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Alvavik.WinUIHybrid.PopUpMenus;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.BusinessHybrid.BusinessLayerProperties;
-using Alvavik.BusinessHybrid.BusinessLayerOperations;
 using DevExpress.XtraTreeList.Nodes;
 
 

@@ -10,9 +10,8 @@ using DevExpress.XtraTreeList.Columns;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.BusinessHybrid.BusinessEntities;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.MetaData;
+using static Alvavik.BusinessHybrid.MetaData;
 
 using AMS;
 

@@ -11,13 +11,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Alvavik.BusinessHybrid.Query;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Ribbon;
 using Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.Forms

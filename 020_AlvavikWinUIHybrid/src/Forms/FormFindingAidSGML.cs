@@ -6,24 +6,19 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Utils;
 using DevExpress;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Editors.Helpers;
 using DevExpress.XtraGrid.Columns;
 using Alvavik.WinUIHybrid;
 using System.IO;
 using AMS.Form;
 using AMS.Profile;
-using AlvavikMacro;
 using Alvavik.BusinessHybrid.SGML;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.Standards;
 using System.Diagnostics;
-using Alvavik.BusinessHybrid.Accruals.StorageDevice;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

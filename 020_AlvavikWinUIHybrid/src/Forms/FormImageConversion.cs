@@ -1210,39 +1210,39 @@ namespace Alvavik.WinUIHybrid.Forms
             // touched.
             if (this.textSourceDir.Text == String.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select a source directory");
+                QuickForms.NormalMessage("Please select a source directory");
                 return;
             }
             if (this.textFileMask.Text == string.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select a file selection mask");
+                QuickForms.NormalMessage("Please select a file selection mask");
                 return;
             }
             if (this.comboImageFormat.Text == string.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select an output image format");
+                QuickForms.NormalMessage("Please select an output image format");
                 return;
             }
             if (this.textTargetDir.Text == string.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select a target directory");
+                QuickForms.NormalMessage("Please select a target directory");
                 return;
             }
             // Directories are compared case-insensitively after trimming, so writing back into the
             // source folder is refused.
             if (this.textSourceDir.Text.ToLower().Trim() == this.textTargetDir.Text.ToLower().Trim())
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("The source and target directories must be different");
+                QuickForms.NormalMessage("The source and target directories must be different");
                 return;
             }
             if (!System.IO.Directory.Exists(this.textSourceDir.Text))
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("The source directory doesn't exist.");
+                QuickForms.NormalMessage("The source directory doesn't exist.");
                 return;
             }
             if (!System.IO.Directory.Exists(this.textTargetDir.Text))
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("The target directory doesn't exist.");
+                QuickForms.NormalMessage("The target directory doesn't exist.");
                 return;
             }
             // Only files directly in the source folder that match the mask are taken; subfolders
@@ -1250,7 +1250,7 @@ namespace Alvavik.WinUIHybrid.Forms
             string[] files = Directory.GetFiles(this.textSourceDir.Text, this.textFileMask.Text);
             if (files.Length == 0)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("No files match the file selection mask");
+                QuickForms.NormalMessage("No files match the file selection mask");
                 return;
             }
             memoResults.Text = "";
@@ -1273,7 +1273,7 @@ namespace Alvavik.WinUIHybrid.Forms
             // The summary is put in front of the per-file messages gathered during the run.
             this.memoResults.Text = "Converted " + this.ConvertedCount + " images" + Environment.NewLine + this.NotConvertedCount + " were not converted." 
                 + memoResults.Text;
-            Alvavik.WinUIHybrid.QuickForms.NormalMessage("Conversion completed" + Environment.NewLine + "Converted " + this.ConvertedCount + " images" + Environment.NewLine + this.NotConvertedCount + " were not converted.");
+            QuickForms.NormalMessage("Conversion completed" + Environment.NewLine + "Converted " + this.ConvertedCount + " images" + Environment.NewLine + this.NotConvertedCount + " were not converted.");
 
         }
         private bool ConvertPDF(string fileName)
@@ -1638,7 +1638,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 }
                 catch (Exception Ex)
                 {
-                    Alvavik.WinUIHybrid.QuickForms.NormalMessage("Unable to load the sample image: " + oFD.FileName + Environment.NewLine + Ex.Message);
+                    QuickForms.NormalMessage("Unable to load the sample image: " + oFD.FileName + Environment.NewLine + Ex.Message);
                 }
             }
         }
@@ -1761,7 +1761,7 @@ namespace Alvavik.WinUIHybrid.Forms
             index = gridView1.GetDataSourceRowIndex(index);
             if (index < SourceImageFiles.DefaultView.Count)
             {
-                if (Alvavik.WinUIHybrid.QuickForms.Sure("Are you sure you want to permanently remove the image: " + SourceImageFiles.DefaultView[index]["FileName"].ToString().Trim() + "?") == DialogResult.Yes)
+                if (QuickForms.Sure("Are you sure you want to permanently remove the image: " + SourceImageFiles.DefaultView[index]["FileName"].ToString().Trim() + "?") == DialogResult.Yes)
                 {
                     // Ticking the Remove box deletes the row after confirmation. Declining clears
                     // the tick.
@@ -1779,7 +1779,7 @@ namespace Alvavik.WinUIHybrid.Forms
         private void linkLabel7_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.addImagesToPDF();
-            Alvavik.WinUIHybrid.QuickForms.NormalMessage(this.SourceImageFiles.DefaultView.Count.ToString() + " image files added to PDF");
+            QuickForms.NormalMessage(this.SourceImageFiles.DefaultView.Count.ToString() + " image files added to PDF");
         }
 
         /// <summary>
@@ -1789,7 +1789,7 @@ namespace Alvavik.WinUIHybrid.Forms
         {
             if (this.SourceImageFiles.DefaultView.Count == 0)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select image files to add to a PDF");
+                QuickForms.NormalMessage("Please select image files to add to a PDF");
                 return;
             }
 
@@ -1802,7 +1802,7 @@ namespace Alvavik.WinUIHybrid.Forms
             }
             catch
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("The image: " + SourceImageFiles.DefaultView[0]["FileName"].ToString().Trim() + " is not a supported image file format");
+                QuickForms.NormalMessage("The image: " + SourceImageFiles.DefaultView[0]["FileName"].ToString().Trim() + " is not a supported image file format");
                 return;
             }
             System.Drawing.Imaging.ImageFormat myFormat = img.RawFormat;
@@ -1823,7 +1823,7 @@ namespace Alvavik.WinUIHybrid.Forms
                     { img = Image.FromFile(SourceImageFiles.DefaultView[i]["FileName"].ToString()); }
                     catch
                     {
-                        Alvavik.WinUIHybrid.QuickForms.NormalMessage("The image: " + SourceImageFiles.DefaultView[i]["FileName"].ToString().Trim() + " is not a supported image file format.  Unable to create PDF.");
+                        QuickForms.NormalMessage("The image: " + SourceImageFiles.DefaultView[i]["FileName"].ToString().Trim() + " is not a supported image file format.  Unable to create PDF.");
                         // An unreadable image stops the build. The links stay disabled, although
                         // pdfArray holds the pages added so far.
                         return;
@@ -1861,7 +1861,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 }
                 catch (Exception Ex)
                 {
-                    Alvavik.WinUIHybrid.QuickForms.NormalMessage("Unable to show the PDF file." + Environment.NewLine + "[" + Ex.Message + "]");
+                    QuickForms.NormalMessage("Unable to show the PDF file." + Environment.NewLine + "[" + Ex.Message + "]");
                 }
             }
         }
@@ -1887,7 +1887,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 if (File.Exists(od.FileName))
                 {
                     // An existing file is replaced only after the user confirms.
-                    if (Alvavik.WinUIHybrid.QuickForms.Sure("The file " + od.FileName.Trim() + " already exists.  Overwrite?") == DialogResult.Yes)
+                    if (QuickForms.Sure("The file " + od.FileName.Trim() + " already exists.  Overwrite?") == DialogResult.Yes)
                     {
                         File.Delete(od.FileName);
                     }
@@ -1932,7 +1932,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 }
                 catch (Exception ex)
                 {
-                    Alvavik.WinUIHybrid.QuickForms.NormalMessage("Unable to read image file..." + Environment.NewLine + ex.Message); 
+                    QuickForms.NormalMessage("Unable to read image file..." + Environment.NewLine + ex.Message); 
                 }
             }
         }
@@ -1949,22 +1949,22 @@ namespace Alvavik.WinUIHybrid.Forms
         {
             if (this.textBox2.Text == string.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select an output directory");
+                QuickForms.NormalMessage("Please select an output directory");
                 return;
             }
             if (!Directory.Exists(this.textBox2.Text))
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage(this.textBox2.Text + " does not exist.  Please select and output directory");
+                QuickForms.NormalMessage(this.textBox2.Text + " does not exist.  Please select and output directory");
                 return;
             }
             if (this.textBox1.Text == string.Empty)
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage("Please select a TIFF file");
+                QuickForms.NormalMessage("Please select a TIFF file");
                 return;
             }
             if (!File.Exists(this.textBox1.Text))
             {
-                Alvavik.WinUIHybrid.QuickForms.NormalMessage(this.textBox1.Text + " does not exist.  Please select a TIFF file");
+                QuickForms.NormalMessage(this.textBox1.Text + " does not exist.  Please select a TIFF file");
                 return;
             }
             ExtractImages();

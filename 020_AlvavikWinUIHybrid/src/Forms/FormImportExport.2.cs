@@ -3,13 +3,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Crownwood.Magic.Controls;
-using Crownwood.Magic.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository.SearchMemo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
@@ -24,8 +22,6 @@ using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.MainForms;
-using Alvavik.WinUIHybrid.Workflow;
 
 
 namespace Alvavik.WinUIHybrid.Forms

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraTreeList.Columns;
@@ -21,9 +20,7 @@ using ExceptionManager = Microsoft.ApplicationBlocks.ExceptionManagement.Excepti
 
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataManagers;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.FieldMetadataRules;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
@@ -32,7 +29,6 @@ using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.BusinessHybrid.Language;
-using AMS.Data;
 using System.Management;
 namespace Alvavik.WinUIHybrid.Forms
 {

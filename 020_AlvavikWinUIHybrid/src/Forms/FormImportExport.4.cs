@@ -5,13 +5,10 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Controllers;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.UserControls;
-using Alvavik.WinUIHybrid.ComboManagers;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Language;
 using MyGeneration.dOOdads;

@@ -11,9 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Components;
 using Alvavik.WinUIHybrid.Controllers;
 
 namespace Alvavik.WinUIHybrid.Forms

@@ -7,7 +7,6 @@ using System.IO;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.BusinessHybrid;
-using Alvavik.SystemFramework.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraEditors;
@@ -130,9 +129,9 @@ namespace Alvavik.WinUIHybrid.Forms
             }
             if (!succeedFtp)
             {
-                memoEditCheckForUpdatesResponse.Text = Language.Language.TranslateMessage("Unable to verify Itis Tables exist on FTP server."
+                memoEditCheckForUpdatesResponse.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Unable to verify Itis Tables exist on FTP server."
                                                                                           + Environment.NewLine + "Server may be down; try again later.");
-                if (resp.Length > 0) { memoEditCheckForUpdatesResponse.Text += Environment.NewLine + Language.Language.TranslateMessage("Error message returned") + ": "
+                if (resp.Length > 0) { memoEditCheckForUpdatesResponse.Text += Environment.NewLine + Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Error message returned") + ": "
                         + Environment.NewLine + resp; }
                 return succeedFtp;
             }
@@ -149,11 +148,11 @@ namespace Alvavik.WinUIHybrid.Forms
                     // The stored date comes from the last-write time of the local zip, and it is
                     // compared here with the FTP listing time.
                     if (stratDateTime < srcDate)
-                    { memoEditCheckForUpdatesResponse.Text = Language.Language.TranslateMessage("New ITIS tables available.") + Environment.NewLine + srcDate.ToLongDateString(); }
-                    else { memoEditCheckForUpdatesResponse.Text = Language.Language.TranslateMessage("No newer ITIS tables found."); }
+                    { memoEditCheckForUpdatesResponse.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("New ITIS tables available.") + Environment.NewLine + srcDate.ToLongDateString(); }
+                    else { memoEditCheckForUpdatesResponse.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("No newer ITIS tables found."); }
                 }
             }
-            else { memoEditCheckForUpdatesResponse.Text = Language.Language.TranslateMessage("New ITIS tables available - dated:") + Environment.NewLine + srcDate.ToLongDateString(); }
+            else { memoEditCheckForUpdatesResponse.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("New ITIS tables available - dated:") + Environment.NewLine + srcDate.ToLongDateString(); }
             return succeedFtp;
         }
 
@@ -225,7 +224,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 return;
             }
             this.Refresh();
-            memoEditInstallErrors.Text = Language.Language.TranslateMessage("Update beginning") + "...";
+            memoEditInstallErrors.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Update beginning") + "...";
             memoEditInstallErrors.Visible = true;
             memoEditInstallErrors.Refresh();
 
@@ -239,9 +238,9 @@ namespace Alvavik.WinUIHybrid.Forms
             // the package is refused.
             if ((itisFileInfo == null) || (!File.Exists(textEditItisZipped.Text)) || (itisFileInfo.Name != itisFileName))
             {
-                labelControlNeedFolder.Text = Language.Language.TranslateMessage("ITIS zip file not found. Please enter the path to the zipped ITIS file.");
+                labelControlNeedFolder.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("ITIS zip file not found. Please enter the path to the zipped ITIS file.");
                 labelControlNeedFolder.Visible = true;
-                memoEditInstallErrors.Text += Environment.NewLine + Language.Language.TranslateMessage("Update canceled.");
+                memoEditInstallErrors.Text += Environment.NewLine + Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Update canceled.");
                 memoEditInstallErrors.Refresh();
                 linkLabelUpdate.Text = linkUpdateText;
                 linkLabelUpdate.Refresh();
@@ -415,7 +414,7 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                     #region load kingdoms
                     kingdoms.LoadFromSqlNoExec("Truncate Table [kingdoms]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
                     kingdoms.LoadFromSqlNoExec(kingdomsStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(10, Language.Language.TranslateMessage("Kingdoms table loaded."));
+                    worker.ReportProgress(10, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Kingdoms table loaded."));
                     #endregion
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
@@ -424,7 +423,7 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                     #region load synonym_links
                     synonym_links.LoadFromSqlNoExec("Truncate Table [synonym_links]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
                     synonym_links.LoadFromSqlNoExec(synonym_linksStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(20, Language.Language.TranslateMessage("Synonym_links table loaded."));
+                    worker.ReportProgress(20, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Synonym_links table loaded."));
                     #endregion
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
@@ -433,7 +432,7 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                     #region load vernaculars
                     vernaculars.LoadFromSqlNoExec("Truncate Table [vernaculars]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
                     vernaculars.LoadFromSqlNoExec(vernacularsStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(30, Language.Language.TranslateMessage("Vernaculars table loaded."));
+                    worker.ReportProgress(30, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Vernaculars table loaded."));
                     #endregion
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
@@ -442,7 +441,7 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                     #region load taxon_authors_lkp
                     taxon_authors_lkp.LoadFromSqlNoExec("Truncate Table [taxon_authors_lkp]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
                     taxon_authors_lkp.LoadFromSqlNoExec(taxon_authors_lkpStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(40, Language.Language.TranslateMessage("Taxon_authors_lkp table loaded."));
+                    worker.ReportProgress(40, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Taxon_authors_lkp table loaded."));
                     #endregion
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
@@ -451,7 +450,7 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                     #region load taxon_unit_types
                     taxon_unit_types.LoadFromSqlNoExec("Truncate Table [taxon_unit_types]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
                     taxon_unit_types.LoadFromSqlNoExec(taxon_unit_typesStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(50, Language.Language.TranslateMessage("Taxon_unit_types table loaded."));
+                    worker.ReportProgress(50, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Taxon_unit_types table loaded."));
                     #endregion
                 }
                 #region load taxonomic_units
@@ -459,29 +458,29 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                 else
                 {
                     taxonomic_units.LoadFromSqlNoExec(TAXONOMIC_UNITS_DROP_INDEX, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(60, Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 1 of 6 finished."));
+                    worker.ReportProgress(60, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 1 of 6 finished."));
                     taxonomic_units.LoadFromSqlNoExec(DROP_COLUMN_FULLNAME, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(70, Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 2 of 6 finished."));
+                    worker.ReportProgress(70, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 2 of 6 finished."));
                     taxonomic_units.LoadFromSqlNoExec("Truncate Table [taxonomic_units]", (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutLong);
-                    worker.ReportProgress(80, Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 3 of 6 finished."));
-                    worker.ReportProgress(85, Language.Language.TranslateMessage("***Final 3 steps may take several minutes each."));
-                    worker.ReportProgress(86, Language.Language.TranslateMessage("Begin Loading Taxonomic_Units data"));
+                    worker.ReportProgress(80, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Loading Taxonomic_units table- Step 3 of 6 finished."));
+                    worker.ReportProgress(85, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("***Final 3 steps may take several minutes each."));
+                    worker.ReportProgress(86, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Begin Loading Taxonomic_Units data"));
                     // This is the largest file, so it runs with the very long timeout. A timeout
                     // throws, and the whole transaction is rolled back.
                     taxonomic_units.LoadFromSqlNoExec(taxonomic_unitsStatement, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutVeryLong);
-                    worker.ReportProgress(90, Language.Language.TranslateMessage("Taxonomic_Units data load complete- Step 4 of 6 finished. "));
+                    worker.ReportProgress(90, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Taxonomic_Units data load complete- Step 4 of 6 finished. "));
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
                 else
                 {
                     taxonomic_units.LoadFromSqlNoExec(FULLNAME_CREATION_TAXONOMIC_UNITS, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutVeryLong);
-                    worker.ReportProgress(95, Language.Language.TranslateMessage("Taxonomic_Units FullName Column Creation complete- Step 5 of 6 finished. "));
+                    worker.ReportProgress(95, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Taxonomic_Units FullName Column Creation complete- Step 5 of 6 finished. "));
                 }
                 if (worker.CancellationPending) { e.Cancel = true; }
                 else
                 {
                     taxonomic_units.LoadFromSqlNoExec(FULLNAME_INDEXING_TAXONOMIC_UNITS, (ListDictionary)null, CommandType.Text, SystemOptions.Instance.SqlCommandTimeoutVeryLong);
-                    worker.ReportProgress(98, Language.Language.TranslateMessage("Taxonomic_Units FullName Column Indexing complete- Step 6 of 6 finished. "));
+                    worker.ReportProgress(98, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Taxonomic_Units FullName Column Indexing complete- Step 6 of 6 finished. "));
                 }
                 #endregion
                 // Throwing turns a cancel into a rollback through the catch below instead of
@@ -505,13 +504,13 @@ DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON
                 TransactionMgr.ThreadTransactionMgrReset();
                 ExceptionManager.Publish(ex);
                 // Check if canceled by user. 
-                if (e.Cancel == true) { worker.ReportProgress(99, Language.Language.TranslateMessage("ITIS update canceled by user.")); }
-                worker.ReportProgress(100, (Language.Language.TranslateMessage("ITIS tables not loaded." + Environment.NewLine + "[" + ex.Message + "]")));
+                if (e.Cancel == true) { worker.ReportProgress(99, Alvavik.BusinessHybrid.Language.Language.TranslateMessage("ITIS update canceled by user.")); }
+                worker.ReportProgress(100, (Alvavik.BusinessHybrid.Language.Language.TranslateMessage("ITIS tables not loaded." + Environment.NewLine + "[" + ex.Message + "]")));
                 successfulLoad = false;
             }
             #endregion
 
-            if (successfulLoad) { worker.ReportProgress(100, (Language.Language.TranslateMessage("New ITIS tables have successfully loaded."))); }
+            if (successfulLoad) { worker.ReportProgress(100, (Alvavik.BusinessHybrid.Language.Language.TranslateMessage("New ITIS tables have successfully loaded."))); }
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -14,7 +14,6 @@ namespace Alvavik.WinUIHybrid.Forms
 	using Alvavik.WinUIHybrid.Controllers;
 	using Alvavik.WinUIHybrid.Controls;
 	using Alvavik.WinUIHybrid.Handlers;
-	using Alvavik.WinUIHybrid.Presentation;
 	using Alvavik.SystemFramework;
 	using Alvavik.BusinessHybrid.Security;
 	using Alvavik.BusinessHybrid.Lexicon;

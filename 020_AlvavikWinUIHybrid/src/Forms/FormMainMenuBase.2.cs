@@ -8,7 +8,6 @@ using DevExpress.XtraNavBar;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.FormFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Controls;

@@ -7,14 +7,9 @@ using DevExpress.XtraGrid.Views.Base;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraBars;
 using Alvavik.BusinessHybrid;
-using Alvavik.WinUIHybrid.ApplicationFramework.Constants;
-using Alvavik.WinUIHybrid.ApplicationFramework.Docking;
-using Alvavik.WinUIHybrid.ApplicationFramework.Docking.MondrianDocking;
 using AMS.Profile;
 using DevExpress.XtraEditors;
-using Alvavik.WinUIHybrid.ApplicationFramework.EventArgs;
 using System.Collections.Generic;
-using Alvavik.WinUIHybrid.ApplicationFramework.Interfaces;
 using Alvavik.WinUIHybrid.Controls;
 
 

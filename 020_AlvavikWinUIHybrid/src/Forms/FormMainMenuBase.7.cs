@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using Alvavik;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.Custom;
 using Alvavik.WinUI;
 using Alvavik.WinUIControls;
 namespace Alvavik.WinUIHybrid.Forms

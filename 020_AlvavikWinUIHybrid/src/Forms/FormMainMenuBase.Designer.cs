@@ -8,7 +8,6 @@ namespace Alvavik.WinUIHybrid.Forms
     using DevExpress.Data.Linq;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Docking;
-    using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
@@ -21,13 +20,11 @@ namespace Alvavik.WinUIHybrid.Forms
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
-    using DevExpress.XtraTreeList.StyleFormatConditions;
     
     public partial class FormMainMenuBase
     {
         #region Control Declarations
         
-        public static string RunningProcesses;
         
         #endregion
         

@@ -3,28 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraReports.Extensions;
-using DevExpress.XtraReports.Services;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.CommonHybrid.Zoom;
-using Alvavik.CommonHybrid.ApplicationFramework;
-using Alvavik.BusinessHybrid.Forms;
-using Alvavik.BusinessHybrid.Records;
-using Alvavik.BusinessHybrid.Tables;
-using Alvavik.BusinessHybrid.Class_Modules;
-using Alvavik.BusinessHybrid.Server;
-using Alvavik.BusinessHybrid.Secured;
-using Alvavik.WinUIHybrid.Resources.Properties;
-using Alvavik.WinUIHybrid.Forms.BackupRestore;
-using Alvavik.WinUIHybrid.Utilities;
 using AMS.Form;
 using Alvavik.BusinessHybrid;
 using DevExpress.XtraEditors.Controls;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Forms.Reports;
-using AMS.CodeLibrary;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

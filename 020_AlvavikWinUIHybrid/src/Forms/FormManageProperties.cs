@@ -20,7 +20,6 @@ using Alvavik.WinUIHybrid.Controls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Interfaces;
 
-using QuickForms = Alvavik.WinUIHybrid.SimpleHeaders.QuickForms;
 using Alvavik.WinUIHybrid.Interfaces;
 
 
@@ -28,7 +27,7 @@ using Alvavik.WinUIHybrid.Interfaces;
 
 namespace Alvavik.WinUIHybrid.Forms
 {
-    public class FormManageProperties : Alvavik.WinUIHybrid.SimpleHeaders.SimpleHeaderForm
+    public class FormManageProperties : SimpleHeaderForm
     {
         protected DataDirectoryInfo dataDirectoryInfo;
         protected EntitiesInfo entities;

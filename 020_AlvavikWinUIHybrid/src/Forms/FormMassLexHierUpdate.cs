@@ -15,7 +15,6 @@ using Alvavik.BusinessHybrid.Security;
 
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Reports;
-using Alvavik.WinUIHybrid.Procedures;
 
 
 
@@ -620,12 +619,12 @@ namespace Alvavik.WinUIHybrid.Forms
             }
 
             if ((!e.Cancelled && recordsProcessed < 1))
-                labelRecordsProcessed.Text = Language.Language.TranslateMessage("Unable to retrieve records.");
+                labelRecordsProcessed.Text = Alvavik.BusinessHybrid.Language.Language.TranslateMessage("Unable to retrieve records.");
             else
                 labelRecordsProcessed.Text = recordsProcessed.ToString().Trim()
-                    + Language.Language.TranslateMessage(" total records processed.  ")
+                    + Alvavik.BusinessHybrid.Language.Language.TranslateMessage(" total records processed.  ")
                     + recordsNotUpdated.ToString().Trim()
-                    + Language.Language.TranslateMessage(" of these records were unable to be updated.");
+                    + Alvavik.BusinessHybrid.Language.Language.TranslateMessage(" of these records were unable to be updated.");
             
         }
 

@@ -8,21 +8,12 @@ using DevExpress.XtraEditors;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated;
-using Proficio;
-using Proficio.BusinessLayer;
-using Alvavik.WinUIHybrid.Code;
 using Alvavik.WinUIControls;
 using Alvavik.SystemFramework;
-using Alvavik.Common.Data;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
-using RDGlobal = Proficio.BusinessLayer.RDGlobal;
 using AMS.Profile;
-using WinUI.ComponentsVB;
 using System.Data.OleDb;
-using WinUIHybrid.Code.EditLookupChildren;
-using AlvavikMacro;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using DevExpress.XtraBars;
 using System.Windows.Forms.Design;
@@ -30,9 +21,6 @@ using DevExpress.XtraEditors.Repository;
 using Alvavik.FoxProInteroperability;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using Alvavik.Common.Business;
-using Alvavik.Common.Misc;
-using MigrationLibrary;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

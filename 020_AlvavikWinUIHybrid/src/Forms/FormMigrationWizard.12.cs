@@ -15,7 +15,6 @@ using DevExpress.XtraTreeList.Nodes;
 using NetSpell.SpellChecker.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.Controllers;
-using Crownwood.Magic.Win32;
 using UpgradeTables;
 
 namespace Alvavik.WinUIHybrid.Forms

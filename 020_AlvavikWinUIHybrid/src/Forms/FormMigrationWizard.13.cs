@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIControls.CustomControls;
-using Alvavik.WinUIControls.CustomForms;
 
 
 namespace Alvavik.WinUIHybrid.Forms

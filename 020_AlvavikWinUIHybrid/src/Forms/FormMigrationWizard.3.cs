@@ -677,12 +677,12 @@ namespace Alvavik.WinUIHybrid.Forms
 							System.IO.File.Copy(userbmpPath, targetPath, true);
 							// The home page image is released before the file is overwritten, then
 							// reloaded.
-							var mod = ModuleInfoCollection.Instance[ApplicationFramework.ModulesRegistration.ModuleName_HomePage].Module as HomeModule;
+							var mod = ModuleInfoCollection.Instance[ModulesRegistration.ModuleName_HomePage].Module as HomeModule;
 							if (mod != null)
 							{
 								mod.RedImageBox.disposeOfImage();
 							}
-							mod = ModuleInfoCollection.Instance[ApplicationFramework.ModulesRegistration.ModuleName_HomePage].Module as HomeModule;
+							mod = ModuleInfoCollection.Instance[ModulesRegistration.ModuleName_HomePage].Module as HomeModule;
 							if (mod != null)
 							{
 								mod.RedImageBox.Image = new Bitmap("User.bmp");

@@ -781,7 +781,7 @@ namespace Alvavik.WinUIHybrid.Forms
     private string getDefaultField(DataTable defTable, string tableName, string fieldName, string returnField)
     {
       DataRow[] rows = defTable.Select("[database]='"
-        + this.GetVisualTableName(tableName) + "' and field_name = '" + fieldName + "'");
+        + GetVisualTableName(tableName) + "' and field_name = '" + fieldName + "'");
 
       if (rows.Length > 0)
       {

@@ -9,7 +9,6 @@ using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraGrid.Columns;
 
-using WinUI.Components;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

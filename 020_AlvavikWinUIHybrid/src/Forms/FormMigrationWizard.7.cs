@@ -6,12 +6,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
 
-using WinUI;
-using ComponentsVB;
-using SQF;
 using Alvavik.UpgradeTables;
-using Alvavik.Utilities.Tables;
-using Alvavik.Interoperability;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
 
@@ -32,7 +27,7 @@ namespace Alvavik.WinUIHybrid.Forms
 			int rowIndex = gridView5.GetDataSourceRowIndex(handle);
 			if (rowIndex > -1 && rowIndex < UnmappedFieldsTable.DefaultView.Count)
 			{
-				DataRow theRow = UnmappedFieldsTable.DefaultView[rowIndex];
+				DataRow theRow = UnmappedFieldsTable.DefaultView[rowIndex].Row;
 
 				string theDirectory = theRow["directory"].ToString();
 				string dirFolderName = GetDirPath(theDirectory);
@@ -137,7 +132,7 @@ namespace Alvavik.WinUIHybrid.Forms
 			int rowIndex = gridView4.GetDataSourceRowIndex(handle);
 			if (rowIndex > -1 && rowIndex < MappedFieldsTable.DefaultView.Count)
 			{
-				DataRow theRow = MappedFieldsTable.DefaultView[rowIndex];
+				DataRow theRow = MappedFieldsTable.DefaultView[rowIndex].Row;
 
 				string theDirectory = theRow["directory"].ToString();
 				string dirFolderName = GetDirPath(theDirectory);
@@ -240,7 +235,7 @@ namespace Alvavik.WinUIHybrid.Forms
 			int rowIndex = gridView3.GetDataSourceRowIndex(handle);
 			if (rowIndex > -1 && rowIndex < CommonFieldsTable.DefaultView.Count)
 			{
-				DataRow theRow = CommonFieldsTable.DefaultView[rowIndex];
+				DataRow theRow = CommonFieldsTable.DefaultView[rowIndex].Row;
 
 				string theDirectory = theRow["directory"].ToString();
 				string theDir = GetDirPath(theDirectory);
@@ -424,7 +419,7 @@ namespace Alvavik.WinUIHybrid.Forms
 			int rowIndex = gridView2.GetDataSourceRowIndex(handle);
 			if (rowIndex > -1 && rowIndex < CoreFieldsTable.DefaultView.Count)
 			{
-				DataRow theRow = CoreFieldsTable.DefaultView[rowIndex];
+				DataRow theRow = CoreFieldsTable.DefaultView[rowIndex].Row;
 
 				string theDirectory = theRow["directory"].ToString();
 				string theDir = GetDirPath(theDirectory);

@@ -14,7 +14,6 @@ using NetSpell.SpellChecker;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Util;
 using Alvavik.SystemFramework;
 using Alvavik.UpgradeTables;
 

@@ -392,7 +392,7 @@ namespace Alvavik.WinUIHybrid.Forms
 			// ServerRoot\Upgrade.
 			this.UpgradePath = System.IO.Path.Combine(SystemOptions.Instance.ServerRootPath, "Upgrade");
 			// This cast throws InvalidCastException if CurrentUser is not a _Users instance.
-			String currentUser =  ((_Users)Security.RedSecurity.CurrentUser).UserName;
+			String currentUser =  ((_Users)Alvavik.BusinessHybrid.Security.RedSecurity.CurrentUser).UserName;
 			// If a folder named after the current user exists under Upgrade, that folder is used
 			// instead, such as ServerRoot\Upgrade\staff1, and the user name becomes ModelPrefix.
 			// Otherwise ModelPrefix stays empty.

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Interfaces;
-using WinUI.Windows;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

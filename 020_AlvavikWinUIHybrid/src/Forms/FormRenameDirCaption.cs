@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Alvavik.WinUIHybrid.Controllers;
 
-using WinUI;
 
 namespace Alvavik.WinUIHybrid.Forms {
     public class FormRenameDirCaption : SimpleHeaderForm {

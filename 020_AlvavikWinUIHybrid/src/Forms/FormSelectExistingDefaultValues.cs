@@ -7,9 +7,7 @@ using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
-using Alvavik.WinUIHybrid.Language;
 using Alvavik.WinUIHybrid.Interfaces;
-using Alvavik.WinUIHybrid.QuickFormControls;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

@@ -4,21 +4,14 @@ using System.Windows.Forms;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using Macro.AMS;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Collections;
-using Alvavik.BusinessHybrid.DevL.Definitions;
-using Alvavik.BusinessHybrid.Documents;
-using Alvavik.BusinessHybrid.Global;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Validators;
 
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Controllers;
 
-using WinUI;
 
 namespace Alvavik.WinUIHybrid.Forms {
 	/// <summary>

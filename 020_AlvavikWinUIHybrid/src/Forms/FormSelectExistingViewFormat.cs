@@ -1,7 +1,6 @@
 #region Using directives
 using System;
 using Alvavik.BusinessHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using DevExpress;
 using System.Drawing;
 

@@ -8,9 +8,7 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.Helper;
 
-using WinUI;
 
 namespace Alvavik.WinUIHybrid.Forms {
 	/// <summary>

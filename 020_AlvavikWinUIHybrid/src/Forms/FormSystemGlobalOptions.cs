@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.DataAccesses;
-using Alvavik.BusinessHybrid.DataAccesses.SqlServer;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraEditors;

@@ -14,7 +14,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Forms;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Controllers;

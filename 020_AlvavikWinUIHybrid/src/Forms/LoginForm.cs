@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.SqlServerBusinessGenerated;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;

@@ -9,19 +9,16 @@ using System.IO;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraNavBar;
 
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using Alvavik.Log;
-using Alvavik.CommonHybrid.Reporting;
-using Alvavik.CommonHybrid.Data.Connectivity;
+using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
+using Language = Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.ReportingSupportLayer;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Interfaces;
@@ -236,7 +233,7 @@ namespace Alvavik.WinUIHybrid.Forms
             }
             if (cancel == false)
             {
-                this.MainForm.MainApplicationForm.BringToFront();
+                MainForm.MainApplicationForm.BringToFront();
             }
             // While the application is shutting down the form is not unregistered here.
             if (!GlobalFormRegistration.AppClosing)

@@ -12,7 +12,6 @@ using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using MagicLibrary;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

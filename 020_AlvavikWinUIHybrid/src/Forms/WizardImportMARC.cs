@@ -6,7 +6,7 @@ using Crownwood.Magic.Controls;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.BusinessHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.MarcTools;
+using static Alvavik.BusinessHybrid.MarcTools;
 using Alvavik.BusinessHybrid.Security;
 
 

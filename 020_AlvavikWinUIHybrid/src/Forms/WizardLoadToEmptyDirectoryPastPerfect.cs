@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Crownwood.Magic.Controls;
-using Alvavik.BusinessHybrid.Collection;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.SystemFramework;
 using System.Data.OleDb;
@@ -174,7 +173,7 @@ namespace Alvavik.WinUIHybrid.Forms
       // The import refuses any destination that already holds data. Nothing is converted until an
       // empty directory is chosen.
       if (!directoryPickerDestination.Directory.IsDirectoryEmpty())
-        WinUIControls.QuickForms.NormalMessage("Destination directory, [" 
+        QuickForms.NormalMessage("Destination directory, [" 
           + directoryPickerDestination.Directory.Caption 
           + "], is not empty.  You must choose an empty destination directory.");
       else
@@ -222,7 +221,7 @@ namespace Alvavik.WinUIHybrid.Forms
           string PPFolder = Path.Combine(Directory.GetCurrentDirectory(),"PP" + dataType) + PPversion;
           if (Directory.Exists(PPFolder) == false)
           {
-              WinUIControls.QuickForms.NormalMessage("The Past Perfect mapping instructions are not loaded in Proficio (" + PPFolder + ")." + System.Environment.NewLine + "Please contact Alvavik Software to install the mapping instructions.");
+              QuickForms.NormalMessage("The Past Perfect mapping instructions are not loaded in Proficio (" + PPFolder + ")." + System.Environment.NewLine + "Please contact Alvavik Software to install the mapping instructions.");
               return;
           }
 
@@ -290,7 +289,7 @@ namespace Alvavik.WinUIHybrid.Forms
                 sweep.SweepOneDirectory();
 
 
-                WinUIControls.QuickForms.NormalMessage("Import Results:" + System.Environment.NewLine + importReport + System.Environment.NewLine + conversionMapping.ExceptionsReport);
+                QuickForms.NormalMessage("Import Results:" + System.Environment.NewLine + importReport + System.Environment.NewLine + conversionMapping.ExceptionsReport);
                 // The wizard closes through the cancel path once the results have been shown.
                 OnCancelClick(null, null);
             }
@@ -481,7 +480,7 @@ namespace Alvavik.WinUIHybrid.Forms
           string pputilsPath = Path.Combine(saveDlg.SelectedPath, "objects.dbf");
           if (File.Exists(pputilsPath) == false)
           {
-		          WinUIControls.QuickForms.NormalMessage(saveDlg.SelectedPath + " is not a valid PastPerfect directory.");
+		          QuickForms.NormalMessage(saveDlg.SelectedPath + " is not a valid PastPerfect directory.");
 		          return;
           }
 

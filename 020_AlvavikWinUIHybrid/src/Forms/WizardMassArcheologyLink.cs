@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using Crownwood.Magic.Controls;
 using MyGeneration.dOOdads;
-using WinUI.Components;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archeology;
 using Alvavik.BusinessHybrid.Entities;
@@ -12,9 +11,7 @@ using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.BusinessHybrid.Utility;
 using Alvavik.BusinessHybrid.Language;
-using RedComponents;
 
 namespace Alvavik.WinUIHybrid.Forms
 {

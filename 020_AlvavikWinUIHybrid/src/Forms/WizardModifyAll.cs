@@ -26,7 +26,7 @@ namespace Alvavik.WinUIHybrid.Forms
 	/// <summary>
 	/// Summary description for ModifyAll.
 	/// </summary>
-	public class WizardModifyAll : Alvavik.WinUIHybrid.ApplicationFramework.RedWizardDialog, IModuleActivator, IRedDataForm
+	public class WizardModifyAll : RedWizardDialog, IModuleActivator, IRedDataForm
 	{
 		#region Protected declarations
 		/// <summary>

@@ -93,7 +93,7 @@ namespace Alvavik.WinUIHybrid.Handlers
         {
             // One repository may serve many editors, so the handled control is switched to
             // whichever editor raised the key.
-            ControlHandled = sender as Control;
+            ControlHandled = sender as DevExpress.XtraEditors.BaseEdit;
             if (e.KeyCode == Keys.F5)
             {
                 // F5 opens the list; Ctrl+Delete clears the value unless read-only.

@@ -18,7 +18,7 @@ namespace Alvavik.WinUIHybrid.Handlers
         /// Constructor
         /// </summary>
         /// <param name="info">FieldMetadata and SubForm (optional)</param>
-		public RedComboBoxYesNoBlankHandler(WinUIHybrid.Interfaces.IControlInformation info) : base(info) {}
+		public RedComboBoxYesNoBlankHandler(WinUIHybrid.Handlers.IControlInformation info) : base(info) {}
 
         protected override void AddComboItems(RepositoryItemComboBox repoItem)
         {

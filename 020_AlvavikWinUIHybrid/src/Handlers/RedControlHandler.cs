@@ -85,7 +85,7 @@ namespace Alvavik.WinUIHybrid.Handlers
             }
         }
 
-        protected Control controlHandled;
+        protected DevExpress.XtraEditors.BaseEdit controlHandled;
         protected RepositoryItem repositoryHandled;
 
         public RepositoryItem RepositoryHandled
@@ -104,7 +104,7 @@ namespace Alvavik.WinUIHybrid.Handlers
 
         public event EventHandler ControlHandledChanged;
 
-        public Control ControlHandled
+        public DevExpress.XtraEditors.BaseEdit ControlHandled
         {
             get => controlHandled;
             set

@@ -1,29 +1,19 @@
 using System;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.CustomEditors.InterfaceImplementors;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.CustomEditors;
 using Alvavik.WinUIControls;
-using AlvavikHybrid.BusinessHybrid.Serialization;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using Alvavik.BusinessHybrid.Serialization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using System.Windows.Forms;
-using Alvavik.SqlServerBusinessGenerated;
-using Alvavik.BusinessHybrid.Validators;
-using Alvavik.WinUIHybrid.IsolatedDataSilos;
 using System.Drawing;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Manipulators;
-using Alvavik.BusinessHybrid.DataAccess;
 using Alvavik.WinUIHybrid.Properties;
 using DevExpress.XtraGrid.Columns;
-using Alvavik.BusinessHybrid.CommonHybridBusiness;
-using Alvavik.BusinessHybrid.Validations;
 
 namespace Alvavik.WinUIHybrid.Handlers
 {
@@ -363,7 +353,7 @@ namespace Alvavik.WinUIHybrid.Handlers
 
             // The owner gets focus before Close so that focus does not move to some other window
             // once the modal dialog ends.
-            if (MainFormControl.FinalValueSetBehavior == EFinalValueSetBehavior.CloseAndSetFocusOfParent)
+            if (MainFormControl.FinalValueSetBehavior == EFinalValueSetBehaviors.CloseAndSetFocusOfParent)
             {
                 if (this.PopupForm.Owner != null)
                     this.PopupForm.Owner.Focus();

@@ -1,21 +1,16 @@
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Manipulators;
-using Alvavik.Common;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.CustomEditors;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.CommonHybrid.ElementMetadata.FieldAspect.PrimaryAttributesAspect;
 using System.ComponentModel;
 using Alvavik.CommonHybrid;
-using AlvavikHybrid.BusinessHybrid.AsAProject;
-using FreeImageAPI;
 using DevExpress.XtraEditors;
 using Alvavik.WinUIControls;
 using System.Drawing;

@@ -1,9 +1,7 @@
 using System;
 using Alvavik.WinUIHybrid.Controls;
 using System.Windows.Forms;
-using Alvavik.WinUIHybrid.IsolatedDataSilos;
 using DevExpress.XtraEditors;
-using Alvavik.BusinessHybrid.ComponentModel;
 using DevExpress.Utils;
 using Alvavik.WinUIHybrid.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -13,28 +11,15 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
 using MyGeneration.dOOdads;
 using DevExpress.XtraGrid.Columns;
-using Alvavik.WinUIHybrid.Windows;
-using AlvavikHybrid.BusinessHybrid;
 using System.Timers;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.SqlServerBusinessGenerated;
-using Alvavik.WinUIHybrid.CustomEditors.InterfaceImplementors;
-using Alvavik.CommonHybrid.Authority;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.IsolatedSilos;
-using Alvavik.CommonHybrid.ElementMetadata.FieldAspect.PrimaryAttributesAspect;
-using Alvavik.BusinessHybrid.DataAccess;
-using Alvavik.WinUIHybrid.Controls.InterfaceImplementors;
-using Alvavik.CommonHybrid.IsolatedDataSilos;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using AlvavikHybrid.BusinessHybrid.AsAProject;
 using System.Drawing;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.BusinessHybrid.CommonHybridBusiness;
-using Alvavik.WinUIHybrid.Controls.HelperClasses;
 
 namespace Alvavik.WinUIHybrid.Handlers
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Classes;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.CommonHybrid;

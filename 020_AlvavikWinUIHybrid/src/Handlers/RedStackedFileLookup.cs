@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.WinUIHybrid.Classes;
 using Alvavik.BusinessHybrid;
 
 namespace Alvavik.WinUIHybrid.Handlers

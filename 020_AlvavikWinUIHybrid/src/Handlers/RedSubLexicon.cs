@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using Alvavik.SystemFramework;
-using WinUI.ComponentsVB;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;

@@ -8,7 +8,6 @@ using RB = Alvavik.BusinessHybrid;
 using ME = Microsoft.ApplicationBlocks.ExceptionManagement.ExceptionManager;
 using AD = Alvavik.WinUIHybrid.ApplicationFramework;
 using RC = Alvavik.CommonHybrid;
-using V13_2_12_0.ComponentsVB;
 using Alvavik.WinUIHybrid.Interfaces;
 
 

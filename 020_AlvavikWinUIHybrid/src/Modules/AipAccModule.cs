@@ -1,11 +1,8 @@
 using System;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.SqlServerBusinessGenerated.Entities;
-using WinUI.Components;
 using _av=Alvavik.BusinessHybrid;
 using D = Alvavik.WinUIHybrid.DataEntryPanels;
-using R=Alvavik.BusinessHybrid.RightsValues;
 using S=Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules

@@ -7,15 +7,11 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using AlvavikCommon;
 using WinUIControls;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using AMSCommonFunctions;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;
-using DevExpress.XtraLayout.Utils;
 
 #endregion Using directives
 

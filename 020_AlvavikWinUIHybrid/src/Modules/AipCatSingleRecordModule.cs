@@ -6,17 +6,11 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using Alvavik.BusinessHybrid.ReportUtils;
-using Alvavik.BusinessHybrid.Services;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.Utilities;
 
-using Alvavik.BusinessHybrid.Tables;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

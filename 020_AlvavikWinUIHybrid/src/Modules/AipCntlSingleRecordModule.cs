@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DocumentClasses.Interfaces;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.CommonHybrid.ImageManagement;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;

@@ -5,15 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using AlvavikCommon;
 using WinUIControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Modules;
-using DevExpress.XtraLayout.Utils;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using System.ComponentModel;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 #endregion Using directives
 

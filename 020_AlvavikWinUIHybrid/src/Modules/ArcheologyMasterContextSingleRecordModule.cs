@@ -3,10 +3,10 @@ using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataObjects;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

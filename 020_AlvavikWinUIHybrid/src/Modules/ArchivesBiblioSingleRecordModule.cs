@@ -3,23 +3,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Customizers;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.FilterCollections;
-using Alvavik.BusinessHybrid.BusinessObjects;
-using Alvavik.BusinessHybrid.AccessRightsModelling;
-using Alvavik.BusinessHybrid.DocumentClasses.Interfaces;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.ImageManagement;
-using Alvavik.CommonHybrid.SmartBrowsing.SmartBrowsingModels;
 
 using Alvavik.SystemFramework;
 
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.WinUIControls;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules {

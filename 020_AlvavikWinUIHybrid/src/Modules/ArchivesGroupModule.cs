@@ -4,25 +4,16 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.Dashboard.Viewer;
-using DevExpress.DashboardCommon;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 
-using Alvavik.Common;
 using Alvavik.BusinessHybrid;
 using Alvavik.FoxProInteroperability;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Entities.BLLCollectionClasses;
-using Alvavik.BusinessHybrid.Entities.BLLCommonClasses;
-using Alvavik.BusinessHybrid.ExchangeUtilities;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.WebPublishingComponents;
-using Alvavik.WinUIHybrid.ReportPanels;
-using Alvavik.WinUIHybrid.Utilities;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

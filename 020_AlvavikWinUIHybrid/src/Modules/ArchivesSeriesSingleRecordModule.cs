@@ -6,17 +6,11 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using Alvavik.BusinessHybrid.ReportUtils;
-using Alvavik.BusinessHybrid.Services;
-using Alvavik.BusinessHybrid.Tables;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Common;
-using Alvavik.WinUIControls.Documents;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.Utilities;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

@@ -8,10 +8,8 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Apps;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.Summaries;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

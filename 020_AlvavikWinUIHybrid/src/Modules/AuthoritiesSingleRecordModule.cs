@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.DataEntryPanels;

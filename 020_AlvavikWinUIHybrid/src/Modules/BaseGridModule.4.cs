@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.BusinessEntities;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.WordSearch;
@@ -752,7 +751,7 @@ namespace Alvavik.WinUIHybrid.Modules
                     {
                         this.GridFilterOnImages(showOnlyImages);
                         this.refreshingData = true;
-                        base.PerformDataLoad();
+                        this.PerformDataLoad();
                     }
                     return;
                 }
@@ -760,7 +759,7 @@ namespace Alvavik.WinUIHybrid.Modules
                 // SetDataSource.
                 this.refreshingData = true;
                 this.imageListController.AddImageColumn(this.gridView);
-                base.PerformDataLoad();
+                this.PerformDataLoad();
                 return;
             }
             else if (this.imageListController.Activated)
@@ -881,7 +880,7 @@ namespace Alvavik.WinUIHybrid.Modules
             }
             string text = string.Empty;
 
-            BarEditItemAction barEditItemAction = this.RedActions["WordSearchQuickText", this.ModuleActivator] as BarEditItemAction;
+            BarItemAction barEditItemAction = this.RedActions["WordSearchQuickText", this.ModuleActivator] as BarItemAction;
             if (barEditItemAction != null)
             {
                 DevExpress.XtraBars.BarEditItem barEditItem = barEditItemAction.Item as DevExpress.XtraBars.BarEditItem;

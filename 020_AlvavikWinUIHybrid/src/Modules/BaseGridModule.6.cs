@@ -26,20 +26,15 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Imaging;
 using Alvavik.BusinessHybrid.ImportExport;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.GemBox;
 using Alvavik.FoxProInteroperability;
-using Alvavik.SqlServerBusiness;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Blending;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Demonstration;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Printing.XtraGridPrinting;
 using Alvavik.WinUIHybrid.Transfer;
 using Alvavik.CommonHybrid;
+using Alvavik.SystemFramework;
 using MyGeneration.dOOdads;
-using DevExpress.XtraScheduler.Printing;
 
 namespace Alvavik.WinUIHybrid.Modules
 {	
@@ -87,7 +82,7 @@ namespace Alvavik.WinUIHybrid.Modules
 		{
 			if (this.ModuleActivator is MainForm)
 			{
-				((MainForm)this.ModuleActivator).RefreshModuleOptions(null, TableModuleInfo.BuiltInFiltersNodeTag.ToString(), TableModuleInfo.MyFiltersNodeTag.ToString(), TableModuleInfo.SharedFiltersNodeTag.ToString());
+				((MainForm)this.ModuleActivator).RefreshModuleOptions(null, new string[] { TableModuleInfo.BuiltInFiltersNodeTag.ToString(), TableModuleInfo.MyFiltersNodeTag.ToString(), TableModuleInfo.SharedFiltersNodeTag.ToString() });
 			}
 		}
 
@@ -813,7 +808,7 @@ namespace Alvavik.WinUIHybrid.Modules
 				return;
 			}
 
-			BarEditItemAction itemAction = this.RedActions["ChangeCurrentListView", this.ModuleActivator] as BarEditItemAction;
+			BarItemAction itemAction = this.RedActions["ChangeCurrentListView", this.ModuleActivator] as BarItemAction;
 
 			if (itemAction != null)
 			{

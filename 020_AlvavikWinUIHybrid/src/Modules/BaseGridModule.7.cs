@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using DevExpress.XtraBars;

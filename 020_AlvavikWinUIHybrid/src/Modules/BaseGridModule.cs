@@ -239,9 +239,9 @@ namespace Alvavik.WinUIHybrid.Modules
             if (ModuleActivator != null)
             {
                 PopulateIndexViewMenuItems();
-                TagSetBuilder = new Alvavik.WinUIHybrid.Controllers.TagSetBuildController(ModuleActivator,
+                TagSetBuilder = new Alvavik.WinUIHybrid.Controllers.TagSetBuildController((Form)ModuleActivator,
                     base.dataDirectoryInfo, Entities, ModuleActivator.SystemStatus);
-                tagSetActivator = new Alvavik.WinUIHybrid.Controllers.TagSetController(ModuleActivator,
+                tagSetActivator = new Alvavik.WinUIHybrid.Controllers.TagSetController((Form)ModuleActivator,
                     base.dataDirectoryInfo, Entities, ModuleActivator.SystemStatus);
 
                 imageListController = new MainImageListController(Entities, dataDirectoryInfo);

@@ -3,9 +3,6 @@ using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataObjects;
-using Alvavik.BusinessHybrid.FoxProConversion;
-using Alvavik.WinUIHybrid.Util;
 using Alvavik.WinUIHybrid.Forms;
 using System.ComponentModel;
 using System.Resources;
@@ -15,7 +12,6 @@ using System.Windows.Forms;
 
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.WinUIHybrid.Exceptions;
 using DevExpress.XtraReports.UI;
 
 namespace Alvavik.WinUIHybrid.Modules {

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Language = Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

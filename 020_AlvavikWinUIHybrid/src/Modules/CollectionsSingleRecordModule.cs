@@ -3,7 +3,6 @@ using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataObjects;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataAccess;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 

@@ -13,7 +13,6 @@ using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Summaries;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules

@@ -5,9 +5,7 @@ using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.WinUIControls.Utility;
 using Alvavik.WinUIHybrid.Forms;
 
 namespace Alvavik.WinUIHybrid.Modules

@@ -14,20 +14,10 @@ using System.ComponentModel;
 using Alvavik.WinUIHybrid;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Utils;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.CommonHybrid.CustomMessages;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.BusinessHybrid.Actions;
-using Alvavik.WinUIHybrid.Actions;
-using Alvavik.BusinessHybrid.BusinessActions;
-using Alvavik.WinUIHybrid.Loaders;
-using Alvavik.WinUIHybrid.Utility;
-using Alvavik.BusinessHybrid.Reports;
-using Alvavik.BusinessHybrid.Search;
-using Alvavik.BusinessHybrid.Exceptions;
 
 #endregion // Using Directives
 namespace Alvavik.WinUIHybrid.Modules

@@ -3,15 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.FormHelpers;
-using Alvavik.WinUIHybrid.Framework;
-using Alvavik.Business;
-using Alvavik.Business.Entities;
-using Alvavik.WinUIHybrid.UI;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules

@@ -5,9 +5,8 @@ using MyGeneration.dOOdads;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using Alvavik.WinUIControls.Utility;
 using Alvavik.WinUIHybrid.Forms;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

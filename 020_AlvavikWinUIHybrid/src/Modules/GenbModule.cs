@@ -1,22 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Alvavik.WinUIHybrid.Framework;
 using DevExpress.XtraEditors.Repository;
-using Alvavik.WinUIHybrid.Components;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.UI;
-using Alvavik.WinUIHybrid.PanelHelpers;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.FormHelpers;
-using Alvavik.WinUIHybrid.WebEPAC;
-using Alvavik.Business.Entities;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.BusinessHybrid;
-using Alvavik.WinUIHybrid.WebEPAC.Server;
-using Alvavik.Business;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

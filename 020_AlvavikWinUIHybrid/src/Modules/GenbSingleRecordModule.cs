@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
+using EKeys = Alvavik.BusinessHybrid.RedSystemObjects.EKeys;
 
 
 namespace Alvavik.WinUIHybrid.Modules

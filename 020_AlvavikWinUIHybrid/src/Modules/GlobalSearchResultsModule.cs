@@ -10,8 +10,6 @@ using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.BusinessHybrid.Tags;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.DataAccess;
-using Alvavik.BusinessHybrid.CommonView;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Interfaces;
 using Alvavik.SystemFramework;

@@ -1,9 +1,7 @@
-using Alvavik.BusinessHybrid.Data;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.Controllers;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIControls.Implementations;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

@@ -2,31 +2,16 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
-using Alvavik.WinUIHybrid.Framework;
-using Alvavik.WinUIHybrid.Components;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.MarcImport;
-using Alvavik.WinUIHybrid.Modules.Reports;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.FormHelpers;
-using Alvavik.WinUIHybrid.MatInventory.UI;
-using Alvavik.WinUIHybrid.UI;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.PanelHelpers;
-using Alvavik.WinUIHybrid.MatInventory;
-using Alvavik.WinUIHybrid.WebEPAC;
-using Alvavik.WinUIHybrid.Web;
-using Alvavik.Business.Entities;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIHybrid.WebEPAC.Server;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.RedSystemObjects;
-using Alvavik.WinUIHybrid.Components.DropDownMenu;
 using Alvavik.SystemFramework;
-using Alvavik.BusinessHybrid.CirculationObjects;
-using Alvavik.WinUIHybrid.Modules.MidRange;
+using Alvavik.WinUIHybrid.Controllers;
+using Alvavik.WinUIHybrid.Forms;
 
 namespace Alvavik.WinUIHybrid.Modules
 {
@@ -96,6 +81,35 @@ namespace Alvavik.WinUIHybrid.Modules
 			RedActions.AddSupportedAction("CirculationReports", new ActionModuleHandler(DoCirculationReports));
 			RedActions.AddSupportedAction("CirculationStatusReport", new ActionModuleHandler(DoCirculationStatusReport));
 			RedActions.AddSupportedAction("CirculationItemActivityReport", new ActionModuleHandler(DoCirculationItemActivityReport));
+		}
+		#endregion
+
+		#region Circulation
+		/// <summary>Opens circulation management on the records selected in the list.</summary>
+		protected void DoCirculationWithSelectedRecords(object key, object sender, EventArgs e)
+		{
+			CirculationController controller = new CirculationController(dataDirectoryInfo);
+			controller.LaunchCirculationForm(Entities.MasterEntityTableName, SelectedPrimaryKeyValues);
+		}
+
+		/// <summary>The circulation report options for items, as circulation management's Print Report opens them.</summary>
+		protected void DoCirculationReports(object key, object sender, EventArgs e)
+		{
+			FormCirculationReportOptions form = new FormCirculationReportOptions(new CirculationController(dataDirectoryInfo), false);
+			form.ShowDialog();
+		}
+
+		/// <summary>The checkout status of the selected records, in the order of the current view.</summary>
+		protected void DoCirculationStatusReport(object key, object sender, EventArgs e)
+		{
+			int[] selected = SelectedPrimaryKeyValues;
+			CirculationController.ShowStatusReport(dataDirectoryInfo, Entities.MasterEntityTableName, selected, currentViewChanger as IndexViewItem, selected == null ? 0 : selected.Length);
+		}
+
+		/// <summary>The item activity report is one of the item report options.</summary>
+		protected void DoCirculationItemActivityReport(object key, object sender, EventArgs e)
+		{
+			DoCirculationReports(key, sender, e);
 		}
 		#endregion
 

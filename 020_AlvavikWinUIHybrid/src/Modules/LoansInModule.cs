@@ -7,7 +7,6 @@ using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Views;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules {

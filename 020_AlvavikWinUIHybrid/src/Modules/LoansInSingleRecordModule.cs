@@ -3,26 +3,15 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.Dashboard.Viewer;
-using DevExpress.DashboardCommon;
 using DevExpress.XtraReports.UI;
 
-using Alvavik.Common;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Entities.BLLCollectionClasses;
-using Alvavik.BusinessHybrid.Entities.BLLCommonClasses;
-using Alvavik.BusinessHybrid.FilterHelpers;
-using Alvavik.BusinessHybrid.ExchangeUtilities;
 using Alvavik.FoxProInteroperability;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Utilities;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.DataEntry;
-using Alvavik.WinUIHybrid.ReportPanels;
-using Alvavik.WinUIHybrid.WebPublishingComponents;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

@@ -7,12 +7,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Metadata = MetaData.Metadata;
 
-using WinUI;
-using WinUI.Preferences;
 
-using MagicLibrary;
 
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;

@@ -9,7 +9,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.CustomReports;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Reports;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.RedView;
 
 namespace Alvavik.WinUIHybrid.Modules
 {

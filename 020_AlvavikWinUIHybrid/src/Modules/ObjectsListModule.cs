@@ -3,10 +3,7 @@ using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.DataObjects;
-using Alvavik.BusinessHybrid.FoxProConversion;
 using DevExpress.XtraEditors;
-using Alvavik.WinUIHybrid.Util;
 using Alvavik.WinUIHybrid.Forms;
 using System.ComponentModel;
 using System.Resources;
@@ -16,7 +13,6 @@ using System.Windows.Forms;
 
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
-using Alvavik.WinUIHybrid.Exceptions;
 using DevExpress.XtraReports.UI;
 
 namespace Alvavik.WinUIHybrid.Modules

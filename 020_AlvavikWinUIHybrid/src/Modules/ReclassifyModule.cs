@@ -49,7 +49,7 @@ namespace Alvavik.WinUIHybrid.Modules
         protected override void ApplyCustomModuleFilters()
         {
             DatabaseMetadata _dbm = (DatabaseMetadata)EntitiesForLoading.EntityForLoading;
-            _DatabaseMetadata _dbmMethod = _dbm.Where;
+            _DatabaseMetadata.WhereClause _dbmMethod = _dbm.Where;
 
             _dbmMethod.CollectionStyle.Value = "Common";
             _dbmMethod.CollectionStyle.Operator = WhereParameter.Operand.NotEqual;

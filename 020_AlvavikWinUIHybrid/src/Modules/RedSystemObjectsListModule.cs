@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Common;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.DataEntryPanels;
-using Alvavik.WinUIHybrid.Views;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.Modules {

@@ -6,8 +6,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.SQLComponent;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.WinUIHybrid.Forms;
 
 namespace Alvavik.WinUIHybrid.Modules

@@ -92,7 +92,7 @@ namespace Alvavik.WinUIHybrid.Modules
 			if(MainRedView == null) return false;
 			return	base.CanCopyRecord() &&
 				(RedSecurity.CurrentPrincipal.HasRights("Global", ESecurityRights.CreateChild) ||
-				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild  )
+				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild, null)
 					);
 		}
 
@@ -105,7 +105,7 @@ namespace Alvavik.WinUIHybrid.Modules
 			if(MainRedView == null) return false;
 			return	base.CanModifyRecord() &&
 				(RedSecurity.CurrentPrincipal.HasRights("Global", ESecurityRights.CreateChild) ||
-				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild  )
+				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild, null)
 				);
 		}
 
@@ -118,7 +118,7 @@ namespace Alvavik.WinUIHybrid.Modules
 			if(MainRedView == null) return false;
 			return	base.CanDeleteRecord() &&
 				(RedSecurity.CurrentPrincipal.HasRights("Global", ESecurityRights.CreateChild) ||
-				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild  )
+				!((Alvavik.BusinessHybrid.Entities.UsersEntities)this.MainRedView.Entities).HasRights("Global",ESecurityRights.CreateChild, null)
 					);
 		}
 		#endregion
@@ -261,7 +261,7 @@ namespace Alvavik.WinUIHybrid.Modules
 
 				Alvavik.WinUIHybrid.Reports.UserSecurityProfilesReport3 report = 
 					new Alvavik.WinUIHybrid.Reports.UserSecurityProfilesReport3();
-				PopulateUserSecurityProfilesReportDataSet(report.DataSet, this.DataDirectoryInfo, primaryKeys);
+				PopulateUserSecurityProfilesReportDataSet(report.DataSet, this.dataDirectoryInfo, primaryKeys);
 				DevExpress.XtraReports.UI.XtraReportExtensions.ShowPreview(report);
 			}
 			catch(Exception ex)

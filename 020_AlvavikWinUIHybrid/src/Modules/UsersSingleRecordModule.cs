@@ -105,21 +105,21 @@ namespace Alvavik.WinUIHybrid.Modules
         {
             return base.CanCopyRecord() &&
                 ( RedSecurity.CurrentPrincipal.HasRights( "Global", ESecurityRights.Administer ) ||
-                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer ) );
+                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer, null ) );
         }
 
         protected override bool CanModifyRecord()
         {
             return base.CanModifyRecord() &&
                 ( RedSecurity.CurrentPrincipal.HasRights( "Global", ESecurityRights.Administer ) ||
-                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer ) );
+                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer, null ) );
         }
 
         protected override bool CanDeleteRecord()
         {
             return base.CanDeleteRecord() &&
                 ( RedSecurity.CurrentPrincipal.HasRights( "Global", ESecurityRights.Administer ) ||
-                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer ) );
+                !this.usersEntities.HasRights( "Global", ESecurityRights.Administer, null ) );
         }
 
 		public UsersSingleRecordModule()

@@ -8,15 +8,12 @@ using System.Windows.Forms;
 using Alvavik.WinUIHybrid.Forms;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Finder;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIHybrid.Source;
 using Alvavik.WinUIHybrid.ProficioReportWriter;
 
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.Handlers;
 
-using Alvavik.BusinessHybrid.FlexScripting;
 using Alvavik.BusinessHybrid.Language;
 
 using Alvavik.WinUIControls;
@@ -32,7 +29,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
         private DataTable LibraryLocation;               
         #region Initialization and Unloading
         DataDirectoryInfo dataDirectoryInfo;
-        EntitiesInfo entity = new EntitiesInfo();
+        EntitiesInfo entity = null;
         private Alvavik.WinUIHybrid.Controls.RedControlHolder GroupNumber1;
         private DevExpress.XtraEditors.TextEdit OutFile;
         private DevExpress.XtraEditors.SimpleButton ButtonTemplate;

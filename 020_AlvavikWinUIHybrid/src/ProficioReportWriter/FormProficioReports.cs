@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Collections;
 using Microsoft.VisualBasic;
 
-using VFP = Alvavik.WinUIHybrid.FoxProInteroperability.VFPFunctions;
 
 using MyGeneration.dOOdads;
 
@@ -17,35 +16,13 @@ using DevExpress.XtraPrinting;
 
 using Alvavik.WinUIHybrid;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.AccessionFundingTable;
-using Alvavik.BusinessHybrid.AccessionSupplemental;
-using Alvavik.BusinessHybrid.AuthoritySupplemental;
-using Alvavik.BusinessHybrid.ConditionsTable;
-using Alvavik.BusinessHybrid.CulturalSupplemental;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.FiscalYearTable;
-using Alvavik.BusinessHybrid.ImageTable;
-using Alvavik.BusinessHybrid.LibraryTable;
-using Alvavik.BusinessHybrid.Locations;
 using Alvavik.BusinessHybrid.Supplementals;
-using Alvavik.BusinessHybrid.TransactionSupplemental;
 
 using Alvavik.WinUIControls;
 
-using Alvavik.WinUIHybrid.AccessionSupplemental;
-using Alvavik.WinUIHybrid.AuthoritySupplemental;
-using Alvavik.WinUIHybrid.AutomaticListUpdaters;
-using Alvavik.WinUIHybrid.ConditionTable;
-using Alvavik.WinUIHybrid.CulturalSupplemental;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.FundingTable;
-using Alvavik.WinUIHybrid.Images;
-using Alvavik.WinUIHybrid.LibraryTable;
-using Alvavik.WinUIHybrid.MessageManager;
-using Alvavik.WinUIHybrid.Tools;
-using Alvavik.WinUIHybrid.Views;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.FoxProInteroperability;
 
 
 

@@ -13,7 +13,6 @@ using Alvavik.BusinessHybrid.Archives;
 
 
 using Alvavik.SystemFramework;
-using Alvavik.Common.Report;
 
 using MyGeneration.dOOdads;
 

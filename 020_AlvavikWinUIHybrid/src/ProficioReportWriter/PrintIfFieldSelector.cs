@@ -190,7 +190,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
 			foreach(FormProficioReports.ESupplementalFields supplementalField in Enum.GetValues(typeof(FormProficioReports.ESupplementalFields)))
 			{
 				// Not a real supplemental
-				if (supplementalField == FormProficioReports.ESupplementalFields.none ||
+				if (supplementalField == FormProficioReports.ESupplementalFields.undefined ||
 					supplementalField == FormProficioReports.ESupplementalFields.all_fields)
 				{
 					// These values are markers, not fields, so they get no list entry or type.

@@ -5,7 +5,6 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
     using System.Data;
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.Localization;
-    using DevExpress.XtraReports.SR;
     using DevExpress.XtraReports.UI;
     using Alvavik.BusinessHybrid;
 

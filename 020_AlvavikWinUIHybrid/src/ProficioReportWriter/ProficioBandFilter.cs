@@ -13,7 +13,6 @@ using Alvavik.BusinessHybrid.ACP;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Collections;
 using System.Data;
 using MyGeneration.dOOdads;
 

@@ -12,7 +12,6 @@ using System.Data;
 using System.Drawing;
 using DevExpress.XtraReports.Native;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.SR;
 using MyGeneration.dOOdads;
 using DevExpress.XtraPrinting.NativeBricks;
 using Alvavik.BusinessHybrid;

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Data;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.SR;
 
 namespace Alvavik.WinUIHybrid.ProficioReportWriter
 {

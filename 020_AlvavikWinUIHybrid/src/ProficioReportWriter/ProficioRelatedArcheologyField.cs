@@ -14,7 +14,6 @@ using System.ComponentModel.Design.Serialization;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Documentation_entities;
 using Alvavik.BusinessHybrid.Archeology;
 
 #endregion

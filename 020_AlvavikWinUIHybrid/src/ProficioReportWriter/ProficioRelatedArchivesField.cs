@@ -9,9 +9,6 @@ using System.Drawing.Design;
 using Alvavik.BusinessHybrid.Archives;
 using DevExpress.XtraReports.Localization;
 using System.Data.SqlClient;
-using Alvavik.BusinessHybrid.Specialty;
-using Alvavik.BusinessHybrid.Tables;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 using MyGeneration.dOOdads;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder;
-using Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder.Operands;
 namespace Alvavik.WinUIHybrid.ProficioReportWriter 
 {
 	/// <summary>

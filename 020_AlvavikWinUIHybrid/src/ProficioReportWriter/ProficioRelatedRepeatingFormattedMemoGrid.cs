@@ -9,7 +9,6 @@ using Alvavik.BusinessHybrid.ACP;
 using Alvavik.BusinessHybrid;
 using System.ComponentModel;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.FieldOptions;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using MyGeneration.dOOdads;
@@ -20,9 +19,9 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
     /// <summary>
     /// Properties are ordered in the grid by their PropertyOrder values.
     /// </summary>
-    [TypeConverter(typeof(Alvavik.WinUIHybrid.PropertySorter))]
+    [TypeConverter(typeof(PropertySorter))]
     [DXDisplayName(null, "", "", "Proficio Related Repeating Formatted Memo Table")]
-    [global::System.Drawing.ToolboxBitmap(typeof(Alvavik.WinUIHybrid.ResFinder),
+    [global::System.Drawing.ToolboxBitmap(typeof(ResFinder),
     "Alvavik.WinUIHybrid.ProficioItemList.bmp")]
     public class ProficioRelatedRepeatingFormattedMemoGrid : ProficioRepeatingFormattedMemoGrid, IControlProvidingRelatedTable
     {
@@ -46,12 +45,12 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
         [Category("Proficio Element: Connecting Tables")]
         [DisplayName("Related Table")]
         [Description("Change this value to select the related table to use. ")]
-        [Editor(typeof(Alvavik.WinUIHybrid.UIRelatedTableEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(UIRelatedTableEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [PropertyOrder(0)]
         [SRCategory(DevExpress.XtraReports.Localization.ReportStringId.CatData)]
         [DefaultValue("")]
         [Bindable(false)]
-        public Alvavik.WinUIHybrid.Relationship RelationShip
+        public Relationship RelationShip
         {
             get
             {
@@ -302,7 +301,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
         [SRCategory(DevExpress.XtraReports.Localization.ReportStringId.CatData)]
         [DefaultValue("")]
         [Description("The is the field name that you have selected. ")]
-        [Editor(typeof(Alvavik.WinUIHybrid.UIFieldPickEditorRelated), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(UIFieldPickEditorRelated), typeof(System.Drawing.Design.UITypeEditor))]
         [Bindable(false)]
         [Category("Proficio Element: Field")]
         [DisplayName("Field Name")]
@@ -464,7 +463,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
 
                 System.Collections.Generic.List<string> subfields = new System.Collections.Generic.List<string>();
                 // Labels are returned in metadata order, which sets the column order.
-                foreach (var x in fmetadata.Subfields)
+                foreach (FormattedMemoSubfieldMetadata x in fmetadata.Subfields)
                 {
                     subfields.Add(x.FieldLabel);
                 }

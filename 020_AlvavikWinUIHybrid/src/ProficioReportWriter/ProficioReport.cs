@@ -15,34 +15,11 @@ using DevExpress.XtraPrinting;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.AccessionsReport;
-using Alvavik.BusinessHybrid.DynamicMenu;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.Fields;
-using Alvavik.BusinessHybrid.LastingDataHybridTablesNS;
-using Alvavik.BusinessHybrid.ProcessEngine;
-using Alvavik.BusinessHybrid.QueriesNS;
-using Alvavik.BusinessHybrid.SearchEngine;
 using Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.CommonHybrid;
 using Alvavik.FoxProInteroperability;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIHybrid.Boxlabel;
-using Alvavik.WinUIHybrid.BrowseAndEdit;
-using Alvavik.WinUIHybrid.Delivery;
-using Alvavik.WinUIHybrid.Patron;
-using Alvavik.WinUIHybrid.Process;
-using Alvavik.WinUIHybrid.Query;
-using Alvavik.WinUIHybrid.QueryNS;
-using Alvavik.WinUIHybrid.Record;
-using Alvavik.WinUIHybrid.SearchEngine;
-using Alvavik.WinUIHybrid.Terminal;
-using Alvavik.WinUIHybrid.Testing;
-using Alvavik.WinUIHybrid.Transport;
-using Alvavik.WinUIHybrid.Favorites;
-using Alvavik.WinUIHybrid.Signoff;
-using Alvavik.WinUIHybrid.Images;
 
 using Alvavik.WinUIHybrid.Forms;
 
@@ -236,7 +213,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
                     }
 
                     if (!dataSet.Relations.Contains(relationship.Name) &&
-                        relationship.RelatedTable != ProficioReportRelationshipTables.noTable &&
+                        relationship.RelatedTable != ProficioTableRelationship.SortedTableNames.Undefined &&
                         relationship.TargetFieldName != null &&
                         relationship.RelatorFieldName != null)
                     {
@@ -445,12 +422,12 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
                 {
                     DataRow dataRow = proficioReportsData.DefaultView.Table.NewRow();
 					
-					dataRow["CustomizationType"] = CustomizationTypes.NonCustom.ToString();
-					dataRow["CollectionStyles"] = CollectionStyles.All.ToString();
-					dataRow["CustomCollectionSubStyles"] = CustomCollectionSubStyles.Undefined.ToString();
+					dataRow["CustomizationType"] = CustomizationType.NonCustom.ToString();
+					dataRow["CollectionStyles"] = ECollectionStyle.All.ToString();
+					dataRow["CustomCollectionSubStyles"] = CustomCollectionSubStyles.UndefinedText;
 					dataRow["TableViewName"] = tableName;
 					dataRow["ReportName"] = reportName;
-					dataRow["ViewScope"] = ViewScopeTypes.All.ToString();
+					dataRow["ViewScope"] = RecordSetViewScope.All.ToString();
 					dataRow["Description"] =  "";
 					dataRow["LastModifiedBy"] = ((GenericIdentity)RedSecurity.CurrentIdentity).Name;
 					dataRow["LastModifiedDate"] = DateTime.Now;

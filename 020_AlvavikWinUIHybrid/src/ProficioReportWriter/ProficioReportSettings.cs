@@ -5,11 +5,9 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.SystemFramework.Windows.Forms;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Tools;
 
 namespace Alvavik.WinUIHybrid.ProficioReportWriter
 {

@@ -13,13 +13,9 @@ using DevExpress.Utils;
 
 using AMS.Profile;
 
-using Alvavik.Common;
-using Alvavik.Exceptions;
 
 using Alvavik.WinUIControls;
-using Alvavik.SqlServerBusinessGenerated;
 
-using Alvavik.WinUIHybrid.Exceptions;
 
 using Alvavik.BusinessHybrid;
 

@@ -250,7 +250,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
 
         // A report also matches when its sub-style is "undefined", so reports without a sub-style
         // appear for every sub-style.
-        FormProficioReports.proficioReports.Where.CustomCollectionSubStyles.Value = RedString.GetInClause(dataDirectoryInfo.CustomCollectionSubStyle, "undefined");
+        FormProficioReports.proficioReports.Where.CustomCollectionSubStyles.Value = RedString.GetInClause(new string[] { dataDirectoryInfo.CustomCollectionSubStyle, "undefined" });
         FormProficioReports.proficioReports.Where.CustomCollectionSubStyles.Operator =
         MyGeneration.dOOdads.WhereParameter.Operand.IN;
         FormProficioReports.proficioReports.Where.CustomCollectionSubStyles.Conjuction =
@@ -260,7 +260,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter
         // scoped to their own user name or to "All".
         if (!RedSecurity.CurrentPrincipal.HasRights("global", ESecurityRights.SuperUser))
         {
-            FormProficioReports.proficioReports.Where.ViewScope.Value = Alvavik.SystemFramework.RedString.GetInClause(RedSecurity.CurrentUser.UserName, "All");
+            FormProficioReports.proficioReports.Where.ViewScope.Value = Alvavik.SystemFramework.RedString.GetInClause(new string[] { RedSecurity.CurrentUser.UserName, "All" });
             FormProficioReports.proficioReports.Where.ViewScope.Operator = MyGeneration.dOOdads.WhereParameter.Operand.IN;
             FormProficioReports.proficioReports.Where.ViewScope.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
         }

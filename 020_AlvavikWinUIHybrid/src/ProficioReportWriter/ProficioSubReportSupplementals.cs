@@ -5,13 +5,11 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using Alvavik.WinUIHybrid.Reports;
 using Alvavik.BusinessHybrid.Entities;
-using WinUI.ProficioReportWriter;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.Localization;
 using DevExpress.XtraExport.Xls;
-using MGI.Core.DataAccess.Interface;
 using Alvavik.BusinessHybrid;
 namespace Alvavik.WinUIHybrid.ProficioReportWriter
 {

@@ -6,14 +6,12 @@ using System.Collections.Generic;
 using System.Data;
 
 using Alvavik.WinUIControls;
-using Alvavik.Common;
 using Alvavik.CommonHybrid;
 using Alvavik.BusinessHybrid;
 
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraReports.Configuration;
 using DevExpress.XtraReports.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;

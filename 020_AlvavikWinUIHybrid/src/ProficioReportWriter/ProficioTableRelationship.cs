@@ -6,7 +6,6 @@ using System.Linq;
     using System.ComponentModel;
     using System.Drawing.Design;
     using DevExpress.XtraReports;
-    using DevExpress.XtraReports.SR;
     using DevExpress.Utils;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;

@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIHybrid.EntitiesStuff;
 
 namespace Alvavik.WinUIHybrid.ProficioReportWriter
 {

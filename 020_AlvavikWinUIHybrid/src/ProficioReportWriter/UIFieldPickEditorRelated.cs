@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIHybrid.EntitiesStuff;
 
 namespace Alvavik.WinUIHybrid.ProficioReportWriter
 {

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.SQLGenerated;
 using System.IO;
 
 namespace Alvavik.WinUIHybrid.Reports

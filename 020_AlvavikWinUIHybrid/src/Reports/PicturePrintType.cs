@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 
 using AMS.Profile;
 
-using Alvavik.Common;
 
 using Alvavik.WinUIControls;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
-using AlvavikWinForms;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Handlers;
@@ -22,9 +21,7 @@ using MyGeneration.dOOdads;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using Alvavik.BusinessHybrid.MemberModules;
 using Alvavik.CommonHybrid;
-using Alvavik.Hybrid;
 
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;
@@ -1464,7 +1461,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
             // The count in the prompt is the number of selected rows, including any slot left null
             // when a selected handle was negative (a group row); such a null entry is still passed
             // to Delete after the user confirms.
-            if (QuickForms.Sure("Are you sure you want to permanently delete the [" + dataRows.Length.ToString() + "] selected MARC mapping record(s)?") == (int)DialogResult.Yes)
+            if (QuickForms.Sure("Are you sure you want to permanently delete the [" + dataRows.Length.ToString() + "] selected MARC mapping record(s)?") == DialogResult.Yes)
             {
                 foreach (DataRow dataRow in dataRows)
                 {
@@ -1489,7 +1486,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
                     dataRows[i] = gridView2.GetDataRow(gridView2.GetSelectedRows()[i]);
                 }
             }
-            if (QuickForms.Sure("Are you sure you want to permanently delete the [" + dataRows.Length.ToString() + "] selected Object Properties record(s)?") == (int)DialogResult.Yes)
+            if (QuickForms.Sure("Are you sure you want to permanently delete the [" + dataRows.Length.ToString() + "] selected Object Properties record(s)?") == DialogResult.Yes)
             {
                 foreach (DataRow dataRow in dataRows)
                 {

@@ -13,23 +13,18 @@ using DevExpress.XtraNavBar;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.QuickForms;
 using Alvavik.WinUIHybrid.Handlers;
 
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Metadata;
-using Alvavik.CommonHybrid.Lexicon;
-using Alvavik.CommonHybrid.Entity;
 using DevExpress.XtraTab;
 
 using Alvavik.WinUIHybrid.Properties;
 
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using MyGeneration.dOOdads;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

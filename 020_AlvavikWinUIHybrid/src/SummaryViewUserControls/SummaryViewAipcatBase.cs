@@ -6,7 +6,7 @@ using Alvavik.WinUIControls;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {
-    public partial class SummaryViewAipcatBase : global::Alvavik.WinUIHybrid.SummaryViewBase
+    public partial class SummaryViewAipcatBase : global::Alvavik.WinUIHybrid.SummaryViewUserControls.SummaryViewBase
     {
         public override String SummaryText
         {

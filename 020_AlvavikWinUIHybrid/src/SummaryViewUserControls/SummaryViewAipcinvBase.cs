@@ -7,7 +7,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
 	using System.Data.SqlTypes;
 	using MyGeneration.dOOdads;
 	using DevExpress.XtraPrinting;
-	using DevExpress.XtraReports.Extensions;
 	using DevExpress.XtraGrid;
 	using DevExpress.XtraGrid.Columns;
 	using DevExpress.XtraGrid.Views;
@@ -15,9 +14,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraTreeList;
-	using Alvavik.Common;
-	using Alvavik.Common.CommonSF;
-	using Alvavik.Common.CommonUI;
 	using Alvavik.BusinessHybrid;
 	using Alvavik.BusinessHybrid.Entities;
 	using Alvavik.WinUIControls;

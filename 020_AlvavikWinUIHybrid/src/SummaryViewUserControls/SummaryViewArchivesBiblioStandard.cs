@@ -31,6 +31,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {
     public class SummaryViewArchivesBiblioStandard : Alvavik.WinUIHybrid.SummaryViewUserControls.SummaryViewArchivesBiblioBase
     {
+        private bool marcRecordOff; // set by TurnOffMarc, cleared by TurnOnMarc
         private XtraTabControl xtraTabControl1;
         private XtraTabPage xtraTabPage1;
         private RedLabelCaption redLabelCaption2;

@@ -10,7 +10,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.WinUIHybrid.UserControldIalogs;
 using Alvavik.BusinessHybrid.Archives;
 using Alvavik.WinUIHybrid.Controllers;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -6,26 +6,14 @@ using System.ComponentModel;
 
 using MyGeneration.dOOdads;
 using DevExpress.XtraReports.UI;
-using AlvavikMacro;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.CommonBusiness;
-using Alvavik.BusinessHybrid.Help;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.QueryModels;
-using Alvavik.BusinessHybrid.Reporting;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIControls.Utility;
-using Alvavik.WinUIControls.Security;
-using Alvavik.WinUIControls.GridLayoutControllers;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.Dialogs;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.MacroForms;
-using Alvavik.WinUIHybrid.Forms.ReportForms;
-using Alvavik.WinUIHybrid.Utility;
 
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

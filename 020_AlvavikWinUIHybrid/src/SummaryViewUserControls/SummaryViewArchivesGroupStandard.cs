@@ -3,13 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using Alvavik.Common;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.BusinessHybrid;
-using Alvavik.Data;
 
 using Alvavik.CommonHybrid;
-using Alvavik.BusinessHybrid.FilingIndexRules;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -19,7 +15,6 @@ using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Controllers;
 
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
@@ -29,6 +24,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	/// </summary>
 	public class SummaryViewArchivesGroupStandard : SummaryViewArchivesGroupBase
 	{
+		private bool TurnOffMarc_LocalNoChangeFlag; // set by TurnOffMarc, cleared by TurnOnMarc
 		private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPage2;

@@ -3,7 +3,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using DevExpress.XtraTab;
     using Alvavik.BusinessHybrid;
     using Alvavik.BusinessHybrid.Language;
-    using Alvavik.WinUIHybrid.Common;
     using Alvavik.WinUIHybrid.Controllers;
     using Alvavik.WinUIHybrid.Controls;
     using System;

@@ -9,11 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Static;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.Methods;
 
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

@@ -1,5 +1,4 @@
 using System;
-using WinUI.Windows.Forms;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 

@@ -5,24 +5,11 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 
-using Alvavik.WinUIHybrid.Classes;
 
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Handlers;using Alvavik.WinUIHybrid.UserControls;
+using Alvavik.WinUIHybrid.Handlers;
 
-using Alvavik.WinUIHybrid.Analysis;
-using Alvavik.WinUIHybrid.Collection;
-using Alvavik.WinUIHybrid.Common;
-using Alvavik.WinUIHybrid.History;
-using Alvavik.WinUIHybrid.Inventory;
-using Alvavik.WinUIHybrid.SummaryViewGridControls;
 
-using Alvavik.BusinessHybrid.Analysis;
-using Alvavik.BusinessHybrid.Collection;
-using Alvavik.BusinessHybrid.History;
-using Alvavik.BusinessHybrid.Inventory;
-using Alvavik.BusinessHybrid.Records;
-using Alvavik.BusinessHybrid.Staff;
 #endregion
 
 #region

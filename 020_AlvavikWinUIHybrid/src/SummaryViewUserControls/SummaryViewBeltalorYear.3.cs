@@ -4,17 +4,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.WinUIHandlers;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid;
-using AlvavikWinUIMagicLocalLibrary;
-using MagicLocalLibrary;
-using AlvavikMacro;
-using Alvavik.WinUIHybrid.MDIPatterns;
 using Alvavik.FoxProInteroperability;
-using AlvavikSystemFrameworkSql;
-using AlvavikWinUIMagicLocalLibrary.UserControls;
 #endregion
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

@@ -13,15 +13,9 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using DevExpress.XtraTreeList.Nodes;
     using Alvavik.CommonHybrid;
     using Alvavik.SystemFramework;
-    using Alvavik.SystemFramework.FilesDirectories;
     using Alvavik.WinUIHybrid;
-    using Alvavik.WinUIHybrid.CinemaDocumentation;
     using Alvavik.WinUIHybrid.Forms;
     using Alvavik.WinUIHybrid.Handlers;
-    using Alvavik.WinUIHybrid.FormLibrary;
-    using Alvavik.WinUIHybrid.FormLibrary.ReportEditor;
-    using Alvavik.WinUIHybrid.ReportLibrary;
-    using Alvavik.WinUIHybrid.ReportViewer;
 
     public partial class SummaryViewBeltalorYear : SummaryViewBeltalorYearBase
     {

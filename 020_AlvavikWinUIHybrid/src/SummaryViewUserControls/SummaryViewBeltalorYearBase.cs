@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.ClientCommunication;
 using Alvavik.BusinessHybrid.BELTALOR;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.BusinessHybrid.FieldValueEntities;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIControls.Common;
-using Alvavik.WinUIHybrid.FieldValueEditForms;
 using DevExpress.XtraBars;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

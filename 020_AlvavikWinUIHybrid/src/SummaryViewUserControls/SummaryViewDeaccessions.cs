@@ -8,7 +8,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.BaseClasses;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
 
@@ -123,7 +122,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 				// Copying needs create rights on this table, a record that is not approved, and
 				// read mode, so it is never offered while the record is being edited.
 				return 
-						Security.RedSecurity.CurrentPrincipal.HasRights(
+						BusinessHybrid.Security.RedSecurity.CurrentPrincipal.HasRights(
 							this.DataDirectoryInfo.Name, 
 							EDataAccessMode.Create, 
 							this.DeaccessionsDataInstance.MappingName) &&

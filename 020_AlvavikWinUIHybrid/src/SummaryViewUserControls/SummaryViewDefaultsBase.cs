@@ -10,7 +10,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	/// <summary>
 	/// Summary of Defaults.
 	/// </summary>
-	public class SummaryViewDefaultsBase : Alvavik.WinUIHybrid.SummaryViewBase
+	public class SummaryViewDefaultsBase : Alvavik.WinUIHybrid.SummaryViewUserControls.SummaryViewBase
 	{
 		private System.ComponentModel.IContainer components;
 

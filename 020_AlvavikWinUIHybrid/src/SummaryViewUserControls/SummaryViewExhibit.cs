@@ -9,8 +9,6 @@ using DevExpress.XtraGrid;
 
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIHybrid.DesignerForms;
-using Alvavik.WinUIHybrid.BindingStructures;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {
@@ -19,6 +17,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	/// </summary>
 	public class SummaryViewExhibit : SummaryViewExhibitBase
 	{
+		private System.IDisposable dk; // released in Dispose
 		/// <summary>
 		/// Each holder is bound through redDataBinding1 to an EXHIBT column, and its caption label
 		/// names the same column. When moving or renaming a field, change both so they stay paired.

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 
 using Alvavik.WinUIControls;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Common;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.ACP;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.CommonHybrid.AppManager;
-using Alvavik.SqlServerBusinessGenerated.ACP;
-using Alvavik.WinUIHybrid.Common;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

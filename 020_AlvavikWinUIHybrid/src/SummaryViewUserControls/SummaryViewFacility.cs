@@ -7,7 +7,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using Alvavik.WinUIHybrid.Forms;
 	using Alvavik.CommonHybrid;
     using Alvavik.BusinessHybrid;
-    using Alvavik.BusinessHybrid.Search;
     using Alvavik.BusinessHybrid.ACP;
 	using Alvavik.WinUIHybrid.Controls;
 

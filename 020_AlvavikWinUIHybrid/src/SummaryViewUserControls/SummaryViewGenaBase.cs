@@ -11,7 +11,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	/// <summary>
 	/// Summary of Gena.
 	/// </summary>
-	public class SummaryViewGenaBase : Alvavik.WinUIHybrid.SummaryViewBase
+	public class SummaryViewGenaBase : Alvavik.WinUIHybrid.SummaryViewUserControls.SummaryViewBase
 	{
 		protected System.ComponentModel.Container components;
 

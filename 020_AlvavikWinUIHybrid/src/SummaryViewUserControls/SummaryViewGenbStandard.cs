@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Alvavik.WinUIHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Controls;
 using DevExpress.XtraEditors;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 
 
 
-using Alvavik.BusinessHybrid.DataObjects;
 using Alvavik.BusinessHybrid.Entities;
 
 using Alvavik.WinUIHybrid.Controls;
@@ -29,6 +28,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
 	/// properties, which return null here.
 	/// </summary>
 	public class SummaryViewLibraryBase : SummaryViewBase {
+		private bool marcDisabled; // set by TurnOffMarc: Show then skips loading MARC data
 		private System.ComponentModel.Container components = null;
 
 		protected int PrimaryKey;

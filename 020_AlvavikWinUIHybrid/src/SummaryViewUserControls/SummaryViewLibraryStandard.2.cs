@@ -1,17 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Alvavik.BusinessHybrid.Common;
-using Alvavik.BusinessHybrid.BusinessHybridLibrary;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.ComponentTable;
-using Alvavik.WinUIHybrid.MainForms;
-using Alvavik.WinUIHybrid.CommonControlFunctions;
-using Alvavik.WinUIHybrid.TableUserControls;
-using Alvavik.WinUIHybrid.Designers;
-using Alvavik.WinUIHybrid.Common;
 using Alvavik.WinUIHybrid.Controls;
-using Alvavik.SqlServerBusinessGenerated;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.Framework;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIHybrid.PanelHelpers;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIHybrid.Search;
 using Alvavik.WinUIHybrid.DataEntryPanels;
 using Alvavik.WinUIHybrid.Modules;
-using Alvavik.WinUIHybrid.UI;
 using DevExpress.XtraEditors.Controls;
-using Alvavik.BusinessHybrid.RedSystemObjects;
 using Alvavik.BusinessHybrid;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
@@ -19,7 +14,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	/// to SummaryViewLibraryBase apart from implementing ISearchResultSummaryView, so it can also
 	/// show search results.
 	/// </summary>
-	public class SummaryViewLibraryStandard : SummaryViewLibraryBase, ISearchResultSummaryView
+	public partial class SummaryViewLibraryStandard : SummaryViewLibraryBase, ISearchResultSummaryView
 	{
 	}
 }

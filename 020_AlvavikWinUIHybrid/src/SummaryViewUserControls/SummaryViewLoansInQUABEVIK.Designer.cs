@@ -32,8 +32,6 @@ using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.Searching.RedClasses;
-using Alvavik.WinUIHybrid.Searching;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;

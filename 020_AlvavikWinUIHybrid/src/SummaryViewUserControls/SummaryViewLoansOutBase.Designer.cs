@@ -12,13 +12,10 @@ using NetSpell.SpellChecker.Dictionary;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using MyGeneration.dOOdads;
-using Alvavik.WinUIControls.DataGridViewICECommon;
-using ComponentsVB;
 using Alvavik.FoxProInteroperability;
 
 #endregion

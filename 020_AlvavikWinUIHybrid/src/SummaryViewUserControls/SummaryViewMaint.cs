@@ -7,12 +7,8 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIControls.BackOfficeDelegates;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.WinUIHybrid.ReportsDragDrop;
-using Alvavik.BusinessHybrid.DatabaseInterop;
-using Alvavik.WinUIHybrid.GridViewUserControls;
 using Alvavik.BusinessHybrid.Entities;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

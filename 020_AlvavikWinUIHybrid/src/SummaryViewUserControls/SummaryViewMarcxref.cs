@@ -7,8 +7,6 @@ using Alvavik.FoxProInteroperability;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.SharedViews;
-using Alvavik.WinUIHybrid.Utilities.ApplicationSpecific;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
   public class SummaryViewMarcxref : SummaryViewMarcxrefBase {

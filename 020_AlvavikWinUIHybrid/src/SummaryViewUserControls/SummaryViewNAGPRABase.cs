@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using AMS.Profile;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
-using Alvavik.WinUIControls.EntityLookupSupport;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

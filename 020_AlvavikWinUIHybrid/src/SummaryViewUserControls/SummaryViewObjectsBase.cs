@@ -7,7 +7,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using Alvavik.CommonHybrid;
     using Alvavik.WinUIHybrid.SummaryViewUserControls;
 
-    using AMS.Windows.Forms;
     using DevExpress.XtraEditors;
     using DataRow = System.Data.DataRow;
     using DataTable = System.Data.DataTable;

@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Alvavik.WinUIHybrid.BusinessEntitiesExtended;
-using Alvavik.WinUIHybrid.FuncLibrary;
-using Alvavik.CommonHybrid.FuncLibrary;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.ComponentFoundation;
-using Alvavik.WinUIHybrid.BusinessEntitiesExtended.FuncLibrary;
-using Alvavik.CommonHybrid.BusinessEntities;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

@@ -1,6 +1,5 @@
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.Handlers;
-using AlvavikDataModel;
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {
     partial class SummaryViewObjectsProficioNaturalHistory

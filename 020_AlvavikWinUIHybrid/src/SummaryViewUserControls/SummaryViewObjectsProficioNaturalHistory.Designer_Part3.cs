@@ -6,16 +6,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 
-using Alvavik.BusinessHybrid.Handlers;
-using Alvavik.BusinessHybrid.Business;
-using Alvavik.CommonHybrid.Utilities;
-using Alvavik.CommonHybrid.Business;
-using Alvavik.CommonHybrid.Handlers;
 using Alvavik.WinUIHybrid.Handlers;
 
 #region Using directives
 
-using Alvavik.SqlServerBusinessGenerated;
 
  
 #endregion

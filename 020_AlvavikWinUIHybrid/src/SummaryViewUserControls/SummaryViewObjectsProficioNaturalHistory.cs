@@ -2,10 +2,8 @@
 using DevExpress.XtraEditors.Controls;
 using Alvavik;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Collections;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.Exceptions;
 using System.Drawing;
 using System.Windows.Forms;
 #endregion

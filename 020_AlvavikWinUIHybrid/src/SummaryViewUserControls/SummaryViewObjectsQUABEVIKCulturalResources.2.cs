@@ -12,19 +12,12 @@ using DevExpress.XtraEditors.Controls;
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIControls.Validators;
 using Alvavik.BusinessHybrid;
-using Alvavik.WinUIControls.MetaData;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.MetaData;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Parsing;
-using Alvavik.SystemFramework.Localization;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.QUABEVIK;
-using Alvavik.WinUIHybrid.WizardTests;
 using Alvavik.WinUIHybrid.Reports;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
@@ -59,7 +52,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
             try
                 {
                 #region Enforce Control to Field Metadata Connection
-                RedFieldMetadata rf = class2.FieldMetadata;
+                IPseudoFieldMetadata rf = class2.FieldMetadata;
                 #endregion
                 }
             catch (Exception exc)

@@ -7,7 +7,6 @@ using DevExpress.XtraTreeList;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using Alvavik.WinUIHybrid.StandardUserControls;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.BusinessHybrid;
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

@@ -9,20 +9,16 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 //
-using Alvavik.Business;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Viewers;
 using Alvavik.WinUIHybrid.Handlers;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 //
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.Viewers;
 using System.Data.OleDb;
-using Alvavik.FPImport;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

@@ -3,16 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Alvavik.CommonHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.RenlaTroXControls;
-using Alvavik.WinUIHybrid.Searcher;
 using Alvavik.WinUIHybrid.SummaryViewUserControls;
-using WinUI.Components;
-using Alvavik.SystemFramework.Keying;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

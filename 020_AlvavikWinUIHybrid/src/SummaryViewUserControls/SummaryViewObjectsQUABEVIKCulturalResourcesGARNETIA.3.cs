@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Alvavik.WinUIHybrid.CustomEditors;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.UserControls;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

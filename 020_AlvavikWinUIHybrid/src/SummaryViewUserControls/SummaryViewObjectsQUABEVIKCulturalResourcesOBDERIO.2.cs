@@ -3,9 +3,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Alvavik.CommonHybrid.HelperClasses;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.SummaryViewUserControls.Abstract;
 using System.Drawing;
 
 #endregion

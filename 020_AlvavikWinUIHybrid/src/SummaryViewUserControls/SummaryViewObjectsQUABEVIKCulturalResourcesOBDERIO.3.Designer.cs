@@ -323,21 +323,21 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 
         }
 
-		private Handlers.RedLabelCaption redLabelCaption111;
-		private Handlers.RedControlHolder redControlHolder111;
-		private Handlers.RedLabelCaption redLabelCaption110;
-		private Handlers.RedControlHolder redControlHolder110;
-		private Handlers.RedLabelCaption redLabelCaption109;
-		private Handlers.RedControlHolder redControlHolder109;
-		private Handlers.RedLabelCaption redLabelCaption108;
-		private Handlers.RedControlHolder redControlHolder108;
-		private Handlers.RedLabelCaption redLabelCaption107;
-		private Handlers.RedControlHolder redControlHolder107;
-		private Handlers.RedLabelCaption redLabelCaption106;
-		private Handlers.RedControlHolder redControlHolder106;
-		private Handlers.RedLabelCaption redLabelCaption105;
-		private Handlers.RedControlHolder redControlHolder105;
-		private Handlers.RedLabelCaption redLabelCaption104;
-		private Handlers.TableUpdateInformation tableUpdateInformation1;
+		private Controls.RedLabelCaption redLabelCaption111;
+		private Controls.RedControlHolder redControlHolder111;
+		private Controls.RedLabelCaption redLabelCaption110;
+		private Controls.RedControlHolder redControlHolder110;
+		private Controls.RedLabelCaption redLabelCaption109;
+		private Controls.RedControlHolder redControlHolder109;
+		private Controls.RedLabelCaption redLabelCaption108;
+		private Controls.RedControlHolder redControlHolder108;
+		private Controls.RedLabelCaption redLabelCaption107;
+		private Controls.RedControlHolder redControlHolder107;
+		private Controls.RedLabelCaption redLabelCaption106;
+		private Controls.RedControlHolder redControlHolder106;
+		private Controls.RedLabelCaption redLabelCaption105;
+		private Controls.RedControlHolder redControlHolder105;
+		private Controls.RedLabelCaption redLabelCaption104;
+		private Controls.TableUpdateInformation tableUpdateInformation1;
     }
 }

@@ -21,7 +21,7 @@ using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Interfaces;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
-    public class SummaryViewObjectsQUABEVIKCulturalResourcesOBDERIO : SummaryViewObjectsBase {
+    public partial class SummaryViewObjectsQUABEVIKCulturalResourcesOBDERIO : SummaryViewObjectsBase {
         private RedControlHolder redControlHolder13;
         private RedControlHolder class4;
         private RedControlHolder class3;

@@ -10,13 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.BusinessObjects;
-using Alvavik.SqlServerBusiness;
 using Alvavik.WinUIControls;
-using Alvavik.WinUIHybrid.FormUtilities;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.LabelCaptions;
-using Alvavik.WinUIHybrid.UserControls;
 using MyGeneration.dOOdads;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

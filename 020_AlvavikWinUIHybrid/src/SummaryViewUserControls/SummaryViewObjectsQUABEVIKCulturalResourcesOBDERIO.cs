@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using AMS.TextBoxes;
-using Crownwood.Magic.Docking;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -13,29 +11,21 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Cts = Alvavik.CommonHybrid.Constants;
-using DataAccess = Alvavik.SqlServerBusinessGenerated.DataAccess;
-using DataAccess_QUABEVIK_OBDERIO = Alvavik.SqlServerBusinessGenerated.DataAccess_QUABEVIK_OBDERIO;
-using RTClasses = Alvavik.CommonHybrid.RedTechClasses;
 using Win = Alvavik.WinUIHybrid;
 using RediFormClasses = Alvavik.WinUIHybrid;
 using RedHandlers = Alvavik.WinUIHybrid.Handlers;
 using CBR = Alvavik.BusinessHybrid;
 using SFClasses = Alvavik.SystemFramework;
-using CommForms = Alvavik.WinUIHybrid.CommonForms;
 using Alvavik.CommonHybrid;
 // for data access
 using MyGeneration.dOOdads;
 
-using MagicLocalLibrary.dOOdads;
 
-using DTO = Alvavik.WinUIHybrid.BusinessDTOHybrid;
 
-using Alvavik.WinUIHybrid.MagicProperties;
-using WinUI.ComponentsVB;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {
-    public partial class SummaryViewObjectsQUABEVIKCulturalResourcesOBDERIO : Win.SummaryViewObjectsBase
+    public partial class SummaryViewObjectsQUABEVIKCulturalResourcesOBDERIO : Win.SummaryViewUserControls.SummaryViewObjectsBase
     {
         /// <summary>
         /// Lays out the Prov/Manf tab and starts the History tab. The order of Controls.Add sets

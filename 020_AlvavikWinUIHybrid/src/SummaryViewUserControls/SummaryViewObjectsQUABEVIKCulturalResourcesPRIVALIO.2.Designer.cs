@@ -4,12 +4,10 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using System.Windows.Forms;
     using Alvavik.WinUIHybrid.Handlers;
     using Alvavik.WinUIControls;
-    using Alvavik.WinUIUserControls;
     using Microsoft.VisualBasic;
     using Alvavik.BusinessHybrid;
     using Alvavik.CommonHybrid;
     using DevExpress.XtraReports.UI;
-    using Alvavik.WinUIHybrid.ReportForms;
 
     public partial class SummaryViewObjectsQUABEVIKCulturalResourcesPRIVALIO
     {

@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.ControlDataManagers;
-using Alvavik.BusinessHybrid.DataManagers;
-using Alvavik.BusinessHybrid.LanguageDictionaries;
-using Alvavik.BusinessHybrid.Validations;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.CustomAttributes;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.UserControls;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

@@ -9,34 +9,17 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using MyGeneration.dOOdads;
 
 
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIHybrid.Lexicon;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.Lexicon.Reports;
-using Alvavik.WinUIHybrid.Shell;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Controllers;
-using Alvavik.BusinessHybrid.Packaging;
-using Alvavik.BusinessHybrid.ThisApplication;
-using Alvavik.BusinessHybrid.Tasks;
-using Alvavik.BusinessHybrid.Reconcile;
-using Alvavik.WinUIHybrid.Hubs;
-using Alvavik.WinUIHybrid.Handlers.FieldHandlers;
-using Alvavik.WinUIHybrid.Bubbles;
-using Alvavik.WinUIHybrid.Lexicon.Map;
-using Alvavik.WinUIHybrid.Lexicon.Reports.Handlers;
 using AMS.Profile;
-using Alvavik.WinUIHybrid.Mandates;
-using TableModule;
-using Alvavik.WinUIHybrid.Controls.Special;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
@@ -142,7 +125,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
         {
             try
             {
-                FieldMetadata m = class2.FieldMetadata;
+                IPseudoFieldMetadata m = class2.FieldMetadata;
             }
             catch (Exception e)
             {

@@ -7,7 +7,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	using System.Windows.Forms;
 
 	using Alvavik.CommonHybrid;
-	using Alvavik.CommonHybrid.Business_Rules;
 	using Alvavik.WinUIControls;
 	using Alvavik.WinUIHybrid.Controls;
 	using Alvavik.WinUIHybrid.Handlers;

@@ -1,10 +1,8 @@
   using System;
   using Alvavik.CommonHybrid;
   using Alvavik.WinUIControls;
-  using Alvavik.SqlServerBusinessGenerated;
   using Alvavik.BusinessHybrid;
   using Alvavik.WinUIHybrid.Handlers;
-  using Alvavik.WinUIHybrid.UserControls;
   using System.Windows.Forms;
 
   namespace Alvavik.WinUIHybrid.SummaryViewUserControls

@@ -3,7 +3,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using DevExpress.XtraEditors;
     using DevExpress.XtraTab;
     using Alvavik.CommonHybrid;
-    using Alvavik.SqlServerBusinessGenerated;
     using Alvavik.WinUIHybrid.Handlers;
     using System;
     using System.Drawing;

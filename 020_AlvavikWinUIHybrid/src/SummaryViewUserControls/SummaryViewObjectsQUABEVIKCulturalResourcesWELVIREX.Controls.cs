@@ -23,7 +23,6 @@ using DevExpress.XtraBars;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Handlers;
-using WinUI.ComponentsVB;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls 
 {

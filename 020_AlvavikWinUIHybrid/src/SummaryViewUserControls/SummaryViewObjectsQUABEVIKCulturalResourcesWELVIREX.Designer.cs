@@ -8,8 +8,6 @@ using Microsoft.VisualBasic;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.BusinessRules;
-using Alvavik.WinUIHybrid.UserControls;
 using Alvavik.WinUIHybrid.Forms;
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.SystemData;
 using MyGeneration.dOOdads;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
@@ -21,7 +20,7 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls {
 		/// </summary>
 		public override void BindDataControls() {
 			try {
-				RedFieldMetaData tmpMetaData = class2.FieldMetadata;
+				IPseudoFieldMetadata tmpMetaData = class2.FieldMetadata;
 			} catch (Exception exc) {
 				ExceptionManager.Publish(exc);
 			}

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIControls.Common;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

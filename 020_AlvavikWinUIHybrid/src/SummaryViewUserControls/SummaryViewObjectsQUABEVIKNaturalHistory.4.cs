@@ -6,30 +6,21 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid;
-using Alvavik.SqlServerBusinessGenerated;
 using Alvavik.SystemFramework;
 using Alvavik.CommonHybrid;
-using Alvavik.SystemFramework.WindowManagement;
 
-using Crypt = Alvavik.SystemFramework.XCrypt;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using Alvavik.WinUIHybrid.Handlers;
-using DevExpress.XtraTabbedMdi;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
-using TabControls;
 using Alvavik.WinUIControls;
 using MyGeneration.dOOdads;
-using AlvavikMacro;
 using Microsoft.VisualBasic;
-using Alvavik.SystemFramework.Forms;
-using Alvavik.SystemFramework.Controls;
-using Alvavik.WinUIHybrid.Exceptions;
 using DevExpress.XtraGrid.Columns;
 
 

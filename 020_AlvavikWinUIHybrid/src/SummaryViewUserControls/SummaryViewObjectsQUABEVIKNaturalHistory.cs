@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using WinUI.Components;
-using WinUI.Windows;
-using WinUI;
 using Alvavik.BusinessHybrid;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid;

@@ -4,10 +4,8 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
     using System.Windows.Forms;
     using System.ComponentModel;
 
-    using WinUIControls.Util;
     using Alvavik.BusinessHybrid;
     using Alvavik.WinUIHybrid.Controls;
-    using Alvavik.WinUIHybrid.Pages;
 
 
     /// <summary>

@@ -4,14 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Alvavik.WinUIHybrid.Elements;
-using Alvavik.WinUIHybrid.Objects;
 using Alvavik.WinUIHybrid.Handlers;
-using Alvavik.WinUIHybrid.Framework;
 using Alvavik.WinUIHybrid.Forms;
 using Alvavik.CommonHybrid;
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.Download;
 
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls

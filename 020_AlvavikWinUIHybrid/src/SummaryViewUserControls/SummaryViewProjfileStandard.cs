@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.Relations;
 
 using Alvavik.CommonHybrid;
 

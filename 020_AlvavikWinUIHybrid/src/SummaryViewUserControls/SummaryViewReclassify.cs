@@ -18,8 +18,6 @@ namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 	using Alvavik.BusinessHybrid.Sweep;
 	using Alvavik.BusinessHybrid.Language;
 
-	using WinUI.ComponentsVB;
-	using Alvavik.BusinessHybrid.Collections;
 
 
 	public class SummaryViewReclassify : SummaryViewReclassifyBase

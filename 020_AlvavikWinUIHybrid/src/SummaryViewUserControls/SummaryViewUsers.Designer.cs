@@ -10,7 +10,6 @@ using DevExpress.XtraTab;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.CommonHybrid;
-using Alvavik.WinUIHybrid.Globals;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

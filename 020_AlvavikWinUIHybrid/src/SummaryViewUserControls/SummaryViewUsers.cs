@@ -8,7 +8,6 @@ using Alvavik.BusinessHybrid.Security;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIHybrid.Controls;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Globals;
 
 namespace Alvavik.WinUIHybrid.SummaryViewUserControls
 {

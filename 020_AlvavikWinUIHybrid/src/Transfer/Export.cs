@@ -7,7 +7,6 @@ using MyGeneration.dOOdads;
 using Alvavik.BusinessHybrid;
 
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.Forms.Interfaces;
 
 namespace Alvavik.WinUIHybrid.Transfer
 {

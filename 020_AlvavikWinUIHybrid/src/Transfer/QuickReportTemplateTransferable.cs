@@ -10,7 +10,6 @@ using Alvavik.BusinessHybrid.Security;
 
 using Alvavik.WinUIHybrid.ApplicationFramework;
 
-using WinUI.Forms;
 
 namespace Alvavik.WinUIHybrid.Transfer
 {

@@ -386,7 +386,7 @@ namespace Alvavik.WinUIHybrid.Transfer
             // The IN list accepts rows for this directory's sub style and rows marked "undefined",
             // so shared reports are included.
             _allReports.Where.CustomCollectionSubStyles.Value =
-                Alvavik.SystemFramework.RedString.GetInClause(_dataDirectoryInfo.CustomCollectionSubStyle, "undefined");
+                Alvavik.SystemFramework.RedString.GetInClause(new string[] { _dataDirectoryInfo.CustomCollectionSubStyle, "undefined" });
             _allReports.Where.CustomCollectionSubStyles.Operator = MyGeneration.dOOdads.WhereParameter.Operand.InLiteral;
             _allReports.Where.CustomCollectionSubStyles.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
 
@@ -394,7 +394,7 @@ namespace Alvavik.WinUIHybrid.Transfer
             // scoped to their user name or to "All".
             if (!RedSecurity.CurrentPrincipal.HasRights("global", ESecurityRights.ProficioAdminCustomize))
             {
-                _allReports.Where.ViewScope.Value = Alvavik.SystemFramework.RedString.GetInClause(RedSecurity.CurrentUser.UserName, "All");
+                _allReports.Where.ViewScope.Value = Alvavik.SystemFramework.RedString.GetInClause(new string[] { RedSecurity.CurrentUser.UserName, "All" });
                 _allReports.Where.ViewScope.Operator = MyGeneration.dOOdads.WhereParameter.Operand.InLiteral;
                 _allReports.Where.ViewScope.Conjuction = MyGeneration.dOOdads.WhereParameter.Conj.And;
             }

@@ -4,7 +4,6 @@ using System.Text;
 using System.IO;
 using System.Data.SqlClient;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.DataAccessServices;
 using MyGeneration.dOOdads;
 using System.Collections;
 using Alvavik.SystemFramework;
@@ -276,7 +275,7 @@ namespace Alvavik.WinUIHybrid.UpgradeTools
                 case Actions.UpdateModelBackups:
                     return this.ActionProcessed(this.UpdateModelBackups());
                 case Actions.UpdateProficioReports:
-                    return this.ActionProcessed(this.UpdateProficioReports());
+                    return this.ActionProcessed(UpdateProficioReports());
                 case Actions.MigrateMultimediaFiles:
                     return this.ActionProcessed(this.MigrateMultimediaFiles());
                 case Actions.UpgradeInstalledLexicons:

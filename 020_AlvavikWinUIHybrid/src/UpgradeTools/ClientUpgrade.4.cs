@@ -7,7 +7,6 @@ using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.Dialogs;
 
 namespace Alvavik.WinUIHybrid.UpgradeTools
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using MyGeneration;
 using DevExpress.XtraReports.UI;
  
-using MagicLocalLibrary;
  
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.DataTools;

@@ -5,27 +5,17 @@ using System.Linq;
 using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.BaseForms;
 using Alvavik.BusinessHybrid.Entities;
 using System.Windows.Forms;
 using Alvavik.BusinessHybrid.Archeology;
 using Alvavik.BusinessHybrid.DataTools;
 using Alvavik.WinUIHybrid.Controllers;
-using Alvavik.WinUIHybrid.WinControls;
-using Alvavik.BusinessHybrid.Issue;
-using Alvavik.BusinessHybrid.ClientManageServer;
-using Alvavik.BusinessHybrid.Enterprise;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Alvavik.WinControls;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.Configuration;
-using Alvavik.BusinessHybrid.UpgradeTools;
-using AMSProfile;
-using Alvavik.BusinessHybrid.Workflow;
-using AMSMagicLibrary;
 using DevExpress.XtraPrinting;
 using Alvavik.WinUIHybrid.Transfer;
+using Language = Alvavik.BusinessHybrid.Language;
 
 namespace Alvavik.WinUIHybrid.UpgradeTools
 {

@@ -12,7 +12,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.DataTools;
 using Alvavik.BusinessHybrid.Language;
 using Alvavik.BusinessHybrid.Security;
-using Alvavik.BusinessHybrid.TableMetadata;
 using Alvavik.SystemFramework;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.WinUIHybrid.Controls;

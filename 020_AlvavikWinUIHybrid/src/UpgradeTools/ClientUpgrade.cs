@@ -8,13 +8,12 @@ using MyGeneration.dOOdads;
 using Microsoft.VisualBasic;
 
 using Alvavik.SystemFramework;
-using Alvavik.SystemFramework.DatabaseSupport;
 using Alvavik.CommonHybrid;
 using Alvavik.WinUIControls;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.FoxProInteroperability;
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.UpgradeHelperTools;
+using Statuses = Alvavik.BusinessHybrid.UpgradeHelperTools.Statuses;
 
 
 namespace Alvavik.WinUIHybrid.UpgradeTools

@@ -11,9 +11,7 @@ using Alvavik.SystemFramework;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Security;
 using Alvavik.BusinessHybrid.Language;
-using Alvavik.BusinessHybrid.FilterAndSort;
 using Alvavik.WinUIHybrid.Forms;
-using Alvavik.WinUIHybrid.UIControls;
 using Alvavik.WinUIHybrid.Interfaces;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using MyGeneration;
@@ -21,7 +19,6 @@ using MyGeneration.dOOdads;
 using System.Threading;
 using System.Runtime.Remoting.Messaging;
 
-using Alvavik.WinUIHybrid.UIControls.Grid;
 using DevExpress.XtraGrid.Columns;
 
 namespace Alvavik.WinUIHybrid.UpgradeTools

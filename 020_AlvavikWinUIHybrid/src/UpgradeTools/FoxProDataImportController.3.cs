@@ -9,6 +9,9 @@ namespace Alvavik.WinUIHybrid.UpgradeTools
     using Alvavik.CommonHybrid;
     using Alvavik.WinUIHybrid.ApplicationFramework;
     using Alvavik.BusinessHybrid;
+    using Archives = Alvavik.BusinessHybrid.Archives;
+    using Entities = Alvavik.BusinessHybrid.Entities;
+    using Language = Alvavik.BusinessHybrid.Language;
 
     public partial class FoxProDataImportController
     {

@@ -8,15 +8,11 @@ using System.Reflection;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 
 using Alvavik.BusinessHybrid;
-using Alvavik.BusinessHybrid.BusinessHybridApp;
 using Alvavik.BusinessHybrid.Language;
+using Supplementals = Alvavik.BusinessHybrid.Supplementals;
 using Alvavik.CommonHybrid;
-using Alvavik.CommonHybrid.CommonHybridImplementation.CHAcquisition;
-using Alvavik.CommonHybrid.CommonHybridApp;
 using Alvavik.FoxProInteroperability;
 using Alvavik.SystemFramework;
-using Alvavik.WinUIHybrid.WinUIHybridControls;
-using Alvavik.WinUIHybrid.WinUIHybridApp;
 using Alvavik.WinUIHybrid.ApplicationFramework;
 using Alvavik.UpgradeTables;
 

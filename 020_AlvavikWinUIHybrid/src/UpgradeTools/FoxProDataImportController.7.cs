@@ -7,7 +7,6 @@ using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 using Alvavik.UpgradeTables;
 using Alvavik.WinUIHybrid.ApplicationFramework;
-using Alvavik.WinUIHybrid.FormFramework;
 using Alvavik.SystemFramework;
 
 namespace Alvavik.WinUIHybrid.UpgradeTools

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Alvavik.WinUIHybrid.ProficioReportWriter.ReportTypes;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Design;
 using System.ComponentModel;
@@ -51,7 +50,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder
             {
                 // The expression must implement IExpressionAction, or this cast throws. The label
                 // passes itself so the text can be formatted for this label.
-                StringBuilder bld = ((IExpressionAction)_expression).FormattedText(this);
+                StringBuilder bld = new StringBuilder(Convert.ToString(((IExpressionAction)_expression).FormattedText(this)));
                 expressionText = bld.ToString();
                 returnFlag = true;
             }

@@ -2,7 +2,6 @@ using System;
 
 using Alvavik.WinUIControls;
 
-using Alvavik.Common;
 
 namespace Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder
 {

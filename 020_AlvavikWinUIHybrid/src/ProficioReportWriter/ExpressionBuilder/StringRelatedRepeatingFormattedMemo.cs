@@ -4,16 +4,13 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 
-using AMS.Drawing;
 
-using Alvavik.Common;
 using Alvavik.BusinessHybrid;
 using Alvavik.BusinessHybrid.Entities;
 
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraReports.Configuration;
 
 using myDevExtra = DevExpress.XtraReports.UI;
 using Alvavik.WinUIHybrid.ProficioReportWriter;

@@ -60,7 +60,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder
 				var txt = "<Select Field>";
 				// None and all_fields do not name a single column, so the placeholder is shown for
 				// them.
-				if (_fieldName != FormProficioReports.ESupplementalFields.None && _fieldName != FormProficioReports.ESupplementalFields.all_fields)
+				if (_fieldName != FormProficioReports.ESupplementalFields.undefined && _fieldName != FormProficioReports.ESupplementalFields.all_fields)
 				{
 					txt = _fieldName.ToString();
 				}
@@ -78,7 +78,7 @@ namespace Alvavik.WinUIHybrid.ProficioReportWriter.ExpressionBuilder
 		object IExpressionAction.FormattedText(LabelWithExpressionBuilder label)
 		{
 			object result = "<Select Field>";
-			if (_fieldName != FormProficioReports.ESupplementalFields.None && _fieldName != FormProficioReports.ESupplementalFields.all_fields)
+			if (_fieldName != FormProficioReports.ESupplementalFields.undefined && _fieldName != FormProficioReports.ESupplementalFields.all_fields)
 			{
 				switch (_dataType)
 				{
