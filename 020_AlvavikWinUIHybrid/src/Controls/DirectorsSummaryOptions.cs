@@ -74,7 +74,7 @@ namespace Alvavik.WinUIHybrid.Controls
 						// defaults.
 						WeeklyTrigger wt = (WeeklyTrigger)task.Triggers[0];
 						timeRunTime.EditValue = Convert.ToDateTime(wt.StartHour.ToString() + ":" + wt.StartMinute.ToString());
-						weekDaysCheckEdit1.WeekDays = wt.WeekDays;
+						weekDaysCheckEdit1.WeekDays = (DevExpress.XtraScheduler.WeekDays)wt.WeekDays;
 					}
 				}
 				catch

@@ -29,6 +29,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; private set; }
         public bool AllowFormSkin { get; set; }
         public bool AllowMdiBar { get; set; }
+        /// <summary>Designer-stored background image; sets the form's BackgroundImage.</summary>
+        public System.Drawing.Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        /// <summary>Designer-stored background layout; sets the form's BackgroundImageLayout.</summary>
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
     }
 
     public class XtraUserControl : UserControl

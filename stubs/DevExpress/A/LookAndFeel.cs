@@ -32,6 +32,8 @@ namespace DevExpress.LookAndFeel
             }
         }
         public string ActiveSkinName { get { return SkinName; } }
+        /// <summary>The look and feel in force: the default one while UseDefaultLookAndFeel is on, else this one.</summary>
+        public UserLookAndFeel ActiveLookAndFeel { get { return UseDefaultLookAndFeel && this != Default ? Default : this; } }
         public event EventHandler StyleChanged;
         void OnStyleChanged() { if (StyleChanged != null) StyleChanged(this, EventArgs.Empty); }
         public void SetSkinStyle(string skinName) { style = LookAndFeelStyle.Skin; SkinName = skinName; UseDefaultLookAndFeel = false; }

@@ -413,11 +413,14 @@ namespace DevExpress.XtraBars
         int imageIndex = -1, largeImageIndex = -1;
         Image glyph, largeGlyph;
         BarManager manager;
+        /// <summary>Set by items the program makes for its own use (not user-created bar items).</summary>
+        protected bool fIsPrivateItem;
 
         protected BarItem() { ItemShortcut = BarShortcut.Empty; Appearance = new AppearanceObject(); ImageIndexDisabled = -1; }
 
         public BarManager Manager { get { return manager; } set { if (manager == value) return; manager = value; if (value != null) value.Items.Add(this); } }
         public string Name { get; set; }
+        public bool IsPrivateItem { get { return fIsPrivateItem; } }
         public int Id { get; set; }
         public object Tag { get; set; }
         public Guid CategoryGuid { get; set; }

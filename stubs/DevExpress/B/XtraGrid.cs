@@ -97,6 +97,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
+            LookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(this);
             grid = new DataGridView();
             grid.Dock = DockStyle.Fill;
             grid.VirtualMode = true;
@@ -136,7 +137,7 @@ namespace DevExpress.XtraGrid
         public GridEmbeddedNavigator EmbeddedNavigator { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public object LookAndFeel { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; private set; }
         public object ToolTipController { get; set; }
         public BaseView DefaultView { get { return mainView; } }
         public BaseView FocusedView { get { return mainView; } set { } }
@@ -244,6 +245,15 @@ namespace DevExpress.XtraGrid
             header = new string[0]; rows = new List<string[]>();
             if (mainView != null) mainView.GetShownTable(out header, out rows);
         }
+    }
+
+    /// <summary>One entry of a column's filter drop-down list: the text shown and the filter value it applies.</summary>
+    public class FilterItem
+    {
+        public FilterItem(string text, object value) { Text = text; Value = value; }
+        public string Text { get; set; }
+        public object Value { get; set; }
+        public override string ToString() { return Text ?? string.Empty; }
     }
 }
 

@@ -151,9 +151,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void EndUpdate() { Items.EndUpdate(); }
     }
 
+    public enum RowVisibleState { Visible, Partially, Hidden }
+
     public class GridView : ColumnView
     {
         GridHitInfo lastDown;
+
+        // Whether the row is on screen in the grid: wholly, cut by the edge, or scrolled away.
+        public RowVisibleState IsRowVisible(int rowHandle)
+        {
+            if (shown == null || rowHandle < 0 || rowHandle >= shown.RowCount || !shown.Rows[rowHandle].Displayed) return RowVisibleState.Hidden;
+            return shown.GetRowDisplayRectangle(rowHandle, true).Height < shown.GetRowDisplayRectangle(rowHandle, false).Height ? RowVisibleState.Partially : RowVisibleState.Visible;
+        }
 
         public GridView() { Init(); }
         public GridView(GridControl grid) : this() { GridControl = grid; }

@@ -221,6 +221,8 @@ namespace DevExpress.XtraReports.UI
         public Rectangle Bounds { get { return Rectangle.Round(bounds); } set { bounds = value; } }
         public RectangleF BoundsF { get { return bounds; } set { bounds = value; } }
 
+        /// <summary>The band this control lies in.</summary>
+        public Band GetBand() { return Band; }
         public XtraReportBase Report { get { XRControl c = this; while (c != null && !(c is XtraReportBase)) c = c.parent; return (XtraReportBase)c; } }
         public XtraReport RootReport { get { XRControl c = this; XtraReport r = null; while (c != null) { if (c is XtraReport) r = (XtraReport)c; c = c.parent; } return r; } }
         public Band Band { get { XRControl c = this; while (c != null && !(c is Band)) c = c.parent; return (Band)c; } }
@@ -315,13 +317,42 @@ namespace DevExpress.XtraReports.UI
         public string NullValueText { get; set; }
         public string XlsxFormatString { get; set; }
         public string TextFormatString { get; set; }
+
+        /// <summary>Raised where a running summary starts over (report start, each page for page summaries).</summary>
+        public event EventHandler SummaryReset;
+        /// <summary>Raised for each data row of the label's report while a running summary is on.</summary>
+        public event EventHandler SummaryRowChanged;
+        /// <summary>Raised when the label prints, to get the summary's value.</summary>
+        public event SummaryGetResultHandler SummaryGetResult;
+        internal bool RunsSummary { get { return Summary != null && Summary.Running != SummaryRunning.None; } }
+        internal void ResetSummary() { OnSummaryReset(EventArgs.Empty); }
+        internal void RowChangedSummary() { OnSummaryRowChanged(EventArgs.Empty); }
+        protected virtual void OnSummaryReset(EventArgs e) { if (SummaryReset != null) SummaryReset(this, e); }
+        protected virtual void OnSummaryRowChanged(EventArgs e) { if (SummaryRowChanged != null) SummaryRowChanged(this, e); }
+        protected virtual void OnSummaryGetResult(SummaryGetResultEventArgs e) { if (SummaryGetResult != null) SummaryGetResult(this, e); }
+
         internal override string PrintText(XtraReportBase report)
         {
             string s = base.PrintText(report);
+            if (RunsSummary)
+            {
+                SummaryGetResultEventArgs e = new SummaryGetResultEventArgs();
+                OnSummaryGetResult(e);
+                if (e.Handled) s = e.Result == null ? string.Empty : !string.IsNullOrEmpty(Summary.FormatString) ? SafeFormat(Summary.FormatString, e.Result) : e.Result.ToString();
+            }
             if (string.IsNullOrEmpty(s) && NullValueText != null) s = NullValueText;
             if (!string.IsNullOrEmpty(TextFormatString) && !string.IsNullOrEmpty(s)) s = SafeFormat(TextFormatString, s);
             return s;
         }
+    }
+
+    public delegate void SummaryGetResultHandler(object sender, SummaryGetResultEventArgs e);
+
+    public class SummaryGetResultEventArgs : EventArgs
+    {
+        /// <summary>The value the label prints (formatted by Summary.FormatString) when Handled is set.</summary>
+        public object Result { get; set; }
+        public bool Handled { get; set; }
     }
 
     public class XRCheckBox : XRControl
@@ -816,8 +847,13 @@ namespace DevExpress.XtraReports.UI
         readonly PrintingSystemBase ps;
         float y, pageHeight;
         bool pageStarted;
+        readonly List<XRLabel> summaries = new List<XRLabel>();
 
-        internal ReportRenderer(XtraReport report, PrintingSystemBase ps) { this.report = report; this.ps = ps; }
+        internal ReportRenderer(XtraReport report, PrintingSystemBase ps)
+        {
+            this.report = report; this.ps = ps;
+            report.Walk(c => { XRLabel l = c as XRLabel; if (l != null && l.RunsSummary) summaries.Add(l); });
+        }
 
         internal void Render()
         {
@@ -831,6 +867,7 @@ namespace DevExpress.XtraReports.UI
 
         void RenderReport(XtraReportBase r, bool root)
         {
+            foreach (XRLabel l in summaries) if (l.Report == r) l.ResetSummary();
             Draw(Find(r, BandKind.ReportHeader));
             IList rows = r.Rows();
             Band detail = Find(r, BandKind.Detail);
@@ -840,7 +877,11 @@ namespace DevExpress.XtraReports.UI
             foreach (Band g in groupHeaders) if (count > 0) { if (rows != null) r.SetCurrentRow(rows[0]); Draw(g); }
             for (int i = 0; i < count; i++)
             {
-                if (rows != null) r.SetCurrentRow(rows[i]);
+                if (rows != null)
+                {
+                    r.SetCurrentRow(rows[i]);
+                    foreach (XRLabel l in summaries) if (l.Report == r) l.RowChangedSummary();
+                }
                 Draw(detail);
                 foreach (Band b in r.Bands) if (b is DetailReportBand && b.Visible) RenderReport((DetailReportBand)b, false);
             }
@@ -855,6 +896,7 @@ namespace DevExpress.XtraReports.UI
             pageStarted = true;
             y = 0;
             report.PageNumber = ps.Document.PageCount;
+            foreach (XRLabel l in summaries) if (l.Summary.Running == SummaryRunning.Page) l.ResetSummary();
             Band header = Find(report, BandKind.PageHeader);
             if (header != null) DrawBand(header);
         }

@@ -470,6 +470,12 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) { return AppendNode(nodeData, parentNode, null); }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) { return AppendNode(nodeData, FindNodeByID(parentNodeId)); }
+        public TreeListNode AppendNode(object nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex)
+        {
+            TreeListNode n = AppendNode(nodeData, parentNodeId);
+            n.ImageIndex = imageIndex; n.SelectImageIndex = selectImageIndex; n.StateImageIndex = stateImageIndex;
+            return n;
+        }
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
         {
             TreeListNode n = new TreeListNode(this, nextId++);

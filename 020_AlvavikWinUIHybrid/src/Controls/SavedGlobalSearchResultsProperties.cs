@@ -1,0 +1,43 @@
+// Written from its callers (FormGlobalSearchResultProperties): the properties panel of a saved global search result (global tag set). No file held it, so it is
+// built like its sibling PersistedFilterProperties: the shared RedProperties editor bound to the
+// entity, whose name and description edits flow straight into it.
+using System.ComponentModel;
+using System.Windows.Forms;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.Interfaces;
+using DevExpress.XtraEditors;
+
+namespace Alvavik.WinUIHybrid.Controls
+{
+	public class SavedGlobalSearchResultsProperties : XtraUserControl
+	{
+		private RedProperties redProperties1;
+		private Alvavik.BusinessHybrid.Tags.GlobalTagSets globalTag;
+
+		public SavedGlobalSearchResultsProperties()
+		{
+			redProperties1 = new RedProperties();
+			redProperties1.Dock = DockStyle.Fill;
+			redProperties1.Name = "redProperties1";
+			redProperties1.PropertiesType = PropertiesTypes.GlobalTagSet;
+			Controls.Add(redProperties1);
+		}
+
+		[Browsable(false)]
+		public Alvavik.BusinessHybrid.Tags.GlobalTagSets GlobalTag
+		{
+			get { return globalTag; }
+			set
+			{
+				globalTag = value;
+				redProperties1.PropertiesEntity = value;
+				redProperties1.BindControls();
+			}
+		}
+
+		public RedProperties BaseProperties
+		{
+			get { return redProperties1; }
+		}
+	}
+}

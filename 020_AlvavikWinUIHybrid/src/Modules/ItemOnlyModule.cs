@@ -1,0 +1,59 @@
+using System;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.Entities;
+using Alvavik.WinUIHybrid.DataEntryPanels;
+using Alvavik.WinUIHybrid.SummaryViewUserControls;
+
+namespace Alvavik.WinUIHybrid.Modules
+{
+	/// <summary>
+	/// List (grid) module for item-only object records, laid out as its sibling modules are: it names its entry panel
+	/// and summary view types and supplies the BiblioEntities it binds to.
+	/// </summary>
+	public class ItemOnlyModule : BaseGridModule, ICollectionListModule, IShowableTableModule
+	{
+		private System.ComponentModel.IContainer components;
+
+		public static Type DefaultDataEntryPanelType
+		{
+			get { return typeof(ItemOnlyDataEntryPanel); }
+		}
+
+		public static Type DefaultSummaryViewType
+		{
+			get { return typeof(SummaryViewItemOnlyQUABEVIK); }
+		}
+
+		public ItemOnlyModule()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+		protected override EntitiesInfo CreateEntities()
+		{
+			return new BiblioEntities();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			// 
+			// ItemOnlyModule
+			// 
+			this.Name = "ItemOnlyModule";
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}

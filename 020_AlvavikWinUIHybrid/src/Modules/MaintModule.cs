@@ -1,0 +1,59 @@
+using System;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.Entities;
+using Alvavik.WinUIHybrid.DataEntryPanels;
+using Alvavik.WinUIHybrid.SummaryViewUserControls;
+
+namespace Alvavik.WinUIHybrid.Modules
+{
+	/// <summary>
+	/// List (grid) module for maintenance records, laid out as its sibling modules are: it names its entry panel
+	/// and summary view types and supplies the MaintEntities it binds to.
+	/// </summary>
+	public class MaintModule : BaseGridModule, ICollectionListModule, IShowableTableModule
+	{
+		private System.ComponentModel.IContainer components;
+
+		public static Type DefaultDataEntryPanelType
+		{
+			get { return typeof(MaintDataEntryPanel); }
+		}
+
+		public static Type DefaultSummaryViewType
+		{
+			get { return typeof(SummaryViewMaint); }
+		}
+
+		public MaintModule()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+		protected override EntitiesInfo CreateEntities()
+		{
+			return new MaintEntities();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			// 
+			// MaintModule
+			// 
+			this.Name = "MaintModule";
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}

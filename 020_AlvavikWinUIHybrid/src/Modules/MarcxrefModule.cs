@@ -1,0 +1,59 @@
+using System;
+using Alvavik.BusinessHybrid;
+using Alvavik.BusinessHybrid.Entities;
+using Alvavik.WinUIHybrid.DataEntryPanels;
+using Alvavik.WinUIHybrid.SummaryViewUserControls;
+
+namespace Alvavik.WinUIHybrid.Modules
+{
+	/// <summary>
+	/// List (grid) module for MARC cross-reference records, laid out as its sibling modules are: it names its entry panel
+	/// and summary view types and supplies the MarcxrefEntities it binds to.
+	/// </summary>
+	public class MarcxrefModule : BaseGridModule, ICollectionListModule, IShowableTableModule
+	{
+		private System.ComponentModel.IContainer components;
+
+		public static Type DefaultDataEntryPanelType
+		{
+			get { return typeof(MarcxrefDataEntryPanel); }
+		}
+
+		public static Type DefaultSummaryViewType
+		{
+			get { return typeof(SummaryViewMarcxref); }
+		}
+
+		public MarcxrefModule()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+		protected override EntitiesInfo CreateEntities()
+		{
+			return new MarcxrefEntities();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			// 
+			// MarcxrefModule
+			// 
+			this.Name = "MarcxrefModule";
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}
