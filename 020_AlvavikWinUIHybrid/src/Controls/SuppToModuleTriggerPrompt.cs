@@ -53,7 +53,7 @@ namespace Alvavik.WinUIHybrid.Controls
 				return;
 			foreach (RedTriggerInfo trigger in triggers)
 			{
-				if (((int)trigger.PromptModes & (int)Alvavik.CommonHybrid.PromptMode.SetIsEmpty) == 0)
+				if ((trigger.PromptModes & Alvavik.CommonHybrid.PromptMode.SetIsEmpty) == 0)
 				{
 					string value = moduleSelectedFieldsEditPanel.GetValue(trigger);
 					if (value != null)

@@ -721,7 +721,7 @@ namespace Alvavik.WinUIHybrid.Modules
 
             // In Search mode the grid does not hold the full scope, so the scoped query is
             // reloaded and returns only the tag key column plus the rows it yields.
-            if (DataBrowseMode == EDataBrowseMode.Search)
+            if (DataBrowseMode == EDataDisplayMode.UsePaging)
             {
                 returnVals = new ArrayList();
                 PortableDataScope portableScope = CreatePortableDataScopeFromModule();

@@ -839,7 +839,7 @@ namespace Alvavik.WinUIHybrid.Modules
 			{
 				// A lookup is done only in Brief mode with a view given. Otherwise null is
 				// returned, and the caller gets no record to restore.
-				if ( this.DataBrowseMode == DataBrowseMode.Brief && (iSetBusinessEntity != null) )
+				if ( this.DataBrowseMode == EDataDisplayMode.JustReturnTopRows && (iSetBusinessEntity != null) )
 				{
 					EntitiesInfo tempEntities = this.CreateEntities();			
 					tempEntities.ConnectionString = Entities.ConnectionString;

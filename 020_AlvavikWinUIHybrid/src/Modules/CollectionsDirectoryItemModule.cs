@@ -684,6 +684,13 @@ namespace Alvavik.WinUIHybrid.Modules
 			UpdateTriggers(false);
 		}
 
+		private void UpdateTriggers(bool all)
+		{
+			foreach (string table in dataDirectoryInfo.TableNames)
+				foreach (Alvavik.BusinessHybrid.FieldMetadataManager fmm in dataDirectoryInfo[table].FieldData.FieldMetadataManagerSortedList.Values)
+					fmm.UpdateTriggers(all);
+		}
+
 		private void simpleButton17_Click(object sender, EventArgs e)
 		{
 			// The full pass only runs on an explicit Yes; any other answer, including closing the
