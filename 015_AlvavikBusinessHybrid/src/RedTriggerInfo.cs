@@ -7,19 +7,6 @@ using Alvavik.BusinessHybrid.Entities;
 namespace Alvavik.BusinessHybrid
 {
 	/// <summary>
-	/// When a trigger puts its value in: on new records, during a sweep, or when a submodule
-	/// record is synchronized back to the module.
-	/// </summary>
-	[Flags]
-	public enum PromptModes
-	{
-		None = 0x0,
-		PopulateOnNew = 0x1,
-		PopulateDuringSweep = 0x2,
-		SubmoduleToModuleSync = 0x4,
-	}
-
-	/// <summary>
 	/// The changes of the trigger table a trigger fires on.
 	/// </summary>
 	[Flags]
@@ -45,7 +32,7 @@ namespace Alvavik.BusinessHybrid
 		public string TriggerField = string.Empty;
 		public TriggerCondition TriggerCondition;
 		public string AutomaticValue = string.Empty;
-		public PromptModes PromptModes;
+		public PromptMode PromptModes;
 		public PromptMode InitialPromptMode;
 		public PromptMode ActivePromptMode;
 		public string StandardSupp = string.Empty;
@@ -74,7 +61,7 @@ namespace Alvavik.BusinessHybrid
 			this.TriggerField = triggers.s_TriggerField.Trim();
 			this.TriggerCondition = Parse<TriggerCondition>(triggers.s_TriggerCondition);
 			this.AutomaticValue = triggers.s_AutomaticValue.Trim();
-			this.PromptModes = Parse<PromptModes>(triggers.s_PromptModes);
+			this.PromptModes = Parse<PromptMode>(triggers.s_PromptModes);
 			this.InitialPromptMode = Parse<PromptMode>(triggers.s_InitialPromptMode);
 			this.ActivePromptMode = this.InitialPromptMode;
 			this.StandardSupp = SupplementalMetadata.GetStandardSuppAsKey(triggers.s_SupplementalName);

@@ -482,8 +482,8 @@ namespace Alvavik.BusinessHybrid
 		{
 			if(!RedString.Empty(triggerInfo.AutomaticValue))
 			{
-				if(((triggerInfo.PromptModes & PromptModes.PopulateOnNew) != 0) ||
-					((triggerInfo.PromptModes & PromptModes.PopulateDuringSweep) != 0))
+				if(((triggerInfo.PromptModes & PromptMode.PopulateOnNew) != 0) ||
+					((triggerInfo.PromptModes & PromptMode.PopulateDuringSweep) != 0))
 				{
 					// Values that do not come from this record are resolved first. Tags are
 					// checked next, and a plain column name is handled last.
@@ -605,7 +605,7 @@ namespace Alvavik.BusinessHybrid
 				// no original value
 				return true;
 			}
-			else if((triggerInfo.PromptModes & PromptModes.SubmoduleToModuleSync) != 0)
+			else if((triggerInfo.PromptModes & PromptMode.SubmoduleToModuleSync) != 0)
 			{
 				// Actual original value for later update
 				TriggerType triggerType = triggerInfo.TriggerType;
@@ -629,8 +629,8 @@ namespace Alvavik.BusinessHybrid
 		/// </summary>
 		private bool PopulateDefaultValue(RedTriggerInfo triggerInfo)
 		{
-			if(((triggerInfo.PromptModes & PromptModes.PopulateOnNew) != 0) ||
-				((triggerInfo.PromptModes & PromptModes.PopulateDuringSweep) != 0))
+			if(((triggerInfo.PromptModes & PromptMode.PopulateOnNew) != 0) ||
+				((triggerInfo.PromptModes & PromptMode.PopulateDuringSweep) != 0))
 			{
 				triggerInfo.ActualValue = triggerInfo.ActualAutomaticValue;
 			}

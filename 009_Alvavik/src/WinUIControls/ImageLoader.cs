@@ -9,7 +9,13 @@ namespace Alvavik.WinUIControls
         /// None draws the image with no background effect; Shadow adds a drop shadow.
         /// </summary>
         None,
-        Shadow
+        Shadow,
+        /// <summary>
+        /// Transparent and DefaultBackground draw no shadow either: the image fills the box
+        /// over the control's own background, as with None.
+        /// </summary>
+        Transparent,
+        DefaultBackground
     }
 
     /// <summary>
@@ -19,6 +25,10 @@ namespace Alvavik.WinUIControls
     {
         Normal,
         StretchImage,
+        /// <summary>
+        /// The same setting as StretchImage.
+        /// </summary>
+        Stretch = StretchImage,
         AutoSize,
         CenterImage,
         /// <summary>

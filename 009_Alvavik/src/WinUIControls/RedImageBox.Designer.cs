@@ -171,7 +171,7 @@ namespace Alvavik.WinUIControls
                     int newHeight = 0; 
                     int newWidth = 0;
                     Size contentSize = new Size(0, 0);
-                    if (ImageBackground == ImageBackgroundSetting.None)
+                    if (ImageBackground != ImageBackgroundSetting.Shadow)
                     {
                         contentSize = new Size(Width, Height);
                     }

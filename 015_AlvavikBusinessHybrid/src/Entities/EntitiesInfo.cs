@@ -22,8 +22,8 @@ namespace Alvavik.BusinessHybrid.Entities
 	{
 		public const string AddByColumn = "add_by";
 		public const string AddDateColumn = "add_dte";
-		public const string ChangeByColumn = "change_by";
-		public const string ChangeDateColumn = "change_dte";
+		public const string ChangeByColumnName = "change_by";
+		public const string ChangeDateColumnName = "change_dte";
 		/// <summary>
 		/// Some tables name their change stamps upd_by and upd_dte.
 		/// </summary>
@@ -383,7 +383,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		{
 			get
 			{
-				string column = StampColumn(this.MasterEntity, ChangeDateColumn, UpdateDateColumn);
+				string column = StampColumn(this.MasterEntity, ChangeDateColumnName, UpdateDateColumn);
 				object value = column == null ? null : this.MasterEntity.GetColumn(column);
 				return value is DateTime ? (DateTime)value : DateTime.MinValue;
 			}
@@ -393,7 +393,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		{
 			get
 			{
-				string column = StampColumn(this.MasterEntity, ChangeByColumn, UpdateByColumn);
+				string column = StampColumn(this.MasterEntity, ChangeByColumnName, UpdateByColumn);
 				object value = column == null ? null : this.MasterEntity.GetColumn(column);
 				return value == null || value is DBNull ? string.Empty : value.ToString();
 			}
@@ -477,7 +477,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		{
 			get
 			{
-				string column = StampColumn(this.MasterEntity, ChangeDateColumn, UpdateDateColumn);
+				string column = StampColumn(this.MasterEntity, ChangeDateColumnName, UpdateDateColumn);
 				DataRow row = this.MasterEntity.DataRow;
 				if (column == null || row == null)
 					return DateTime.MinValue;
@@ -597,7 +597,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		/// </summary>
 		public bool CanRefreshChanges
 		{
-			get { return StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn) != null; }
+			get { return StampColumn(this.EntityForLoading, ChangeDateColumnName, UpdateDateColumn) != null; }
 		}
 
 		/// <summary>
@@ -606,7 +606,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		public DateTime GetLastUpdateDate()
 		{
 			DateTime last = DateTime.MinValue;
-			string column = StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn);
+			string column = StampColumn(this.EntityForLoading, ChangeDateColumnName, UpdateDateColumn);
 			if (column == null)
 				return last;
 			foreach (DataRow row in this.EntityForLoading.DataTable.Rows)
@@ -622,8 +622,8 @@ namespace Alvavik.BusinessHybrid.Entities
 		/// </summary>
 		public void UpdateQueryForRefresh(DateTime lastUpdate)
 		{
-			string column = StampColumn(this.EntityForLoading, ChangeDateColumn, UpdateDateColumn);
-			WhereParameter wp = EntityTools.GetEntityWhereParameter(this.EntityForLoading, column == null ? ChangeDateColumn : column);
+			string column = StampColumn(this.EntityForLoading, ChangeDateColumnName, UpdateDateColumn);
+			WhereParameter wp = EntityTools.GetEntityWhereParameter(this.EntityForLoading, column == null ? ChangeDateColumnName : column);
 			if (wp == null)
 				return;
 			wp.Operator = WhereParameter.Operand.GreaterThan;
@@ -962,7 +962,7 @@ namespace Alvavik.BusinessHybrid.Entities
 		private static bool IsStampColumn(string columnName)
 		{
 			string lower = columnName.ToLower();
-			return lower == AddByColumn || lower == AddDateColumn || lower == ChangeByColumn || lower == ChangeDateColumn
+			return lower == AddByColumn || lower == AddDateColumn || lower == ChangeByColumnName || lower == ChangeDateColumnName
 				|| lower == UpdateByColumn || lower == UpdateDateColumn;
 		}
 
@@ -975,12 +975,28 @@ namespace Alvavik.BusinessHybrid.Entities
 		/// </summary>
 		public void ApplyAutoModifyValues(string userName)
 		{
-			string byColumn = StampColumn(this.MasterEntity, ChangeByColumn, UpdateByColumn);
-			string dateColumn = StampColumn(this.MasterEntity, ChangeDateColumn, UpdateDateColumn);
+			string byColumn = StampColumn(this.MasterEntity, ChangeByColumnName, UpdateByColumn);
+			string dateColumn = StampColumn(this.MasterEntity, ChangeDateColumnName, UpdateDateColumn);
 			if (byColumn != null)
 				this.MasterEntity.SetColumn(byColumn, userName);
 			if (dateColumn != null)
 				this.MasterEntity.SetColumn(dateColumn, DateTime.Now);
+		}
+
+		/// <summary>
+		/// The master table's change-by column (change_by or upd_by); null when it has none.
+		/// </summary>
+		public string ChangeByColumn
+		{
+			get { return StampColumn(this.MasterEntity, ChangeByColumnName, UpdateByColumn); }
+		}
+
+		/// <summary>
+		/// The master table's change-date column (change_dte or upd_dte); null when it has none.
+		/// </summary>
+		public string ChangeDateColumn
+		{
+			get { return StampColumn(this.MasterEntity, ChangeDateColumnName, UpdateDateColumn); }
 		}
 
 		/// <summary>
@@ -1337,6 +1353,75 @@ namespace Alvavik.BusinessHybrid.Entities
 		}
 
 		/// <summary>
+		/// Writes one event log entry for the current record per answer the user gave to an event
+		/// trigger prompt (EventLogData.Answers), in the directory's event log.
+		/// </summary>
+		public void ApplyEventTriggers(ArrayList answers, DataDirectoryInfo dataDirectoryInfo, string userName)
+		{
+			if (answers == null || answers.Count == 0)
+				return;
+			EventLogData eventLog = new EventLogData();
+			eventLog.ConnectionString = dataDirectoryInfo.ConnectionString;
+			foreach (EventLogData.Answers answer in answers)
+			{
+				eventLog.AddNew();
+				eventLog.EventType = answer.EventType;
+				eventLog.StartTime = answer.EventDate;
+				eventLog.EndTime = answer.EventDate;
+				eventLog.DirectoryName = dataDirectoryInfo.Name;
+				eventLog.TableName = RedString.Empty(answer.TriggerTable) ? this.MasterEntityTableName : answer.TriggerTable;
+				if (this.PrimaryKeyValue != null && !(this.PrimaryKeyValue is DBNull))
+					eventLog.RecordKey = Convert.ToInt32(this.PrimaryKeyValue);
+				eventLog.EventCategory = EventLogData.EEventCategory.ProficioUpdate.ToString();
+				eventLog.EventFunction = answer.Function;
+				eventLog.Request = answer.Request;
+				eventLog.Notes = userName;
+			}
+			eventLog.Save();
+		}
+
+		/// <summary>
+		/// Whether a filter value can be compared with a field of the master or a sister table:
+		/// a number for a numeric field, a date for a date field, no longer than a text field.
+		/// A blank value, or a field whose type is not known here, passes.
+		/// </summary>
+		public bool IsWhereClauseValueValid(string tableName, string fieldName, string value, out string errorMessage)
+		{
+			errorMessage = string.Empty;
+			if (RedString.Empty(value))
+				return true;
+			BusinessEntity entity = this.GetEntity(tableName);
+			if (!HasColumn(entity, fieldName))
+				return true;
+			DataColumn column = entity.DataTable.Columns[fieldName];
+			Type type = column.DataType;
+			string text = value.Trim();
+			if (type == typeof(int) || type == typeof(long) || type == typeof(short) || type == typeof(byte))
+			{
+				long number;
+				if (!long.TryParse(text, out number))
+					errorMessage = "'" + text + "' is not a whole number; " + fieldName + " holds whole numbers.";
+			}
+			else if (type == typeof(decimal) || type == typeof(double) || type == typeof(float))
+			{
+				decimal number;
+				if (!decimal.TryParse(text, out number))
+					errorMessage = "'" + text + "' is not a number; " + fieldName + " holds numbers.";
+			}
+			else if (type == typeof(DateTime))
+			{
+				DateTime date;
+				if (!DateTime.TryParse(text, out date))
+					errorMessage = "'" + text + "' is not a date; " + fieldName + " holds dates.";
+			}
+			else if (type == typeof(string) && column.MaxLength > 0 && text.Length > column.MaxLength)
+			{
+				errorMessage = "'" + text + "' is longer than " + column.MaxLength + " characters, the size of " + fieldName + ".";
+			}
+			return errorMessage.Length == 0;
+		}
+
+		/// <summary>
 		/// The trigger as this module sees it; subclasses that store a trigger's value elsewhere
 		/// change it here. The trigger itself by default.
 		/// </summary>
@@ -1667,7 +1752,7 @@ namespace Alvavik.BusinessHybrid.Entities
 			CopyRowValues(source, destinationData, this.PrimaryKeyColumn);
 			if (forTransfer)
 			{
-				foreach (string column in new string[] { AddByColumn, AddDateColumn, ChangeByColumn, ChangeDateColumn, UpdateByColumn, UpdateDateColumn })
+				foreach (string column in new string[] { AddByColumn, AddDateColumn, ChangeByColumnName, ChangeDateColumnName, UpdateByColumn, UpdateDateColumn })
 				{
 					if (HasColumn(source, column) && HasColumn(destinationData, column))
 						destinationData.SetColumn(column, source.GetColumn(column));
@@ -1750,6 +1835,138 @@ namespace Alvavik.BusinessHybrid.Entities
 				return true;
 			CopyMediaFilesIfAppropriate(originalMediaData, sourceFullImageFolderPath);
 			return true;
+		}
+
+		/// <summary>
+		/// Copies a source row (by its primary key) into the destination directory for a transfer:
+		/// a new record through the module's CopyEntitiesInfo. When destinationMasterEntity holds the
+		/// duplicate found in the destination, that record's values are overwritten instead, and
+		/// the supplemental, image and media rows are added to it. Gives back the destination master row (null when the source
+		/// record is gone) and its key.
+		/// </summary>
+		public virtual BusinessEntity CopyEntitiesInfo(DataRow row, DataDirectoryInfo sourceDirectory, DataDirectoryInfo destinationDirectory,
+			BusinessEntity destinationMasterEntity, bool copyImages, ImagingData originalImagingData, string sourceFullImageFolderPath,
+			bool reclassify, MediaData originalMediaData, out int destinationPrimaryKeyValue)
+		{
+			destinationPrimaryKeyValue = 0;
+			int originalPrimaryKeyValue = Convert.ToInt32(row[this.PrimaryKeyColumn]);
+			string originalImageKey = string.Empty;
+			string destinationImageKey = string.Empty;
+			BusinessEntity destinationData = null;
+			if (destinationMasterEntity == null)
+			{
+				this.CopyEntitiesInfo(sourceDirectory, destinationDirectory, originalPrimaryKeyValue, ref originalImageKey, ref destinationData,
+					ref destinationPrimaryKeyValue, ref destinationImageKey, EEditOptions.Insert, true, copyImages, originalImagingData,
+					sourceFullImageFolderPath, reclassify, originalMediaData);
+				return destinationData;
+			}
+
+			BusinessEntity source = EntityFactory.CreateNewEntity(this.EntityTableName);
+			source.ConnectionString = sourceDirectory.ConnectionString;
+			LoadWhere(source, new string[] { this.PrimaryKeyColumn }, new object[] { originalPrimaryKeyValue });
+			if (source.RowCount == 0)
+				return null;
+			CopyRowValues(source, destinationMasterEntity, this.PrimaryKeyColumn);
+			destinationMasterEntity.Save();
+			destinationPrimaryKeyValue = Convert.ToInt32(destinationMasterEntity.GetColumn(this.PrimaryKeyColumn));
+			if (HasColumn(source, this.ImageLinkColumn))
+				originalImageKey = Convert.ToString(source.GetColumn(this.ImageLinkColumn));
+			if (HasColumn(destinationMasterEntity, this.ImageLinkColumn))
+				destinationImageKey = Convert.ToString(destinationMasterEntity.GetColumn(this.ImageLinkColumn));
+			this.CopySupplementalData(sourceDirectory, destinationDirectory, originalPrimaryKeyValue, destinationPrimaryKeyValue, EEditOptions.OverWrite, true);
+			if (copyImages)
+				this.CopyImageData(originalImageKey, destinationImageKey, EEditOptions.OverWrite, originalImagingData, sourceFullImageFolderPath);
+			this.CopyMediaData(sourceDirectory, destinationDirectory, originalPrimaryKeyValue, destinationPrimaryKeyValue, EEditOptions.OverWrite, originalMediaData, sourceFullImageFolderPath);
+			if (reclassify && this.ReclassifyOnSave)
+				this.ActuallyReclassifyWords2(destinationDirectory, new int[] { destinationPrimaryKeyValue }, true);
+			return destinationMasterEntity;
+		}
+
+		/// <summary>
+		/// The destination directory's record with the same readable key as the source row, loaded
+		/// into a master entity of the destination; null when it has none, or when the readable key
+		/// is the table's own id.
+		/// </summary>
+		public virtual BusinessEntity FindDuplicateMasterEntity(DataRow row, DataDirectoryInfo sourceDirectory, DataDirectoryInfo destinationDirectory)
+		{
+			string column = this.ReadablePrimaryKeyColumn;
+			// A table keyed for people by its own id has no key that means the same in another directory.
+			if (row == null || RedString.Empty(column) || string.Compare(column, this.PrimaryKeyColumn, true) == 0
+				|| !row.Table.Columns.Contains(column) || ColumnValueIsEmpty(row[column]))
+				return null;
+			BusinessEntity destination = EntityFactory.CreateNewEntity(this.EntityTableName);
+			destination.ConnectionString = destinationDirectory.ConnectionStrings[this.MasterEntityTableName];
+			LoadWhere(destination, new string[] { column }, new object[] { row[column] });
+			return destination.RowCount >= 1 ? destination : null;
+		}
+
+		/// <summary>
+		/// Once a record restored from its autosaved copy has been saved, its supplemental rows are
+		/// replaced by the autosaved ones (AutosaveSupplementals) under the record's key.
+		/// </summary>
+		public virtual void autosaveCopySupplementalData(DataDirectoryInfo dataDirectoryInfo, int originalPrimaryKeyValue)
+		{
+			if (this.AutosaveSupplementals == null || originalPrimaryKeyValue <= 0)
+				return;
+			SupplementalDataBase supplementalData = Alvavik.BusinessHybrid.Supplementals.SupplementalDataFactory.Create(this.EntityTableName, dataDirectoryInfo);
+			if (supplementalData == null)
+				return;
+			supplementalData.ConnectionString = dataDirectoryInfo.ConnectionStrings[this.MasterEntity.MappingName];
+			if (supplementalData.LoadById(originalPrimaryKeyValue) && supplementalData.RowCount > 0)
+				supplementalData.DeleteAll();
+			foreach (DataRow autosaved in this.AutosaveSupplementals.Rows)
+			{
+				supplementalData.AddNew();
+				foreach (DataColumn column in this.AutosaveSupplementals.Columns)
+				{
+					string name = column.ColumnName;
+					if (string.Compare(name, "id", true) == 0 || !HasColumn(supplementalData, name))
+						continue;
+					DataColumn destinationColumn = supplementalData.DataTable.Columns[name];
+					if (destinationColumn.AutoIncrement || destinationColumn.ReadOnly || autosaved.IsNull(name))
+						continue;
+					supplementalData.SetColumn(name, autosaved[name]);
+				}
+				supplementalData.SetColumn("record_id", originalPrimaryKeyValue);
+			}
+			supplementalData.Save();
+		}
+
+		/// <summary>
+		/// Copies the item list of the record a submodule record was copied from (the supplemental
+		/// rows of the item table in one directory, whose cat_fld1 holds the source's readable key)
+		/// to this record: each row is added again under this record's readable key.
+		/// </summary>
+		public virtual void CopyItemListSupplementalData(DataDirectoryInfo dataDirectoryInfo, EntityTableNames itemTableName, SupplementalDataBase itemListData)
+		{
+			if (dataDirectoryInfo == null || itemListData == null || itemListData.RowCount == 0)
+				return;
+			object readableKey = this.ReadablePrimaryKeyValue;
+			if (ColumnValueIsEmpty(readableKey))
+				return;
+			SupplementalDataBase destination = Alvavik.BusinessHybrid.Supplementals.SupplementalDataFactory.Create(itemTableName, dataDirectoryInfo);
+			if (destination == null)
+				return;
+			destination.ConnectionString = dataDirectoryInfo.ConnectionStrings[itemTableName.ToString()];
+			itemListData.Rewind();
+			do
+			{
+				destination.AddNew();
+				CopyRowValues(itemListData, destination, "id");
+				destination.SetColumn("cat_fld1", Convert.ToString(readableKey).Trim());
+			} while (itemListData.MoveNext());
+			destination.Save();
+		}
+
+		/// <summary>
+		/// After a copied record has been saved, copies the supplemental data of the record it was
+		/// copied from to it.
+		/// </summary>
+		public virtual void FinishCopy(DataDirectoryInfo dataDirectoryInfo, int originalPrimaryKeyValue)
+		{
+			if (this.PrimaryKeyValue == null || this.PrimaryKeyValue is DBNull)
+				return;
+			this.CopySupplementalData(dataDirectoryInfo, dataDirectoryInfo, originalPrimaryKeyValue, Convert.ToInt32(this.PrimaryKeyValue), EEditOptions.Insert, false);
 		}
 
 		/// <summary>

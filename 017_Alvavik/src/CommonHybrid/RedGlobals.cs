@@ -148,7 +148,10 @@ namespace Alvavik.CommonHybrid
     EnteredValue = 0x00020000,
     Hidden = 0x00040000,
     Normal = 0x00080000,
-    SetIsEmpty = 0x00100000
+    SetIsEmpty = 0x00100000,
+    PopulateOnNew = 0x00200000,
+    PopulateDuringSweep = 0x00400000,
+    SubmoduleToModuleSync = 0x00800000
   };
 
     /// <summary>
